@@ -1,0 +1,48 @@
+using Android.App;
+using Android.Content;
+using Android.Graphics;
+using Android.OS;
+using Android.Runtime;
+using Android.Text;
+using Android.Text.Style;
+using Android.Views;
+using Android.Widget;
+using Android.Net;
+using Android.Util;
+using Android.Views.InputMethods;
+using Corp_RabbitMQ;
+using Newtonsoft.Json;
+using Java.Security;
+using Android.Content.PM;
+using Java.Util;
+
+namespace MELROZO
+{
+    [Activity(Label = "", Theme = "@style/MyMaterialTheme")]
+    public class ChangeEmailStepTwoActivity : BaseActivity
+    {
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+
+            base.OnCreate(savedInstanceState);
+            // The keyboard is kept visible for the identity details entered on this step.
+            this.Window.SetSoftInputMode(SoftInput.StateAlwaysVisible);
+            LinearLayout container = FindViewById<LinearLayout>(Resource.Id.newContainer);
+            Android.Views.View contentView = LayoutInflater.Inflate(Resource.Layout.Change_Email_Authentication, container, false);
+         
+            FindViewById<TextView>(Resource.Id.Email_ID).Text = "Email";
+            FindViewById<TextView>(Resource.Id.textView).Text = "Enter the required information to verify your identity";
+
+            Button confirm = FindViewById<Button>(Resource.Id.confirm);
+            // Confirm always moves on to the acknowledgement screen. Nothing entered here is
+            // checked or passed along.
+            confirm.Click += delegate
+            {
+                StartActivity(typeof(ChangeEmailAcknowledgement));
+
+            };
+
+
+        }
+    }
+}

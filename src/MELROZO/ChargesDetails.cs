@@ -1,0 +1,135 @@
+using System.Collections.Generic;
+using Android.Support.V4.App;
+using Android.OS;
+using Android.Text;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+using Corp_RabbitMQ;
+using Java.Nio.Channels;
+using Newtonsoft.Json;
+
+namespace MELROZO
+{
+    /// <summary>
+    /// Fragment that lists an application's additional fee charges, built from the task passed to
+    /// newInstance.
+    /// </summary>
+    public class ChargesDetails : Fragment
+    {
+        View rootView;
+        ViewGroup mViewGroup;
+        ListView mChargesDetailsList;
+        List<ChargesDto> items;
+        public ChargesDetails()
+        {
+
+        }
+        public static ChargesDetails newInstance(OBGroupTaskCell_Resp data)
+        {
+            ChargesDetails fragment = new ChargesDetails();
+            Bundle args = new Bundle();
+            args.PutString("MyData", data.ToString());
+            fragment.Arguments = args;
+            return fragment;
+        }
+        public override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+        }
+
+        /// <summary>
+        /// items is filled here before OnViewCreated attaches the adapter; with null arguments
+        /// items stays null and the adapter's Count would throw.
+        /// </summary>
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            View view = base.OnCreateView(inflater, container, savedInstanceState);
+
+            rootView = inflater.Inflate(Resource.Layout.additional_fee_charges, container, false);
+
+            if (Arguments != null)
+            {
+                var dataPass = Arguments.GetString("MyData");
+                SetSelectedItems(JsonConvert.DeserializeObject<OBGroupTaskCell_Resp>(dataPass));
+                return rootView;
+            }
+            return rootView;
+        }
+
+        public override void OnViewCreated(View view, Bundle savedInstanceState)
+        {
+            base.OnViewCreated(view, savedInstanceState);
+            mChargesDetailsList = view.FindViewById<ListView>(Resource.Id.additionFeeChargesList);
+            mChargesDetailsList.Adapter = new ChargesAdapter(Activity, items);
+        }
+
+        /// <summary>
+        /// A null task gives one blank row, so the list is never empty in that case.
+        /// </summary>
+        private void SetSelectedItems(OBGroupTaskCell_Resp data)
+        {
+            items = new List<ChargesDto>();
+            if (data != null)
+            {
+                // The indexer throws KeyNotFoundException if "Additional_Fee_Charges" is absent.
+                var obTaskMaps = data.obTaskDetailList["Additional_Fee_Charges"];
+                List<string> chargesType = new List<string>();
+                List<string> currency = new List<string>();
+                List<string> chargesAmount = new List<string>();
+                List<string> localEqAmount = new List<string>();
+                // Only every fourth map is read: indices 0, 4, 8 and so on. With 12 maps this
+                // reads 0, 4 and 8, giving three entries.
+                for (int i = 0; i < obTaskMaps.Count; i = i + 4)
+                {
+                    if (obTaskMaps[i].ContainsKey("applnChargeType"))
+                    {
+                        chargesType.Add(((object)obTaskMaps[i]["applnChargeType"]).ToString()); //applnChargeType
+                    }
+                    else
+                    {
+                        // Each missing key adds "", so the four lists always stay the same length
+                        // and can be indexed together.
+                        chargesType.Add("");
+                    }
+                    if (obTaskMaps[i].ContainsKey("chargesCurr"))
+                    {
+                        currency.Add(((object)obTaskMaps[i]["chargesCurr"]).ToString()); //chargesCurr
+                    }
+                    else
+                    {
+                        currency.Add("");
+                    }
+                    if (obTaskMaps[i].ContainsKey("chargesAmt"))
+                    {
+                        chargesAmount.Add(((object)obTaskMaps[i]["chargesAmt"]).ToString()); //chargesAmt
+                    }
+                    else
+                    {
+                        chargesAmount.Add("");
+                    }
+                    if (obTaskMaps[i].ContainsKey("localEqAmt"))
+                    {
+                        localEqAmount.Add(((object)obTaskMaps[i]["localEqAmt"]).ToString()); //localEqAmt
+                    }
+                    else
+                    {
+                        localEqAmount.Add("");
+                    }
+                }
+                // Starting at 1 skips the first entry collected, so the three entries from 12 maps
+                // give two rows.
+                for (int i = 1; i < chargesType.Count; i++)
+                {
+                    items.Add(new ChargesDto { chargesType = chargesType[i], currency = currency[i], chargesAmount = chargesAmount[i], localEqAmount = localEqAmount[i] });
+                }
+            }
+            else
+            {
+                items.Add(new ChargesDto { chargesType = "", currency = "", chargesAmount = "", localEqAmount = "" });
+            }
+
+        }
+
+    }
+}

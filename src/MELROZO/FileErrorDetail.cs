@@ -1,0 +1,129 @@
+using System.Collections.Generic;
+using System.Text;
+using Java.Lang;
+using Corp_RabbitMQ;
+using Android.App;
+using Android.OS;
+using Android.Support.V4.App;
+using Android.Views;
+using Android.Widget;
+using Android.Support.Design.Widget;
+using Android.Support.V4.View;
+using Android.Support.V7.App;
+using Android.Support.V7.Graphics.Drawable;
+using Android.Util;
+using Android.Support.V4.Widget;
+using Android.Support.V7.Widget;
+using Android.Support.V7.View.Menu;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.Content;
+using Android.Graphics.Pdf;
+using Android.Print;
+using Android.Webkit;
+using Android.Text;
+using Java.IO;
+using Android.Views.Animations;
+using Java.Util;
+using Java.Text;
+using Java.Nio;
+using Android.Runtime;
+using Newtonsoft.Json;
+
+namespace MELROZO
+{
+	/// <summary>
+	/// Fragment listing the failure rows of an uploaded file, one line number and one error message
+	/// per row.
+	/// </summary>
+	public class FileErrorDetail : Android.Support.V4.App.Fragment
+	{
+		View view;
+		List<FileErrorDto> listdata;
+		public FileErrorDetail() { }
+		public static FileErrorDetail newInstance(OBGroupTaskCell_Resp data)
+		{
+			var fragment = new FileErrorDetail();
+			var args = new Bundle();
+			// The response travels as a string in the arguments bundle and is parsed back as JSON
+			// in OnCreateView, so ToString must yield JSON that OBGroupTaskCell_Resp can be read
+			// from.
+			args.PutString("msg", data.ToString());
+			fragment.Arguments = args;
+
+			return fragment;
+		}
+		public override void OnCreate(Bundle savedInstanceState)
+		{
+			base.OnCreate(savedInstanceState);
+		}
+		/// <summary>
+		/// Evento cuando se crea la vista del fragment
+		/// </summary>
+		public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+		{
+			var view = base.OnCreateView(inflater, container, savedInstanceState);
+			this.view = inflater.Inflate(Resource.Layout.FileErrorDetailLayout, container, false);
+			if (Arguments != null)
+			{
+				string objReport = this.Arguments.GetString("msg");
+				// listdata is filled here, before OnViewCreated binds the adapter; without
+				// arguments it stays null and the adapter's Count would fail.
+				datareport(JsonConvert.DeserializeObject<OBGroupTaskCell_Resp>(objReport));
+			}
+			return this.view;
+		}
+		public override void OnViewCreated(View view, Bundle savedInstanceState)
+		{
+			base.OnViewCreated(view, savedInstanceState);
+
+			ListView listview = view.FindViewById<ListView>(Resource.Id.listView1);
+			listview.Adapter = new FileErrorAdapter(this.Activity, listdata);
+		}
+		private void datareport(OBGroupTaskCell_Resp objReport)
+		{
+			if (objReport != null)
+			{
+				// Each entry is expected to carry "key" for the line and "value" for the message;
+				// a missing "Fail_Detail" entry makes the indexer throw.
+				List<Dictionary<string, string>> data= objReport.obTaskDetailList["Fail_Detail"];
+				List<string> dataerror = new List<string>();
+				List<string> datanumber = new List<string>();
+
+				listdata = new List<FileErrorDto>();
+				for (int i = 0; i < data.Count; i++)
+				{
+
+					// A missing field becomes "Unknown" so that both lists always gain one item
+					// per entry and stay aligned by index.
+					if (data[i].ContainsKey("key"))
+					{
+						dataerror.Add(data[i]["key"]);
+					}
+					else
+					{
+						dataerror.Add("Unknown");
+					}
+
+					if (data[i].ContainsKey("value"))
+					{
+						datanumber.Add(data[i]["value"]);
+					}
+					else
+					{
+						datanumber.Add("Unknown");
+					}
+				}
+				// Both lists have the same length, so index i pairs the line with its message.
+				for (int i = 0; i < dataerror.Count; i++)
+				{
+					listdata.Add(new FileErrorDto
+					{
+						Line = dataerror[i],
+						errormessage = datanumber[i],
+					});
+				}
+			}
+		}
+	}
+}

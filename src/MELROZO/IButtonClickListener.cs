@@ -1,0 +1,52 @@
+using System;
+
+using Android;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.Runtime;
+using Android.Support.V4.App;
+using Android.Support.V4.View;
+using Android.Support.V7.App;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using Android.Provider;
+using Android.Util;
+using Android.Net;
+using Android.Hardware;
+
+using Corp_RabbitMQ;
+
+using Java.Net;
+using Java.IO;
+using Java.Lang;
+using Java.Util;
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+using MELROZO.Adapter;
+
+using RabbitMQ.Client;
+using RabbitMQ.Client.Events;
+using System.Timers;
+
+
+namespace MELROZO
+{
+    public interface IButtonClickListener
+    {
+        event EventHandler onDetailClick;
+        /// <summary>
+        /// Raised with the account name and account type when details are requested.
+        /// </summary>
+        void detailClick(string name, string accountType);
+
+        event EventHandler onHistoryClick;
+        /// <summary>
+        /// Raised with the account name and account type when history is requested.
+        /// </summary>
+        void historyClick(string name, string accountType);
+    }
+}

@@ -1,0 +1,150 @@
+using System.Collections.Generic;
+using System.Text;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using static Android.Widget.AdapterView;
+using Android.Support.V4.App;
+using Android.Support.V4.View;
+using Android.Support.Design.Widget;
+using Corp_RabbitMQ;
+using Newtonsoft.Json;
+
+
+namespace MELROZO
+{
+    /// <summary>
+    /// Lists the beneficiaries of one grouped transfer task. The task arrives as a string in the
+    /// fragment arguments and is parsed again each time the view is created.
+    /// </summary>
+    public class LTTViewDetail : Android.Support.V4.App.Fragment
+    {
+        View view;
+        ListView lvTask;
+        
+        List<LTTViewDetailsDto> taskList;
+
+        public static LTTViewDetail newInstance(Corp_RabbitMQ.OBGroupTaskCell_Resp data)
+        {
+            var fragInstance = new LTTViewDetail();
+            var args = new Bundle();
+            // newInstance stores data.ToString(), which OnCreateView later parses as JSON; if
+            // ToString does not produce JSON of an OBGroupTaskCell_Resp, deserialization fails.
+            args.PutString("data", data.ToString());
+            fragInstance.Arguments = args;
+
+            return fragInstance;
+        }
+
+        public override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+        }
+
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            var root = base.OnCreateView(inflater, container, savedInstanceState);
+            view = inflater.Inflate(Resource.Layout.LTTViewDetailFragment, container, false);
+
+            if (Arguments != null)
+            {
+                var mydata = Arguments.GetString("data");
+                // LoadData runs before OnViewCreated, so taskList is already filled when the
+                // adapter is built there.
+                LoadData(JsonConvert.DeserializeObject<OBGroupTaskCell_Resp>(mydata));
+            }
+            return view;
+        }
+
+        public override void OnViewCreated(View view, Bundle savedInstanceState)
+        {
+            base.OnViewCreated(view, savedInstanceState);
+            lvTask = view.FindViewById<ListView>(Resource.Id.lv_LTT);
+            // When Arguments is null, taskList stays null and the adapter's Count throws on the
+            // first layout.
+            lvTask.Adapter = new LTTViewDetailAdapter(Activity, taskList);
+        }
+
+        private void LoadData(OBGroupTaskCell_Resp data)
+        {
+            if(data != null)
+            {
+                taskList = new List<LTTViewDetailsDto>();
+                // Throws KeyNotFoundException if the response has no "obTaskDetail" entry.
+                var lis = data.obTaskDetailList["obTaskDetail"];
+                // The list names do not match their contents; the mapping into the DTO below swaps
+                // them back. Each list grows by exactly one entry per detail, so all six stay the
+                // same length.
+                List<string> name = new List<string>(), ibanno = new List<string>(), bankshortname = new List<string>(),transferamount = new List<string>(), bankfullname  =new List<string>(),swiftcode  = new List<string>();
+                for (int i = 0; i < lis.Count; i++)
+                {
+                        // A key that is missing is shown as a dash, so every row still has all six
+                        // values.
+                        if (lis[i].ContainsKey("benIBANNo"))
+                        {
+                            name.Add(lis[i]["benIBANNo"]);
+                        }
+                        else
+                        {
+                            name.Add(MELROZO_Contstants.dash);
+                        }
+                        if (lis[i].ContainsKey("benfullname"))
+                        {
+                            bankshortname.Add(lis[i]["benfullname"]);
+                        }
+                        else {
+                            bankshortname.Add(MELROZO_Contstants.dash);
+                        }
+                        if (lis[i].ContainsKey("transferamount"))
+                        {
+                            ibanno.Add(lis[i]["transferamount"]);
+                        }
+                        else
+                        {
+                            ibanno.Add(MELROZO_Contstants.dash);
+                        }
+                        if (lis[i].ContainsKey("benbankname"))
+                        {
+                            transferamount.Add(lis[i]["benbankname"]);
+                        }
+                        else
+                        {
+                            transferamount.Add(MELROZO_Contstants.dash);
+                        }
+                        if (lis[i].ContainsKey("bensearchcode"))
+                        {
+                            bankfullname.Add(lis[i]["bensearchcode"]);
+                        }
+                        else
+                        {
+                            bankfullname.Add(MELROZO_Contstants.dash);
+                        }
+                        if (lis[i].ContainsKey("swiftcode"))
+                        {
+                            swiftcode.Add(lis[i]["swiftcode"]);
+                        }
+                        else
+                        {
+                            swiftcode.Add(MELROZO_Contstants.dash);
+                        }
+                    }
+                // Name, IBAN and the bank short name are each read from another list to undo the
+                // mislabelling above. For example, the name list holds benIBANNo and ends up in
+                // IBANno, while ibanno holds transferamount and ends up in bankshortname.
+                for (int i = 0; i < name.Count; i++) {
+                    taskList.Add(new LTTViewDetailsDto
+                                {
+                        name = bankshortname[i].ToString(),
+                        bankshortname = ibanno[i].ToString(),
+                        IBANno = name[i].ToString(),
+                        transferamount = transferamount[i].ToString(),
+                        transfercurrency = "AED",
+                        bankfullname = bankfullname[i].ToString(),
+                        SWIFTcode = swiftcode[i].ToString(),
+                    });
+                }
+               
+            }
+        }
+    }
+}
