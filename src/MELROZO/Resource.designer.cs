@@ -2188,6 +2188,2030 @@ namespace MELROZO
 			
 			public const int wrap_content = 2131427370;
 		}
-	}
+			
+		public partial class Id {
+			
+			static Id() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Id() {
+			}
+		}
+		
+		public partial class Integer {
+			
+			// aapt resource value: 0x7f070001
+			public const int abc_config_activityDefaultDur = 2131165185;
+			
+			// aapt resource value: 0x7f070002
+			public const int abc_config_activityShortDur = 2131165186;
+			
+			// aapt resource value: 0x7f070006
+			public const int app_bar_elevation_anim_duration = 2131165190;
+			
+			// aapt resource value: 0x7f070007
+			public const int bottom_sheet_slide_duration = 2131165191;
+			
+			// aapt resource value: 0x7f070003
+			public const int cancel_button_image_alpha = 2131165187;
+			
+			// aapt resource value: 0x7f070005
+			public const int design_snackbar_text_max_lines = 2131165189;
+			
+			// aapt resource value: 0x7f070000
+			public const int google_play_services_version = 2131165184;
+			
+			// aapt resource value: 0x7f070008
+			public const int hide_password_duration = 2131165192;
+			
+			// aapt resource value: 0x7f070009
+			public const int show_password_duration = 2131165193;
+			
+			// aapt resource value: 0x7f070004
+			public const int status_bar_notification_info_maxnum = 2131165188;
+			
+			static Integer() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Integer() {
+			}
+		}
+		
+		public partial class Layout {
+			
+			// aapt resource value: 0x7f030000
+			public const int abc_action_bar_title_item = 2130903040;
+			
+			// aapt resource value: 0x7f030001
+			public const int abc_action_bar_up_container = 2130903041;
+			
+			// aapt resource value: 0x7f030002
+			public const int abc_action_bar_view_list_nav_layout = 2130903042;
+			
+			// aapt resource value: 0x7f030003
+			public const int abc_action_menu_item_layout = 2130903043;
+			
+			// aapt resource value: 0x7f030004
+			public const int abc_action_menu_layout = 2130903044;
+			
+			// aapt resource value: 0x7f030005
+			public const int abc_action_mode_bar = 2130903045;
+			
+			// aapt resource value: 0x7f030006
+			public const int abc_action_mode_close_item_material = 2130903046;
+			
+			// aapt resource value: 0x7f030007
+			public const int abc_activity_chooser_view = 2130903047;
+			
+			// aapt resource value: 0x7f030008
+			public const int abc_activity_chooser_view_list_item = 2130903048;
+			
+			// aapt resource value: 0x7f030009
+			public const int abc_alert_dialog_button_bar_material = 2130903049;
+			
+			// aapt resource value: 0x7f03000a
+			public const int abc_alert_dialog_material = 2130903050;
+			
+			// aapt resource value: 0x7f03000b
+			public const int abc_alert_dialog_title_material = 2130903051;
+			
+			// aapt resource value: 0x7f03000c
+			public const int abc_dialog_title_material = 2130903052;
+			
+			// aapt resource value: 0x7f03000d
+			public const int abc_expanded_menu_layout = 2130903053;
+			
+			// aapt resource value: 0x7f03000e
+			public const int abc_list_menu_item_checkbox = 2130903054;
+			
+			// aapt resource value: 0x7f03000f
+			public const int abc_list_menu_item_icon = 2130903055;
+			
+			// aapt resource value: 0x7f030010
+			public const int abc_list_menu_item_layout = 2130903056;
+			
+			// aapt resource value: 0x7f030011
+			public const int abc_list_menu_item_radio = 2130903057;
+			
+			// aapt resource value: 0x7f030012
+			public const int abc_popup_menu_header_item_layout = 2130903058;
+			
+			// aapt resource value: 0x7f030013
+			public const int abc_popup_menu_item_layout = 2130903059;
+			
+			// aapt resource value: 0x7f030014
+			public const int abc_screen_content_include = 2130903060;
+			
+			// aapt resource value: 0x7f030015
+			public const int abc_screen_simple = 2130903061;
+			
+			// aapt resource value: 0x7f030016
+			public const int abc_screen_simple_overlay_action_mode = 2130903062;
+			
+			// aapt resource value: 0x7f030017
+			public const int abc_screen_toolbar = 2130903063;
+			
+			// aapt resource value: 0x7f030018
+			public const int abc_search_dropdown_item_icons_2line = 2130903064;
+			
+			// aapt resource value: 0x7f030019
+			public const int abc_search_view = 2130903065;
+			
+			// aapt resource value: 0x7f03001a
+			public const int abc_select_dialog_material = 2130903066;
+			
+			// aapt resource value: 0x7f03001b
+			public const int AccountDetails = 2130903067;
+			
+			// aapt resource value: 0x7f03001c
+			public const int AccountSummary = 2130903068;
+			
+			// aapt resource value: 0x7f03001d
+			public const int AccountSummary2 = 2130903069;
+			
+			// aapt resource value: 0x7f03001e
+			public const int AccountSummaryHeader = 2130903070;
+			
+			// aapt resource value: 0x7f03001f
+			public const int AccountTransferAcknowledgement = 2130903071;
+			
+			// aapt resource value: 0x7f030020
+			public const int AccountTransferStepTwo = 2130903072;
+			
+			// aapt resource value: 0x7f030021
+			public const int Activity_BaseListViewActivity = 2130903073;
+			
+			// aapt resource value: 0x7f030022
+			public const int Adapter_HorizontalTextLabelList = 2130903074;
+			
+			// aapt resource value: 0x7f030023
+			public const int Adapter_LabelAndText = 2130903075;
+			
+			// aapt resource value: 0x7f030024
+			public const int Adapter_LabelAndTextHorizontal = 2130903076;
+			
+			// aapt resource value: 0x7f030025
+			public const int AdditionalStatementRequest = 2130903077;
+			
+			// aapt resource value: 0x7f030026
+			public const int AllActivities = 2130903078;
+			
+			// aapt resource value: 0x7f030027
+			public const int AllActivityRow = 2130903079;
+			
+			// aapt resource value: 0x7f030028
+			public const int AssignmentDetailsFragment = 2130903080;
+			
+			// aapt resource value: 0x7f030029
+			public const int AutoBillAck = 2130903081;
+			
+			// aapt resource value: 0x7f03002a
+			public const int AutoBillHistory = 2130903082;
+			
+			// aapt resource value: 0x7f03002b
+			public const int AutoBillPaymentAcknowledgement = 2130903083;
+			
+			// aapt resource value: 0x7f03002c
+			public const int AutoBillPaymentDetails = 2130903084;
+			
+			// aapt resource value: 0x7f03002d
+			public const int AutoBillPaymentEditStepThree = 2130903085;
+			
+			// aapt resource value: 0x7f03002e
+			public const int AutoBillPaymentEditStepTwo = 2130903086;
+			
+			// aapt resource value: 0x7f03002f
+			public const int AutoBillPaymentFragment_TaskList = 2130903087;
+			
+			// aapt resource value: 0x7f030030
+			public const int AutoBillPaymentHistory = 2130903088;
+			
+			// aapt resource value: 0x7f030031
+			public const int AutoBillPaymentNoRecords = 2130903089;
+			
+			// aapt resource value: 0x7f030032
+			public const int AutoBillPaymentStepOne = 2130903090;
+			
+			// aapt resource value: 0x7f030033
+			public const int AutoBillPaymentStepTwo = 2130903091;
+			
+			// aapt resource value: 0x7f030034
+			public const int AutoFundTransferDetails = 2130903092;
+			
+			// aapt resource value: 0x7f030035
+			public const int AutoFundTransferFragment = 2130903093;
+			
+			// aapt resource value: 0x7f030036
+			public const int BankExchangeRate = 2130903094;
+			
+			// aapt resource value: 0x7f030037
+			public const int BankRateEnquiry = 2130903095;
+			
+			// aapt resource value: 0x7f030038
+			public const int BankRateInquiry = 2130903096;
+			
+			// aapt resource value: 0x7f030039
+			public const int Base = 2130903097;
+			
+			// aapt resource value: 0x7f03003a
+			public const int BaseAckPage = 2130903098;
+			
+			// aapt resource value: 0x7f03003b
+			public const int BaseConfirmPage = 2130903099;
+			
+			// aapt resource value: 0x7f03003c
+			public const int BaseTaskFragment = 2130903100;
+			
+			// aapt resource value: 0x7f03003d
+			public const int BaseThree = 2130903101;
+			
+			// aapt resource value: 0x7f03003e
+			public const int BaseTwo = 2130903102;
+			
+			// aapt resource value: 0x7f03003f
+			public const int BeneficiaryBankInfo = 2130903103;
+			
+			// aapt resource value: 0x7f030040
+			public const int BeneficiaryInformation = 2130903104;
+			
+			// aapt resource value: 0x7f030041
+			public const int BillPaymentAcknowledgement = 2130903105;
+			
+			// aapt resource value: 0x7f030042
+			public const int BillPaymentDetails = 2130903106;
+			
+			// aapt resource value: 0x7f030043
+			public const int BillPaymentFragment = 2130903107;
+			
+			// aapt resource value: 0x7f030044
+			public const int BillPaymentFragment_TaskList = 2130903108;
+			
+			// aapt resource value: 0x7f030045
+			public const int BillPaymentStepOne = 2130903109;
+			
+			// aapt resource value: 0x7f030046
+			public const int BillPaymentStepTwo = 2130903110;
+			
+			// aapt resource value: 0x7f030047
+			public const int BillPresentment = 2130903111;
+			
+			// aapt resource value: 0x7f030048
+			public const int BillPresentmentRow = 2130903112;
+			
+			// aapt resource value: 0x7f030049
+			public const int BillPresentmentStepOne = 2130903113;
+			
+			// aapt resource value: 0x7f03004a
+			public const int BillPresentmentStepTwo = 2130903114;
+			
+			// aapt resource value: 0x7f03004b
+			public const int card = 2130903115;
+			
+			// aapt resource value: 0x7f03004c
+			public const int ChangePasswordOne = 2130903116;
+			
+			// aapt resource value: 0x7f03004d
+			public const int ChangePasswordTwo = 2130903117;
+			
+			// aapt resource value: 0x7f03004e
+			public const int ChargesRow = 2130903118;
+			
+			// aapt resource value: 0x7f03004f
+			public const int ChequeBookRequestAcknowledgement = 2130903119;
+			
+			// aapt resource value: 0x7f030050
+			public const int ChequeBookRequestDetails = 2130903120;
+			
+			// aapt resource value: 0x7f030051
+			public const int ChequeBookRequestStepOne = 2130903121;
+			
+			// aapt resource value: 0x7f030052
+			public const int ChequeBookRequestStepThree = 2130903122;
+			
+			// aapt resource value: 0x7f030053
+			public const int ChequeBookRequestStepTwo = 2130903123;
+			
+			// aapt resource value: 0x7f030054
+			public const int ChequeChargesRow = 2130903124;
+			
+			// aapt resource value: 0x7f030055
+			public const int ChequeServices = 2130903125;
+			
+			// aapt resource value: 0x7f030056
+			public const int ChequeStatusEnquiryOne = 2130903126;
+			
+			// aapt resource value: 0x7f030057
+			public const int ChequeStatusEnquiryThree = 2130903127;
+			
+			// aapt resource value: 0x7f030058
+			public const int ChequeStatusEnquiryTwo = 2130903128;
+			
+			// aapt resource value: 0x7f030059
+			public const int ChequeStatusEnquiryTwoRow = 2130903129;
+			
+			// aapt resource value: 0x7f03005a
+			public const int ChequeStatusInquiryOne = 2130903130;
+			
+			// aapt resource value: 0x7f03005b
+			public const int ChequeStatusInquiryThree = 2130903131;
+			
+			// aapt resource value: 0x7f03005c
+			public const int ChequeStatusInquiryTwo = 2130903132;
+			
+			// aapt resource value: 0x7f03005d
+			public const int ChequeStatusInquiryTwoRow = 2130903133;
+			
+			// aapt resource value: 0x7f03005e
+			public const int CommonMapItem = 2130903134;
+			
+			// aapt resource value: 0x7f03005f
+			public const int CorporateAccountSummary = 2130903135;
+			
+			// aapt resource value: 0x7f030060
+			public const int CorporateAccountSummaryNew = 2130903136;
+			
+			// aapt resource value: 0x7f030061
+			public const int CorporateAccountSummaryView = 2130903137;
+			
+			// aapt resource value: 0x7f030062
+			public const int CorporateCreditRow = 2130903138;
+			
+			// aapt resource value: 0x7f030063
+			public const int CreditCardAccount = 2130903139;
+			
+			// aapt resource value: 0x7f030064
+			public const int CreditCardFragment1 = 2130903140;
+			
+			// aapt resource value: 0x7f030065
+			public const int CreditCardFragment2 = 2130903141;
+			
+			// aapt resource value: 0x7f030066
+			public const int CreditCardFragment3 = 2130903142;
+			
+			// aapt resource value: 0x7f030067
+			public const int CreditCardStepOneActivity = 2130903143;
+			
+			// aapt resource value: 0x7f030068
+			public const int CreditCardTransactionHistory = 2130903144;
+			
+			// aapt resource value: 0x7f030069
+			public const int CreditCardTransactionHistoryRow = 2130903145;
+			
+			// aapt resource value: 0x7f03006a
+			public const int CreditIntrestWaiverDetails = 2130903146;
+			
+			// aapt resource value: 0x7f03006b
+			public const int CreditRow = 2130903147;
+			
+			// aapt resource value: 0x7f03006c
+			public const int CurrentAccountMiniStatement = 2130903148;
+			
+			// aapt resource value: 0x7f03006d
+			public const int CurrentAccountsDetails = 2130903149;
+			
+			// aapt resource value: 0x7f03006e
+			public const int CurrentOrderTaking1 = 2130903150;
+			
+			// aapt resource value: 0x7f03006f
+			public const int CurrentOrderTaking2 = 2130903151;
+			
+			// aapt resource value: 0x7f030070
+			public const int CurrentOrderTaking3 = 2130903152;
+			
+			// aapt resource value: 0x7f030071
+			public const int CurrentRow = 2130903153;
+			
+			// aapt resource value: 0x7f030072
+			public const int DashBoard = 2130903154;
+			
+			// aapt resource value: 0x7f030073
+			public const int Dashboard2 = 2130903155;
+			
+			// aapt resource value: 0x7f030074
+			public const int DashBoard2Card = 2130903156;
+			
+			// aapt resource value: 0x7f030075
+			public const int Dashboard2row = 2130903157;
+			
+			// aapt resource value: 0x7f030076
+			public const int DemandDraftBeneInfo = 2130903158;
+			
+			// aapt resource value: 0x7f030077
+			public const int DemandDraftPaymentDetails = 2130903159;
+			
+			// aapt resource value: 0x7f030078
+			public const int DemandDraftTransferDetails = 2130903160;
+			
+			// aapt resource value: 0x7f030079
+			public const int DemoFragment = 2130903161;
+			
+			// aapt resource value: 0x7f03007a
+			public const int design_bottom_navigation_item = 2130903162;
+			
+			// aapt resource value: 0x7f03007b
+			public const int design_bottom_sheet_dialog = 2130903163;
+			
+			// aapt resource value: 0x7f03007c
+			public const int design_layout_snackbar = 2130903164;
+			
+			// aapt resource value: 0x7f03007d
+			public const int design_layout_snackbar_include = 2130903165;
+			
+			// aapt resource value: 0x7f03007e
+			public const int design_layout_tab_icon = 2130903166;
+			
+			// aapt resource value: 0x7f03007f
+			public const int design_layout_tab_text = 2130903167;
+			
+			// aapt resource value: 0x7f030080
+			public const int design_menu_item_action_area = 2130903168;
+			
+			// aapt resource value: 0x7f030081
+			public const int design_navigation_item = 2130903169;
+			
+			// aapt resource value: 0x7f030082
+			public const int design_navigation_item_header = 2130903170;
+			
+			// aapt resource value: 0x7f030083
+			public const int design_navigation_item_separator = 2130903171;
+			
+			// aapt resource value: 0x7f030084
+			public const int design_navigation_item_subheader = 2130903172;
+			
+			// aapt resource value: 0x7f030085
+			public const int design_navigation_menu = 2130903173;
+			
+			// aapt resource value: 0x7f030086
+			public const int design_navigation_menu_item = 2130903174;
+			
+			// aapt resource value: 0x7f030087
+			public const int design_text_input_password_icon = 2130903175;
+			
+			// aapt resource value: 0x7f030088
+			public const int Dialog_GetAccountBalance = 2130903176;
+			
+			// aapt resource value: 0x7f030089
+			public const int Down = 2130903177;
+			
+			// aapt resource value: 0x7f03008a
+			public const int ExchangeEmail = 2130903178;
+			
+			// aapt resource value: 0x7f03008b
+			public const int ExchangeEmailAcknowledgement = 2130903179;
+			
+			// aapt resource value: 0x7f03008c
+			public const int ExchangeEmailStepTwo = 2130903180;
+			
+			// aapt resource value: 0x7f03008d
+			public const int ExchangeRate = 2130903181;
+			
+			// aapt resource value: 0x7f03008e
+			public const int ExchangeRateRow = 2130903182;
+			
+			// aapt resource value: 0x7f03008f
+			public const int ExchangeRateRowNew = 2130903183;
+			
+			// aapt resource value: 0x7f030090
+			public const int ExchangeRateRowNew2 = 2130903184;
+			
+			// aapt resource value: 0x7f030091
+			public const int FavouriteAccountTransferStepOne = 2130903185;
+			
+			// aapt resource value: 0x7f030092
+			public const int FileDispositionFragment = 2130903186;
+			
+			// aapt resource value: 0x7f030093
+			public const int FileErrorFragment = 2130903187;
+			
+			// aapt resource value: 0x7f030094
+			public const int FileLimitRow = 2130903188;
+			
+			// aapt resource value: 0x7f030095
+			public const int FiveRowListItem = 2130903189;
+			
+			// aapt resource value: 0x7f030096
+			public const int FixedDepositDispositionDetails = 2130903190;
+			
+			// aapt resource value: 0x7f030097
+			public const int FixedDepositGroup = 2130903191;
+			
+			// aapt resource value: 0x7f030098
+			public const int FixedDepositGroupDetails = 2130903192;
+			
+			// aapt resource value: 0x7f030099
+			public const int FixedDepositGroupRow = 2130903193;
+			
+			// aapt resource value: 0x7f03009a
+			public const int FixedDepositPlacementDetails = 2130903194;
+			
+			// aapt resource value: 0x7f03009b
+			public const int FixedDepositRow = 2130903195;
+			
+			// aapt resource value: 0x7f03009c
+			public const int FixedDepositWithdrawalDetails = 2130903196;
+			
+			// aapt resource value: 0x7f03009d
+			public const int FixedRow = 2130903197;
+			
+			// aapt resource value: 0x7f03009e
+			public const int ForgetPasswordAcknowledgement = 2130903198;
+			
+			// aapt resource value: 0x7f03009f
+			public const int ForgetPasswordStepOne = 2130903199;
+			
+			// aapt resource value: 0x7f0300a0
+			public const int ForgetPasswordStepTwo = 2130903200;
+			
+			// aapt resource value: 0x7f0300a1
+			public const int FundTransferDetails = 2130903201;
+			
+			// aapt resource value: 0x7f0300a2
+			public const int FutureRecurringBillPaymentRow = 2130903202;
+			
+			// aapt resource value: 0x7f0300a3
+			public const int GmapOne = 2130903203;
+			
+			// aapt resource value: 0x7f0300a4
+			public const int GmapTwo = 2130903204;
+			
+			// aapt resource value: 0x7f0300a5
+			public const int GroupAutoBillPaymentDetails = 2130903205;
+			
+			// aapt resource value: 0x7f0300a6
+			public const int GroupAutoFundTransferDetails = 2130903206;
+			
+			// aapt resource value: 0x7f0300a7
+			public const int GroupBillPaymentDetails = 2130903207;
+			
+			// aapt resource value: 0x7f0300a8
+			public const int GroupChequeBookRequestDetails = 2130903208;
+			
+			// aapt resource value: 0x7f0300a9
+			public const int GroupCreditIntrestWaiverDetails = 2130903209;
+			
+			// aapt resource value: 0x7f0300aa
+			public const int GroupFixedDepositDispositionDetails = 2130903210;
+			
+			// aapt resource value: 0x7f0300ab
+			public const int GroupFixedDepositPlacementDetails = 2130903211;
+			
+			// aapt resource value: 0x7f0300ac
+			public const int GroupFixedDepositWithdrawalDetails = 2130903212;
+			
+			// aapt resource value: 0x7f0300ad
+			public const int GroupFundTransferDetails = 2130903213;
+			
+			// aapt resource value: 0x7f0300ae
+			public const int GroupLoanRepaymentDetails = 2130903214;
+			
+			// aapt resource value: 0x7f0300af
+			public const int GroupStatementFrequencyDetails = 2130903215;
+			
+			// aapt resource value: 0x7f0300b0
+			public const int GroupStatementRequestDetails = 2130903216;
+			
+			// aapt resource value: 0x7f0300b1
+			public const int GroupTaskDetailsRow = 2130903217;
+			
+			// aapt resource value: 0x7f0300b2
+			public const int GroupTaskInfo = 2130903218;
+			
+			// aapt resource value: 0x7f0300b3
+			public const int GroupTaskInfoNew = 2130903219;
+			
+			// aapt resource value: 0x7f0300b4
+			public const int GroupTaskList = 2130903220;
+			
+			// aapt resource value: 0x7f0300b5
+			public const int GroupTaskListRow = 2130903221;
+			
+			// aapt resource value: 0x7f0300b6
+			public const int header = 2130903222;
+			
+			// aapt resource value: 0x7f0300b7
+			public const int IntrestRateEnquiry = 2130903223;
+			
+			// aapt resource value: 0x7f0300b8
+			public const int IntrestRateInquiry = 2130903224;
+			
+			// aapt resource value: 0x7f0300b9
+			public const int IntrestRateRow = 2130903225;
+			
+			// aapt resource value: 0x7f0300ba
+			public const int LabelText_Horizontal = 2130903226;
+			
+			// aapt resource value: 0x7f0300bb
+			public const int LabelText_HorizontalLinearLayout = 2130903227;
+			
+			// aapt resource value: 0x7f0300bc
+			public const int LabelText_Vertical = 2130903228;
+			
+			// aapt resource value: 0x7f0300bd
+			public const int LayoutTesting = 2130903229;
+			
+			// aapt resource value: 0x7f0300be
+			public const int LoanAccounts = 2130903230;
+			
+			// aapt resource value: 0x7f0300bf
+			public const int LoanAccountsDetails = 2130903231;
+			
+			// aapt resource value: 0x7f0300c0
+			public const int LoanRepaymentAcknowledgement = 2130903232;
+			
+			// aapt resource value: 0x7f0300c1
+			public const int LoanRepaymentDetails = 2130903233;
+			
+			// aapt resource value: 0x7f0300c2
+			public const int LoanRepaymentFrag = 2130903234;
+			
+			// aapt resource value: 0x7f0300c3
+			public const int LoanRepaymentFragment = 2130903235;
+			
+			// aapt resource value: 0x7f0300c4
+			public const int LoanRepaymentHistory = 2130903236;
+			
+			// aapt resource value: 0x7f0300c5
+			public const int LoanRepaymentHistoryRow = 2130903237;
+			
+			// aapt resource value: 0x7f0300c6
+			public const int LoanRepaymentStepOne = 2130903238;
+			
+			// aapt resource value: 0x7f0300c7
+			public const int LoanRepaymentStepTwo = 2130903239;
+			
+			// aapt resource value: 0x7f0300c8
+			public const int LoanRow = 2130903240;
+			
+			// aapt resource value: 0x7f0300c9
+			public const int Login = 2130903241;
+			
+			// aapt resource value: 0x7f0300ca
+			public const int LoginPassword = 2130903242;
+			
+			// aapt resource value: 0x7f0300cb
+			public const int LoginPasswordFirstTime = 2130903243;
+			
+			// aapt resource value: 0x7f0300cc
+			public const int Logout = 2130903244;
+			
+			// aapt resource value: 0x7f0300cd
+			public const int LTTViewDetailRow = 2130903245;
+			
+			// aapt resource value: 0x7f0300ce
+			public const int Main = 2130903246;
+			
+			// aapt resource value: 0x7f0300cf
+			public const int MainFragment1 = 2130903247;
+			
+			// aapt resource value: 0x7f0300d0
+			public const int MainFragment2 = 2130903248;
+			
+			// aapt resource value: 0x7f0300d1
+			public const int ManagerChequeTransferDetail = 2130903249;
+			
+			// aapt resource value: 0x7f0300d2
+			public const int MiniStatement = 2130903250;
+			
+			// aapt resource value: 0x7f0300d3
+			public const int MiniStatementRow = 2130903251;
+			
+			// aapt resource value: 0x7f0300d4
+			public const int MyTaskList = 2130903252;
+			
+			// aapt resource value: 0x7f0300d5
+			public const int MyTaskListRow = 2130903253;
+			
+			// aapt resource value: 0x7f0300d6
+			public const int MyTaskProcess = 2130903254;
+			
+			// aapt resource value: 0x7f0300d7
+			public const int MyTaskProcessThree = 2130903255;
+			
+			// aapt resource value: 0x7f0300d8
+			public const int MyTaskProcessTwo = 2130903256;
+			
+			// aapt resource value: 0x7f0300d9
+			public const int nav_header = 2130903257;
+			
+			// aapt resource value: 0x7f0300da
+			public const int notification_action = 2130903258;
+			
+			// aapt resource value: 0x7f0300db
+			public const int notification_action_tombstone = 2130903259;
+			
+			// aapt resource value: 0x7f0300dc
+			public const int notification_media_action = 2130903260;
+			
+			// aapt resource value: 0x7f0300dd
+			public const int notification_media_cancel_action = 2130903261;
+			
+			// aapt resource value: 0x7f0300de
+			public const int notification_template_big_media = 2130903262;
+			
+			// aapt resource value: 0x7f0300df
+			public const int notification_template_big_media_custom = 2130903263;
+			
+			// aapt resource value: 0x7f0300e0
+			public const int notification_template_big_media_narrow = 2130903264;
+			
+			// aapt resource value: 0x7f0300e1
+			public const int notification_template_big_media_narrow_custom = 2130903265;
+			
+			// aapt resource value: 0x7f0300e2
+			public const int notification_template_custom_big = 2130903266;
+			
+			// aapt resource value: 0x7f0300e3
+			public const int notification_template_icon_group = 2130903267;
+			
+			// aapt resource value: 0x7f0300e4
+			public const int notification_template_lines_media = 2130903268;
+			
+			// aapt resource value: 0x7f0300e5
+			public const int notification_template_media = 2130903269;
+			
+			// aapt resource value: 0x7f0300e6
+			public const int notification_template_media_custom = 2130903270;
+			
+			// aapt resource value: 0x7f0300e7
+			public const int notification_template_part_chronometer = 2130903271;
+			
+			// aapt resource value: 0x7f0300e8
+			public const int notification_template_part_time = 2130903272;
+			
+			// aapt resource value: 0x7f0300e9
+			public const int OneTimePasswordLayout = 2130903273;
+			
+			// aapt resource value: 0x7f0300ea
+			public const int OwnAccountTransferStepOne = 2130903274;
+			
+			// aapt resource value: 0x7f0300eb
+			public const int PasswordChangeOne = 2130903275;
+			
+			// aapt resource value: 0x7f0300ec
+			public const int PaymentAdviceList = 2130903276;
+			
+			// aapt resource value: 0x7f0300ed
+			public const int PaymentAdviceRow = 2130903277;
+			
+			// aapt resource value: 0x7f0300ee
+			public const int PaymentServices = 2130903278;
+			
+			// aapt resource value: 0x7f0300ef
+			public const int PlacementDetailFragment = 2130903279;
+			
+			// aapt resource value: 0x7f0300f0
+			public const int ReleaseTaskOne = 2130903280;
+			
+			// aapt resource value: 0x7f0300f1
+			public const int ReleaseTaskThree = 2130903281;
+			
+			// aapt resource value: 0x7f0300f2
+			public const int ReleaseTaskTwo = 2130903282;
+			
+			// aapt resource value: 0x7f0300f3
+			public const int Row = 2130903283;
+			
+			// aapt resource value: 0x7f0300f4
+			public const int ruf2 = 2130903284;
+			
+			// aapt resource value: 0x7f0300f5
+			public const int ruf3 = 2130903285;
+			
+			// aapt resource value: 0x7f0300f6
+			public const int SavingAccountMiniStatement = 2130903286;
+			
+			// aapt resource value: 0x7f0300f7
+			public const int SavingAccountsDetails = 2130903287;
+			
+			// aapt resource value: 0x7f0300f8
+			public const int SavingsRow = 2130903288;
+			
+			// aapt resource value: 0x7f0300f9
+			public const int select_dialog_item_material = 2130903289;
+			
+			// aapt resource value: 0x7f0300fa
+			public const int select_dialog_multichoice_material = 2130903290;
+			
+			// aapt resource value: 0x7f0300fb
+			public const int select_dialog_singlechoice_material = 2130903291;
+			
+			// aapt resource value: 0x7f0300fc
+			public const int Settings = 2130903292;
+			
+			// aapt resource value: 0x7f0300fd
+			public const int SimpleList = 2130903293;
+			
+			// aapt resource value: 0x7f0300fe
+			public const int SixRowListItem = 2130903294;
+			
+			// aapt resource value: 0x7f0300ff
+			public const int SpinnerItem = 2130903295;
+			
+			// aapt resource value: 0x7f030100
+			public const int SpinnerItem3Lines = 2130903296;
+			
+			// aapt resource value: 0x7f030101
+			public const int Start = 2130903297;
+			
+			// aapt resource value: 0x7f030102
+			public const int StatementFrequencyDetails = 2130903298;
+			
+			// aapt resource value: 0x7f030103
+			public const int StatementRequestDetails = 2130903299;
+			
+			// aapt resource value: 0x7f030104
+			public const int StopChequeAcknowledgement = 2130903300;
+			
+			// aapt resource value: 0x7f030105
+			public const int StopChequeStepOne = 2130903301;
+			
+			// aapt resource value: 0x7f030106
+			public const int StopChequeStepTwo = 2130903302;
+			
+			// aapt resource value: 0x7f030107
+			public const int SubsidaryCreditRow = 2130903303;
+			
+			// aapt resource value: 0x7f030108
+			public const int SubsidaryCurrentRow = 2130903304;
+			
+			// aapt resource value: 0x7f030109
+			public const int SubsidaryFixedDepositGroupRow = 2130903305;
+			
+			// aapt resource value: 0x7f03010a
+			public const int SubsidaryFixedRow = 2130903306;
+			
+			// aapt resource value: 0x7f03010b
+			public const int SubsidaryLoanRepaymentHistory = 2130903307;
+			
+			// aapt resource value: 0x7f03010c
+			public const int SubsidaryLoanRepaymentHistoryRow = 2130903308;
+			
+			// aapt resource value: 0x7f03010d
+			public const int subsidaryLoanRow = 2130903309;
+			
+			// aapt resource value: 0x7f03010e
+			public const int SubsidarySavingsRow = 2130903310;
+			
+			// aapt resource value: 0x7f03010f
+			public const int SubsidiaryAccount = 2130903311;
+			
+			// aapt resource value: 0x7f030110
+			public const int support_simple_spinner_dropdown_item = 2130903312;
+			
+			// aapt resource value: 0x7f030111
+			public const int TabChargesDetailItem = 2130903313;
+			
+			// aapt resource value: 0x7f030112
+			public const int TabChargesItem = 2130903314;
+			
+			// aapt resource value: 0x7f030113
+			public const int TaskDetailFragment = 2130903315;
+			
+			// aapt resource value: 0x7f030114
+			public const int TaskDetails = 2130903316;
+			
+			// aapt resource value: 0x7f030115
+			public const int TaskHistory = 2130903317;
+			
+			// aapt resource value: 0x7f030116
+			public const int TaskHistoryRow = 2130903318;
+			
+			// aapt resource value: 0x7f030117
+			public const int TaskList = 2130903319;
+			
+			// aapt resource value: 0x7f030118
+			public const int TaskListDetailFragment = 2130903320;
+			
+			// aapt resource value: 0x7f030119
+			public const int TaskMonAssignDet_BABP_MAINT_BABP_UPDATE = 2130903321;
+			
+			// aapt resource value: 0x7f03011a
+			public const int TaskMonAssignDet_BIB_LOAN_BUS_LOAN_REPAY = 2130903322;
+			
+			// aapt resource value: 0x7f03011b
+			public const int TaskMonAssignDet_BIBBP_B_BILL_PAYMENT = 2130903323;
+			
+			// aapt resource value: 0x7f03011c
+			public const int TaskMonAssignDet_BIBFT_B_FUND_TRANSFER = 2130903324;
+			
+			// aapt resource value: 0x7f03011d
+			public const int TaskMonAssignDet_BIBINTERFT_B_INTERBANK_FT = 2130903325;
+			
+			// aapt resource value: 0x7f03011e
+			public const int TaskMonAssignDet_BIBRM_B_DEMAND_DRAFT = 2130903326;
+			
+			// aapt resource value: 0x7f03011f
+			public const int TaskMonAssignDet_BUSTOPUP_B_TOPUP_DST = 2130903327;
+			
+			// aapt resource value: 0x7f030120
+			public const int TaskMonAssignDet_DEFAULT = 2130903328;
+			
+			// aapt resource value: 0x7f030121
+			public const int TaskMonitorAssignmentDetails = 2130903329;
+			
+			// aapt resource value: 0x7f030122
+			public const int TaskMonitorAssignmentDetails_RC = 2130903330;
+			
+			// aapt resource value: 0x7f030123
+			public const int TaskMonitorDetail = 2130903331;
+			
+			// aapt resource value: 0x7f030124
+			public const int TaskMonitoringRow = 2130903332;
+			
+			// aapt resource value: 0x7f030125
+			public const int TaskMonitorReroute = 2130903333;
+			
+			// aapt resource value: 0x7f030126
+			public const int TaskMonitorRow = 2130903334;
+			
+			// aapt resource value: 0x7f030127
+			public const int TaskMonitorTaskHistory = 2130903335;
+			
+			// aapt resource value: 0x7f030128
+			public const int TasksMonitoring = 2130903336;
+			
+			// aapt resource value: 0x7f030129
+			public const int TermsAndCon = 2130903337;
+			
+			// aapt resource value: 0x7f03012a
+			public const int TestMenu = 2130903338;
+			
+			// aapt resource value: 0x7f03012b
+			public const int TimeDepositDetailsFragment = 2130903339;
+			
+			// aapt resource value: 0x7f03012c
+			public const int TimeDepositProductDetailFragment = 2130903340;
+			
+			// aapt resource value: 0x7f03012d
+			public const int TokenPin = 2130903341;
+			
+			// aapt resource value: 0x7f03012e
+			public const int TokenPin2 = 2130903342;
+			
+			// aapt resource value: 0x7f03012f
+			public const int TransactionHistoryFragment = 2130903343;
+			
+			// aapt resource value: 0x7f030130
+			public const int TransactionHistoryStatement = 2130903344;
+			
+			// aapt resource value: 0x7f030131
+			public const int TransferDetail = 2130903345;
+			
+			// aapt resource value: 0x7f030132
+			public const int TransferService = 2130903346;
+			
+			// aapt resource value: 0x7f030133
+			public const int up = 2130903347;
+			
+			// aapt resource value: 0x7f030134
+			public const int UploadFileLimit = 2130903348;
+			
+			// aapt resource value: 0x7f030135
+			public const int ViewUploadFile = 2130903349;
+			
+			// aapt resource value: 0x7f030136
+			public const int ZAdvanceSettings = 2130903350;
+			
+			static Layout() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Layout() {
+			}
+		}
+		
+		public partial class Menu {
+			
+			// aapt resource value: 0x7f0f0000
+			public const int drawer_view = 2131689472;
+			
+			// aapt resource value: 0x7f0f0001
+			public const int menu = 2131689473;
+			
+			// aapt resource value: 0x7f0f0002
+			public const int sample_actions = 2131689474;
+			
+			static Menu() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Menu() {
+			}
+		}
+		
+		public partial class Raw {
+			
+			// aapt resource value: 0x7f060000
+			public const int RawResourceId = 2131099648;
+			
+			static Raw() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Raw() {
+			}
+		}
+
+		
+		public class String {
+			
+			static String() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private String() {
+			}
+			
+			// aapt resource value: 0x7f080115
+			public const int BillPay_RB_Label_FullAmount = 2131230997;
+			
+			// aapt resource value: 0x7f080116
+			public const int BillPay_RB_Label_PartialAmount = 2131230998;
+			
+			// aapt resource value: 0x7f080098
+			public const int CorporateAccountSummary_Footer = 2131230872;
+			
+			// aapt resource value: 0x7f080097
+			public const int CorporateAccountSummary_Header = 2131230871;
+			
+			// aapt resource value: 0x7f080072
+			public const int ForgetPass_Btn_Cancel = 2131230834;
+			
+			// aapt resource value: 0x7f080073
+			public const int ForgetPass_Btn_Confirm = 2131230835;
+			
+			// aapt resource value: 0x7f080074
+			public const int ForgetPass_Btn_OK = 2131230836;
+			
+			// aapt resource value: 0x7f08006e
+			public const int ForgetPass_Label_NewPass = 2131230830;
+			
+			// aapt resource value: 0x7f08006f
+			public const int ForgetPass_Label_ReEnterNewPass = 2131230831;
+			
+			// aapt resource value: 0x7f080071
+			public const int ForgetPass_Label_RefNo = 2131230833;
+			
+			// aapt resource value: 0x7f080070
+			public const int ForgetPass_Label_Status = 2131230832;
+			
+			// aapt resource value: 0x7f08006d
+			public const int ForgetPass_Label_TokenPIN = 2131230829;
+			
+			// aapt resource value: 0x7f08006c
+			public const int ForgetPass_Label_Username = 2131230828;
+			
+			// aapt resource value: 0x7f08003a
+			public const int HostName = 2131230778;
+			
+			// aapt resource value: 0x7f080063
+			public const int Indicative_lcy_Equivalent = 2131230819;
+			
+			// aapt resource value: 0x7f080062
+			public const int Label_OneTimePassword = 2131230818;
+			
+			// aapt resource value: 0x7f080114
+			public const int Label_PaymentAmount = 2131230996;
+			
+			// aapt resource value: 0x7f080085
+			public const int Label_TermsAndConditions = 2131230853;
+			
+			// aapt resource value: 0x7f080076
+			public const int LoginPass_Btn_Cancel = 2131230838;
+			
+			// aapt resource value: 0x7f080077
+			public const int LoginPass_Btn_Login = 2131230839;
+			
+			// aapt resource value: 0x7f080078
+			public const int LoginPass_Btn_Next = 2131230840;
+			
+			// aapt resource value: 0x7f08007a
+			public const int LoginPass_Title_FirstTimeLogin = 2131230842;
+			
+			// aapt resource value: 0x7f080079
+			public const int LoginPass_Title_Login = 2131230841;
+			
+			// aapt resource value: 0x7f080075
+			public const int Login_Btn_Next = 2131230837;
+			
+			// aapt resource value: 0x7f08003c
+			public const int Password = 2131230780;
+			
+			// aapt resource value: 0x7f080087
+			public const int TermsAndCon_Btn_Cancel = 2131230855;
+			
+			// aapt resource value: 0x7f080086
+			public const int TermsAndCon_Btn_Confirm = 2131230854;
+			
+			// aapt resource value: 0x7f080088
+			public const int TermsAndCon_CB_AcceptTC = 2131230856;
+			
+			// aapt resource value: 0x7f08008b
+			public const int TokenPin_Btn_Cancel = 2131230859;
+			
+			// aapt resource value: 0x7f08008c
+			public const int TokenPin_Btn_Login = 2131230860;
+			
+			// aapt resource value: 0x7f08008d
+			public const int TokenPin_Btn_Next = 2131230861;
+			
+			// aapt resource value: 0x7f08003b
+			public const int UserName = 2131230779;
+			
+			// aapt resource value: 0x7f080011
+			public const int abc_action_bar_home_description = 2131230737;
+			
+			// aapt resource value: 0x7f080012
+			public const int abc_action_bar_home_description_format = 2131230738;
+			
+			// aapt resource value: 0x7f080013
+			public const int abc_action_bar_home_subtitle_description_format = 2131230739;
+			
+			// aapt resource value: 0x7f080014
+			public const int abc_action_bar_up_description = 2131230740;
+			
+			// aapt resource value: 0x7f080015
+			public const int abc_action_menu_overflow_description = 2131230741;
+			
+			// aapt resource value: 0x7f080016
+			public const int abc_action_mode_done = 2131230742;
+			
+			// aapt resource value: 0x7f080017
+			public const int abc_activity_chooser_view_see_all = 2131230743;
+			
+			// aapt resource value: 0x7f080018
+			public const int abc_activitychooserview_choose_application = 2131230744;
+			
+			// aapt resource value: 0x7f080019
+			public const int abc_capital_off = 2131230745;
+			
+			// aapt resource value: 0x7f08001a
+			public const int abc_capital_on = 2131230746;
+			
+			// aapt resource value: 0x7f080026
+			public const int abc_font_family_body_1_material = 2131230758;
+			
+			// aapt resource value: 0x7f080027
+			public const int abc_font_family_body_2_material = 2131230759;
+			
+			// aapt resource value: 0x7f080028
+			public const int abc_font_family_button_material = 2131230760;
+			
+			// aapt resource value: 0x7f080029
+			public const int abc_font_family_caption_material = 2131230761;
+			
+			// aapt resource value: 0x7f08002a
+			public const int abc_font_family_display_1_material = 2131230762;
+			
+			// aapt resource value: 0x7f08002b
+			public const int abc_font_family_display_2_material = 2131230763;
+			
+			// aapt resource value: 0x7f08002c
+			public const int abc_font_family_display_3_material = 2131230764;
+			
+			// aapt resource value: 0x7f08002d
+			public const int abc_font_family_display_4_material = 2131230765;
+			
+			// aapt resource value: 0x7f08002e
+			public const int abc_font_family_headline_material = 2131230766;
+			
+			// aapt resource value: 0x7f08002f
+			public const int abc_font_family_menu_material = 2131230767;
+			
+			// aapt resource value: 0x7f080030
+			public const int abc_font_family_subhead_material = 2131230768;
+			
+			// aapt resource value: 0x7f080031
+			public const int abc_font_family_title_material = 2131230769;
+			
+			// aapt resource value: 0x7f08001b
+			public const int abc_search_hint = 2131230747;
+			
+			// aapt resource value: 0x7f08001c
+			public const int abc_searchview_description_clear = 2131230748;
+			
+			// aapt resource value: 0x7f08001d
+			public const int abc_searchview_description_query = 2131230749;
+			
+			// aapt resource value: 0x7f08001e
+			public const int abc_searchview_description_search = 2131230750;
+			
+			// aapt resource value: 0x7f08001f
+			public const int abc_searchview_description_submit = 2131230751;
+			
+			// aapt resource value: 0x7f080020
+			public const int abc_searchview_description_voice = 2131230752;
+			
+			// aapt resource value: 0x7f080021
+			public const int abc_shareactionprovider_share_with = 2131230753;
+			
+			// aapt resource value: 0x7f080022
+			public const int abc_shareactionprovider_share_with_application = 2131230754;
+			
+			// aapt resource value: 0x7f080023
+			public const int abc_toolbar_collapse_description = 2131230755;
+			
+			// aapt resource value: 0x7f0800aa
+			public const int acc_balance = 2131230890;
+			
+			// aapt resource value: 0x7f08009d
+			public const int account_balance = 2131230877;
+			
+			// aapt resource value: 0x7f08009b
+			public const int account_number = 2131230875;
+			
+			// aapt resource value: 0x7f08008e
+			public const int account_summary = 2131230862;
+			
+			// aapt resource value: 0x7f080095
+			public const int account_type = 2131230869;
+			
+			// aapt resource value: 0x7f0800b9
+			public const int account_type_description = 2131230905;
+			
+			// aapt resource value: 0x7f080100
+			public const int acknowledgement = 2131230976;
+			
+			// aapt resource value: 0x7f0800ab
+			public const int additional_statement_request = 2131230891;
+			
+			// aapt resource value: 0x7f0800cd
+			public const int advance_payment = 2131230925;
+			
+			// aapt resource value: 0x7f0800f5
+			public const int amount = 2131230965;
+			
+			// aapt resource value: 0x7f08009f
+			public const int amount_in_hold = 2131230879;
+			
+			// aapt resource value: 0x7f08003f
+			public const int app_name = 2131230783;
+			
+			// aapt resource value: 0x7f080032
+			public const int appbar_scrolling_view_behavior = 2131230770;
+			
+			// aapt resource value: 0x7f08009e
+			public const int available_balance = 2131230878;
+			
+			// aapt resource value: 0x7f080112
+			public const int bill_payment_step1_footer = 2131230994;
+			
+			// aapt resource value: 0x7f080111
+			public const int bill_payment_step1_header = 2131230993;
+			
+			// aapt resource value: 0x7f080118
+			public const int bill_payment_step2_footer = 2131231000;
+			
+			// aapt resource value: 0x7f080117
+			public const int bill_payment_step2_header = 2131230999;
+			
+			// aapt resource value: 0x7f08011a
+			public const int bill_payment_step3_footer = 2131231002;
+			
+			// aapt resource value: 0x7f080119
+			public const int bill_payment_step3_header = 2131231001;
+			
+			// aapt resource value: 0x7f080033
+			public const int bottom_sheet_behavior = 2131230771;
+			
+			// aapt resource value: 0x7f08009a
+			public const int branch = 2131230874;
+			
+			// aapt resource value: 0x7f080136
+			public const int branch_name = 2131231030;
+			
+			// aapt resource value: 0x7f080067
+			public const int branchatm = 2131230823;
+			
+			// aapt resource value: 0x7f0800b3
+			public const int by_account_branch = 2131230899;
+			
+			// aapt resource value: 0x7f0800b2
+			public const int by_mail = 2131230898;
+			
+			// aapt resource value: 0x7f0800d6
+			public const int card_holders_name = 2131230934;
+			
+			// aapt resource value: 0x7f080052
+			public const int card_no = 2131230802;
+			
+			// aapt resource value: 0x7f0800d5
+			public const int card_number = 2131230933;
+			
+			// aapt resource value: 0x7f0800eb
+			public const int card_type = 2131230955;
+			
+			// aapt resource value: 0x7f080034
+			public const int character_counter_pattern = 2131230772;
+			
+			// aapt resource value: 0x7f080127
+			public const int check_lost = 2131231015;
+			
+			// aapt resource value: 0x7f080125
+			public const int check_your_cheque_status_now = 2131231013;
+			
+			// aapt resource value: 0x7f080139
+			public const int cheque_book_charges = 2131231033;
+			
+			// aapt resource value: 0x7f080142
+			public const int cheque_book_number = 2131231042;
+			
+			// aapt resource value: 0x7f080129
+			public const int cheque_book_request_step1_footer = 2131231017;
+			
+			// aapt resource value: 0x7f080128
+			public const int cheque_book_request_step1_header = 2131231016;
+			
+			// aapt resource value: 0x7f08012b
+			public const int cheque_book_request_step2_footer = 2131231019;
+			
+			// aapt resource value: 0x7f08012a
+			public const int cheque_book_request_step2_header = 2131231018;
+			
+			// aapt resource value: 0x7f080138
+			public const int cheque_book_request_step3_footer = 2131231032;
+			
+			// aapt resource value: 0x7f080137
+			public const int cheque_book_request_step3_header = 2131231031;
+			
+			// aapt resource value: 0x7f08013b
+			public const int cheque_book_request_step4_footer = 2131231035;
+			
+			// aapt resource value: 0x7f08013a
+			public const int cheque_book_request_step4_header = 2131231034;
+			
+			// aapt resource value: 0x7f08012c
+			public const int cheque_book_type = 2131231020;
+			
+			// aapt resource value: 0x7f08013f
+			public const int cheque_number = 2131231039;
+			
+			// aapt resource value: 0x7f080091
+			public const int cheque_services = 2131230865;
+			
+			// aapt resource value: 0x7f080122
+			public const int cheque_services_header = 2131231010;
+			
+			// aapt resource value: 0x7f08013c
+			public const int cheque_status_enquiry_header = 2131231036;
+			
+			// aapt resource value: 0x7f080124
+			public const int cheque_status_inquiry = 2131231012;
+			
+			// aapt resource value: 0x7f0800a8
+			public const int chqno = 2131230888;
+			
+			// aapt resource value: 0x7f080133
+			public const int collection_branch = 2131231027;
+			
+			// aapt resource value: 0x7f0800b1
+			public const int collection_mode_for_the_statement = 2131230897;
+			
+			// aapt resource value: 0x7f080001
+			public const int common_google_play_services_enable_button = 2131230721;
+			
+			// aapt resource value: 0x7f080002
+			public const int common_google_play_services_enable_text = 2131230722;
+			
+			// aapt resource value: 0x7f080003
+			public const int common_google_play_services_enable_title = 2131230723;
+			
+			// aapt resource value: 0x7f080004
+			public const int common_google_play_services_install_button = 2131230724;
+			
+			// aapt resource value: 0x7f080005
+			public const int common_google_play_services_install_text = 2131230725;
+			
+			// aapt resource value: 0x7f080006
+			public const int common_google_play_services_install_title = 2131230726;
+			
+			// aapt resource value: 0x7f080007
+			public const int common_google_play_services_notification_ticker = 2131230727;
+			
+			// aapt resource value: 0x7f080000
+			public const int common_google_play_services_unknown_issue = 2131230720;
+			
+			// aapt resource value: 0x7f080008
+			public const int common_google_play_services_unsupported_text = 2131230728;
+			
+			// aapt resource value: 0x7f080009
+			public const int common_google_play_services_update_button = 2131230729;
+			
+			// aapt resource value: 0x7f08000a
+			public const int common_google_play_services_update_text = 2131230730;
+			
+			// aapt resource value: 0x7f08000b
+			public const int common_google_play_services_update_title = 2131230731;
+			
+			// aapt resource value: 0x7f08000c
+			public const int common_google_play_services_updating_text = 2131230732;
+			
+			// aapt resource value: 0x7f08000d
+			public const int common_google_play_services_wear_update_text = 2131230733;
+			
+			// aapt resource value: 0x7f08000e
+			public const int common_open_on_phone = 2131230734;
+			
+			// aapt resource value: 0x7f08000f
+			public const int common_signin_button_text = 2131230735;
+			
+			// aapt resource value: 0x7f080010
+			public const int common_signin_button_text_long = 2131230736;
+			
+			// aapt resource value: 0x7f0800fd
+			public const int confirm = 2131230973;
+			
+			// aapt resource value: 0x7f0800fc
+			public const int confirmation = 2131230972;
+			
+			// aapt resource value: 0x7f080068
+			public const int corporate_id = 2131230824;
+			
+			// aapt resource value: 0x7f0800ea
+			public const int credit_card = 2131230954;
+			
+			// aapt resource value: 0x7f0800d4
+			public const int credit_card_account_header = 2131230932;
+			
+			// aapt resource value: 0x7f0800df
+			public const int credit_card_transaction_history_footer = 2131230943;
+			
+			// aapt resource value: 0x7f0800de
+			public const int credit_card_transaction_history_header = 2131230942;
+			
+			// aapt resource value: 0x7f0800d8
+			public const int credit_limit = 2131230936;
+			
+			// aapt resource value: 0x7f0800bb
+			public const int currency = 2131230907;
+			
+			// aapt resource value: 0x7f0800e7
+			public const int current_account = 2131230951;
+			
+			// aapt resource value: 0x7f0800b5
+			public const int current_account_details_header = 2131230901;
+			
+			// aapt resource value: 0x7f0800b7
+			public const int current_account_mini_statement_footer = 2131230903;
+			
+			// aapt resource value: 0x7f0800b6
+			public const int current_account_mini_statement_header = 2131230902;
+			
+			// aapt resource value: 0x7f0800d7
+			public const int current_balance = 2131230935;
+			
+			// aapt resource value: 0x7f0800a6
+			public const int date = 2131230886;
+			
+			// aapt resource value: 0x7f0800af
+			public const int date_format = 2131230895;
+			
+			// aapt resource value: 0x7f0800a7
+			public const int desc = 2131230887;
+			
+			// aapt resource value: 0x7f080041
+			public const int dialog_account_balance = 2131230785;
+			
+			// aapt resource value: 0x7f0800bd
+			public const int effective_date = 2131230909;
+			
+			// aapt resource value: 0x7f0800f8
+			public const int email = 2131230968;
+			
+			// aapt resource value: 0x7f080141
+			public const int end = 2131231041;
+			
+			// aapt resource value: 0x7f080043
+			public const int error_invalid_response = 2131230787;
+			
+			// aapt resource value: 0x7f080044
+			public const int error_no_data_return = 2131230788;
+			
+			// aapt resource value: 0x7f080045
+			public const int error_request_timeout = 2131230789;
+			
+			// aapt resource value: 0x7f080042
+			public const int error_session_expired = 2131230786;
+			
+			// aapt resource value: 0x7f080046
+			public const int error_unhandle_exception = 2131230790;
+			
+			// aapt resource value: 0x7f0800e2
+			public const int estisalat = 2131230946;
+			
+			// aapt resource value: 0x7f0800ef
+			public const int favourite_account_transfer = 2131230959;
+			
+			// aapt resource value: 0x7f080106
+			public const int favourite_account_transfer_step1_footer = 2131230982;
+			
+			// aapt resource value: 0x7f080105
+			public const int favourite_account_transfer_step1_header = 2131230981;
+			
+			// aapt resource value: 0x7f080108
+			public const int favourite_account_transfer_step2_footer = 2131230984;
+			
+			// aapt resource value: 0x7f080107
+			public const int favourite_account_transfer_step2_header = 2131230983;
+			
+			// aapt resource value: 0x7f08010b
+			public const int favourite_account_transfer_step3_footer = 2131230987;
+			
+			// aapt resource value: 0x7f08010a
+			public const int favourite_account_transfer_step3_header = 2131230986;
+			
+			// aapt resource value: 0x7f08010e
+			public const int favourite_bill_payment = 2131230990;
+			
+			// aapt resource value: 0x7f0800b8
+			public const int fd_group_number = 2131230904;
+			
+			// aapt resource value: 0x7f0800bc
+			public const int fd_renewal_count = 2131230908;
+			
+			// aapt resource value: 0x7f080109
+			public const int fees_and_charges = 2131230985;
+			
+			// aapt resource value: 0x7f080144
+			public const int field_digits = 2131231044;
+			
+			// aapt resource value: 0x7f080145
+			public const int field_digits_login = 2131231045;
+			
+			// aapt resource value: 0x7f080146
+			public const int field_number = 2131231046;
+			
+			// aapt resource value: 0x7f0800e8
+			public const int fixed_deposit_group = 2131230952;
+			
+			// aapt resource value: 0x7f0800c1
+			public const int fixed_deposit_group_details_footer = 2131230913;
+			
+			// aapt resource value: 0x7f0800c0
+			public const int fixed_deposit_group_details_header = 2131230912;
+			
+			// aapt resource value: 0x7f08004b
+			public const int footer_copyright = 2131230795;
+			
+			// aapt resource value: 0x7f08006b
+			public const int forget_password = 2131230827;
+			
+			// aapt resource value: 0x7f0800f3
+			public const int from_account = 2131230963;
+			
+			// aapt resource value: 0x7f0800ad
+			public const int from_date = 2131230893;
+			
+			// aapt resource value: 0x7f0800ae
+			public const int from_date2 = 2131230894;
+			
+			// aapt resource value: 0x7f0800b4
+			public const int get_statement = 2131230900;
+			
+			// aapt resource value: 0x7f0800ba
+			public const int group_balance = 2131230906;
+			
+			// aapt resource value: 0x7f08003e
+			public const int hello = 2131230782;
+			
+			// aapt resource value: 0x7f08009c
+			public const int iban = 2131230876;
+			
+			// aapt resource value: 0x7f080040
+			public const int icon_info_circle = 2131230784;
+			
+			// aapt resource value: 0x7f080092
+			public const int inquiry_services = 2131230866;
+			
+			// aapt resource value: 0x7f0800bf
+			public const int interest_rate = 2131230911;
+			
+			// aapt resource value: 0x7f08005c
+			public const int label_as_fd_group_balance = 2131230812;
+			
+			// aapt resource value: 0x7f08005b
+			public const int label_as_fd_group_number = 2131230811;
+			
+			// aapt resource value: 0x7f08005d
+			public const int label_as_fd_group_title1 = 2131230813;
+			
+			// aapt resource value: 0x7f08005e
+			public const int label_as_fd_group_title2 = 2131230814;
+			
+			// aapt resource value: 0x7f08005f
+			public const int label_as_fd_group_title3 = 2131230815;
+			
+			// aapt resource value: 0x7f080060
+			public const int label_as_fd_group_title4 = 2131230816;
+			
+			// aapt resource value: 0x7f080061
+			public const int label_as_fd_group_title5 = 2131230817;
+			
+			// aapt resource value: 0x7f080058
+			public const int label_as_table_casa_btn1 = 2131230808;
+			
+			// aapt resource value: 0x7f080059
+			public const int label_as_table_casa_btn2 = 2131230809;
+			
+			// aapt resource value: 0x7f080051
+			public const int label_as_table_subtitle1 = 2131230801;
+			
+			// aapt resource value: 0x7f080055
+			public const int label_as_table_subtitle2 = 2131230805;
+			
+			// aapt resource value: 0x7f080056
+			public const int label_as_table_subtitle3 = 2131230806;
+			
+			// aapt resource value: 0x7f080057
+			public const int label_as_table_subtitle4 = 2131230807;
+			
+			// aapt resource value: 0x7f080050
+			public const int label_as_tableheader_credit_card = 2131230800;
+			
+			// aapt resource value: 0x7f08004d
+			public const int label_as_tableheader_current_account = 2131230797;
+			
+			// aapt resource value: 0x7f08004e
+			public const int label_as_tableheader_fixed_deposit = 2131230798;
+			
+			// aapt resource value: 0x7f08004f
+			public const int label_as_tableheader_loan_account = 2131230799;
+			
+			// aapt resource value: 0x7f08004c
+			public const int label_as_tableheader_savings_account = 2131230796;
+			
+			// aapt resource value: 0x7f0800a1
+			public const int last_deposit_date = 2131230881;
+			
+			// aapt resource value: 0x7f0800da
+			public const int last_payment_amount = 2131230938;
+			
+			// aapt resource value: 0x7f0800dd
+			public const int last_payment_date = 2131230941;
+			
+			// aapt resource value: 0x7f0800db
+			public const int last_statement_balance = 2131230939;
+			
+			// aapt resource value: 0x7f0800a2
+			public const int last_transaction_date = 2131230882;
+			
+			// aapt resource value: 0x7f0800c7
+			public const int loan_accounts_header = 2131230919;
+			
+			// aapt resource value: 0x7f0800d3
+			public const int loan_payment = 2131230931;
+			
+			// aapt resource value: 0x7f080110
+			public const int loan_repayment = 2131230992;
+			
+			// aapt resource value: 0x7f0800ce
+			public const int loan_repayment_history = 2131230926;
+			
+			// aapt resource value: 0x7f0800d0
+			public const int loan_repayment_history_footer = 2131230928;
+			
+			// aapt resource value: 0x7f0800cf
+			public const int loan_repayment_history_header = 2131230927;
+			
+			// aapt resource value: 0x7f08011c
+			public const int loan_repayment_step1_footer = 2131231004;
+			
+			// aapt resource value: 0x7f08011b
+			public const int loan_repayment_step1_header = 2131231003;
+			
+			// aapt resource value: 0x7f08011f
+			public const int loan_repayment_step2_footer = 2131231007;
+			
+			// aapt resource value: 0x7f08011e
+			public const int loan_repayment_step2_header = 2131231006;
+			
+			// aapt resource value: 0x7f080121
+			public const int loan_repayment_step3_footer = 2131231009;
+			
+			// aapt resource value: 0x7f080120
+			public const int loan_repayment_step3_header = 2131231008;
+			
+			// aapt resource value: 0x7f0800e9
+			public const int loans = 2131230953;
+			
+			// aapt resource value: 0x7f08003d
+			public const int local_currency = 2131230781;
+			
+			// aapt resource value: 0x7f080066
+			public const int login = 2131230822;
+			
+			// aapt resource value: 0x7f080104
+			public const int make_another_payment = 2131230980;
+			
+			// aapt resource value: 0x7f0800be
+			public const int maturity_date = 2131230910;
+			
+			// aapt resource value: 0x7f0800d9
+			public const int minimum_amount_due = 2131230937;
+			
+			// aapt resource value: 0x7f080096
+			public const int next = 2131230870;
+			
+			// aapt resource value: 0x7f0800c9
+			public const int next_payment_due_date = 2131230921;
+			
+			// aapt resource value: 0x7f080131
+			public const int no = 2131231025;
+			
+			// aapt resource value: 0x7f08012e
+			public const int number_of_cheque_book_leaves = 2131231022;
+			
+			// aapt resource value: 0x7f08012d
+			public const int number_of_cheque_books = 2131231021;
+			
+			// aapt resource value: 0x7f0800c4
+			public const int original_balance = 2131230916;
+			
+			// aapt resource value: 0x7f0800cc
+			public const int original_loan_amount = 2131230924;
+			
+			// aapt resource value: 0x7f0800c8
+			public const int original_loan_date = 2131230920;
+			
+			// aapt resource value: 0x7f0800d2
+			public const int os_Balance = 2131230930;
+			
+			// aapt resource value: 0x7f080135
+			public const int other_branch = 2131231029;
+			
+			// aapt resource value: 0x7f0800cb
+			public const int other_charges = 2131230923;
+			
+			// aapt resource value: 0x7f080053
+			public const int out_bal = 2131230803;
+			
+			// aapt resource value: 0x7f0800ca
+			public const int out_standing_balance = 2131230922;
+			
+			// aapt resource value: 0x7f0800a0
+			public const int outward_cheque_pending_clearance = 2131230880;
+			
+			// aapt resource value: 0x7f0800ed
+			public const int own_account_transfer = 2131230957;
+			
+			// aapt resource value: 0x7f0800f2
+			public const int own_account_transfer_step1_footer = 2131230962;
+			
+			// aapt resource value: 0x7f0800f1
+			public const int own_account_transfer_step1_header = 2131230961;
+			
+			// aapt resource value: 0x7f0800fb
+			public const int own_account_transfer_step2_footer = 2131230971;
+			
+			// aapt resource value: 0x7f0800fa
+			public const int own_account_transfer_step2_header = 2131230970;
+			
+			// aapt resource value: 0x7f0800ff
+			public const int own_account_transfer_step3_footer = 2131230975;
+			
+			// aapt resource value: 0x7f0800fe
+			public const int own_account_transfer_step3_header = 2131230974;
+			
+			// aapt resource value: 0x7f080134
+			public const int own_branch = 2131231028;
+			
+			// aapt resource value: 0x7f080143
+			public const int paid_stopped_date = 2131231043;
+			
+			// aapt resource value: 0x7f08006a
+			public const int password = 2131230826;
+			
+			// aapt resource value: 0x7f080035
+			public const int password_toggle_content_description = 2131230773;
+			
+			// aapt resource value: 0x7f080036
+			public const int path_password_eye = 2131230774;
+			
+			// aapt resource value: 0x7f080037
+			public const int path_password_eye_mask_strike_through = 2131230775;
+			
+			// aapt resource value: 0x7f080038
+			public const int path_password_eye_mask_visible = 2131230776;
+			
+			// aapt resource value: 0x7f080039
+			public const int path_password_strike_through = 2131230777;
+			
+			// aapt resource value: 0x7f080054
+			public const int pay_due_date = 2131230804;
+			
+			// aapt resource value: 0x7f08010f
+			public const int pay_your_bill_immediately = 2131230991;
+			
+			// aapt resource value: 0x7f0800d1
+			public const int payment_date = 2131230929;
+			
+			// aapt resource value: 0x7f0800dc
+			public const int payment_due_date = 2131230940;
+			
+			// aapt resource value: 0x7f080090
+			public const int payment_services = 2131230864;
+			
+			// aapt resource value: 0x7f08010d
+			public const int payment_services_header = 2131230989;
+			
+			// aapt resource value: 0x7f0800e0
+			public const int posting_date = 2131230944;
+			
+			// aapt resource value: 0x7f080132
+			public const int print_name = 2131231026;
+			
+			// aapt resource value: 0x7f08012f
+			public const int print_name_on_cheque_book = 2131231023;
+			
+			// aapt resource value: 0x7f0800c2
+			public const int product_type = 2131230914;
+			
+			// aapt resource value: 0x7f08013e
+			public const int range_of_cheque = 2131231038;
+			
+			// aapt resource value: 0x7f080103
+			public const int reference_number = 2131230979;
+			
+			// aapt resource value: 0x7f080123
+			public const int request_a_cheque_book_now = 2131231011;
+			
+			// aapt resource value: 0x7f0800e3
+			public const int request_statement = 2131230947;
+			
+			// aapt resource value: 0x7f0800e6
+			public const int saving_account = 2131230950;
+			
+			// aapt resource value: 0x7f0800ac
+			public const int savings_account_additional_statement_header = 2131230892;
+			
+			// aapt resource value: 0x7f080099
+			public const int savings_account_details_Header = 2131230873;
+			
+			// aapt resource value: 0x7f0800a5
+			public const int savings_account_mini_statement_footer = 2131230885;
+			
+			// aapt resource value: 0x7f0800a4
+			public const int savings_account_mini_statement_header = 2131230884;
+			
+			// aapt resource value: 0x7f080024
+			public const int search_menu_title = 2131230756;
+			
+			// aapt resource value: 0x7f080083
+			public const int security_token_pin = 2131230851;
+			
+			// aapt resource value: 0x7f0800c3
+			public const int sequence_number = 2131230915;
+			
+			// aapt resource value: 0x7f080094
+			public const int settings = 2131230868;
+			
+			// aapt resource value: 0x7f08004a
+			public const int sidemenu_header_time = 2131230794;
+			
+			// aapt resource value: 0x7f08013d
+			public const int single_cheque = 2131231037;
+			
+			// aapt resource value: 0x7f0800f7
+			public const int sms_number = 2131230967;
+			
+			// aapt resource value: 0x7f080140
+			public const int start = 2131231040;
+			
+			// aapt resource value: 0x7f080101
+			public const int status = 2131230977;
+			
+			// aapt resource value: 0x7f080025
+			public const int status_bar_notification_info_overflow = 2131230757;
+			
+			// aapt resource value: 0x7f080126
+			public const int stop_cheque_payment = 2131231014;
+			
+			// aapt resource value: 0x7f08008a
+			public const int submit = 2131230858;
+			
+			// aapt resource value: 0x7f08005a
+			public const int subsidiary = 2131230810;
+			
+			// aapt resource value: 0x7f0800e4
+			public const int subsidiary_account_header = 2131230948;
+			
+			// aapt resource value: 0x7f0800e5
+			public const int subsidiary_cif = 2131230949;
+			
+			// aapt resource value: 0x7f080084
+			public const int tac_pin = 2131230852;
+			
+			// aapt resource value: 0x7f080093
+			public const int tasks_list = 2131230867;
+			
+			// aapt resource value: 0x7f08007b
+			public const int tc1 = 2131230843;
+			
+			// aapt resource value: 0x7f08007c
+			public const int tc2 = 2131230844;
+			
+			// aapt resource value: 0x7f08007d
+			public const int tc3 = 2131230845;
+			
+			// aapt resource value: 0x7f08007e
+			public const int tc4 = 2131230846;
+			
+			// aapt resource value: 0x7f08007f
+			public const int tc5 = 2131230847;
+			
+			// aapt resource value: 0x7f080080
+			public const int tc6 = 2131230848;
+			
+			// aapt resource value: 0x7f080081
+			public const int tc7 = 2131230849;
+			
+			// aapt resource value: 0x7f080082
+			public const int tc8 = 2131230850;
+			
+			// aapt resource value: 0x7f0800c6
+			public const int this_term_deposit = 2131230918;
+			
+			// aapt resource value: 0x7f080064
+			public const int title1 = 2131230820;
+			
+			// aapt resource value: 0x7f080065
+			public const int title2 = 2131230821;
+			
+			// aapt resource value: 0x7f080049
+			public const int title_exit_app = 2131230793;
+			
+			// aapt resource value: 0x7f0800f4
+			public const int to_account = 2131230964;
+			
+			// aapt resource value: 0x7f0800b0
+			public const int to_date = 2131230896;
+			
+			// aapt resource value: 0x7f08010c
+			public const int to_favourite = 2131230988;
+			
+			// aapt resource value: 0x7f080113
+			public const int to_favourite_payee = 2131230995;
+			
+			// aapt resource value: 0x7f08011d
+			public const int to_loan_account = 2131231005;
+			
+			// aapt resource value: 0x7f080089
+			public const int token_pin = 2131230857;
+			
+			// aapt resource value: 0x7f0800e1
+			public const int transaction_date = 2131230945;
+			
+			// aapt resource value: 0x7f080102
+			public const int transaction_date_and_time = 2131230978;
+			
+			// aapt resource value: 0x7f0800a3
+			public const int transaction_history = 2131230883;
+			
+			// aapt resource value: 0x7f0800f9
+			public const int transfer_description = 2131230969;
+			
+			// aapt resource value: 0x7f0800ee
+			public const int transfer_funds_to_your_own_account_now = 2131230958;
+			
+			// aapt resource value: 0x7f0800f6
+			public const int transfer_on = 2131230966;
+			
+			// aapt resource value: 0x7f08008f
+			public const int transfer_services = 2131230863;
+			
+			// aapt resource value: 0x7f0800ec
+			public const int transfer_services_header = 2131230956;
+			
+			// aapt resource value: 0x7f0800f0
+			public const int transfer_to_a_favourite_merchant = 2131230960;
+			
+			// aapt resource value: 0x7f080069
+			public const int user_name = 2131230825;
+			
+			// aapt resource value: 0x7f080048
+			public const int view_label_nav_header_last_login = 2131230792;
+			
+			// aapt resource value: 0x7f080047
+			public const int view_label_nav_header_welcome = 2131230791;
+			
+			// aapt resource value: 0x7f0800a9
+			public const int withdrawal = 2131230889;
+			
+			// aapt resource value: 0x7f0800c5
+			public const int withdrawal_interest = 2131230917;
+			
+			// aapt resource value: 0x7f080130
+			public const int yes = 2131231024;
+		}
+
+		
+		public partial class Styleable {
+			
+			private Styleable() {
+			}
+		}
+}
 }
 #pragma warning restore 1591
