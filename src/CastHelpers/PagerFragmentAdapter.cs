@@ -1,6 +1,5 @@
 using Android.App;
 using Android.OS;
-using Android.Support.V4.View;
 using Android.Support.V13.App;
 using Android.App;
 using Android.Views;

@@ -1,7 +1,6 @@
 using Android.OS;
 using System.Collections.Generic;
 using Java.Lang;
-using Android.Support.V4.App;
 
 namespace Corp_RabbitMQ
 {

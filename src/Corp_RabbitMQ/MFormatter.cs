@@ -6,6 +6,8 @@ namespace Corp_RabbitMQ
 {
     public class MFormatter
     {
+        public static string DATE_FORMAT_SHORT = "dd/MM/yyyy";
+
         #region RegEx
         public static bool IsValidPassword(string strIn)
         {

@@ -5,8 +5,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Newtonsoft.Json;
-using Org.Json;
-using sdk_belberia;
 using System.Collections.Generic;
 
 namespace Corp_RabbitMQ

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CastHelpers;
+using MELROZO;
 
 namespace Corp_RabbitMQ
 {
@@ -21,6 +22,11 @@ namespace Corp_RabbitMQ
         public const String TaskList = "/bib/workflow/individual/search";
         public const String TaskList_group = "/bib/workflow/group/search";
         public const String TaskList_monitor = "/bib/workflow/assignment/monitoring/search";
+
+        /// <summary>Indices into TaskPermission(): individual, group, monitoring.</summary>
+        public const int task_ongoing = 0;
+        public const int task_approve = 1;
+        public const int task_complete = 2;
 
         /// <summary>
         /// True when any payment page (bill, bill history or loan repayment) is allowed. It needs

@@ -8,9 +8,7 @@ using Android.Runtime;
 using Android.Text.Method;
 using Android.Views;
 using Android.Widget;
-using MELROZO.Mobile.CMB.Droid;
 using Com.Daimajia.Swipe;
-using Com.Daimajia.Swipe.Util;
 
 namespace MELROZO
 {

@@ -6,9 +6,8 @@ using Android.Widget;
 using Com.Daimajia.Swipe.Interfaces;
 using MELROZO;
 using System;
-using Org.Xmlpull.V1;
 using Android.OS;
-using MELROZO.Corp_RabbitMQ;
+using Corp_RabbitMQ;
 using Android.Content;
 
 namespace MELROZO

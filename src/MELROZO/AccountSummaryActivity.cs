@@ -1,13 +1,9 @@
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
-using Android.Support.V7.App;
 using Android.OS;
-using Android.Support.Design.Widget;
 using Android.Widget;
-using Android.Locations;
 using Android.Runtime;
-using Android.Support.V4.View;
 using Android.Views;
 using Android.Graphics;
 using System;

@@ -9,11 +9,8 @@ using Android.Widget;
 
 using Newtonsoft.Json;
 
-using AccountTransfer = Corp_RabbitMQ.OBFundTransfer;
 using AccountTransfer_Resp = Corp_RabbitMQ.OBFundTransfer_Resp;
-using AccountTransferConfirm = Corp_RabbitMQ.OBFundTransferConfirm;
 using AccountTransferConfirm_Resp = Corp_RabbitMQ.OBFundTransferConfirm_Resp;
-using AccountTransferConfig = Corp_RabbitMQ.OBFundTransfer_config;
 using Corp_RabbitMQ;
 
 namespace MELROZO
@@ -333,7 +330,7 @@ namespace MELROZO
             {
                 if (showDialog)
                 {
-                    DialogUtil.ActionDialog(this, null, LocaleConstants.OCCURENCES_VALIDATION_EMPTY, Resource.String.ok);
+                    DialogUtil.ActionDialog(this, null, LocaleConstants.OCCURENCES_VALIDATION_EMPTY, GetString(Resource.String.ok));
                 }
                 remark.RequestFocus();
                 return 0;
@@ -342,7 +339,7 @@ namespace MELROZO
             {
                 if (showDialog)
                 {
-                    DialogUtil.ActionDialog(this, null, LocaleConstants.OCCURENCES_VALIDATION, Resource.String.ok, occurence_invalid);
+                    DialogUtil.ActionDialog(this, null, LocaleConstants.OCCURENCES_VALIDATION, GetString(Resource.String.ok), occurence_invalid);
                 }
                 return 0;
             }
@@ -350,7 +347,7 @@ namespace MELROZO
             {
                 if (showDialog)
                 {
-                    DialogUtil.ActionDialog(this, null, LocaleConstants.OCCURENCES_VALIDATION_ONE, Resource.String.ok, occurence_higher_than_zero);
+                    DialogUtil.ActionDialog(this, null, LocaleConstants.OCCURENCES_VALIDATION_ONE, GetString(Resource.String.ok), occurence_higher_than_zero);
                 }
                 return 0;
             }
@@ -457,8 +454,8 @@ namespace MELROZO
                 DialogUtil.ActionDialog(
                     this,
                     LocaleConstants.ACTIVITY_CORP_ACC_TRANSFER_AVLBAL,
-                    balance.availableBalanceCCY.CurrencyFormatLabel(balance.availableBalance),
-                    Resource.String.ok);
+                    MFormatter.CurrencyFormatLabel(balance.availableBalanceCCY, balance.availableBalance),
+                    GetString(Resource.String.ok));
             }
         }
 
@@ -644,20 +641,20 @@ namespace MELROZO
             if (SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountNumber
                 .Equals(SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).accountNumber))
             {
-                DialogUtil.ActionDialog(this, null, LocaleConstants.ACTIVITY_CORP_ACC_TRANSGER_NOT_ALLOW, Resource.String.ok);
+                DialogUtil.ActionDialog(this, null, LocaleConstants.ACTIVITY_CORP_ACC_TRANSGER_NOT_ALLOW, GetString(Resource.String.ok));
                 return;
             }
             // An amount equal to LocaleConstants.DEFAULT_MONEY_VALUE counts as not entered.
             if (string.IsNullOrEmpty(TotalValue.Text) || TotalValue.Text.Equals(LocaleConstants.DEFAULT_MONEY_VALUE))
             {
                 DialogUtil.ActionDialog(this, null, LocaleConstants.ACTIVITY_CORP_ACC_TRANSGER_MONEY,
-                                    Resource.String.ok, valueRequestFocus);
+                                    GetString(Resource.String.ok), valueRequestFocus);
                 return;
             }
             if (String.IsNullOrWhiteSpace(remark.Text.Trim()))
             {
                 DialogUtil.ActionDialog(this, null, LocaleConstants.OCCURENCES_VALIDATION_REMARK_EMPTY,
-                                    Resource.String.ok, remarkRequestFocus);
+                                    GetString(Resource.String.ok), remarkRequestFocus);
                 return;
             }
             // The end date defaults to the TransferTill picker. In occurrence mode it is replaced
@@ -701,7 +698,7 @@ namespace MELROZO
                 userName = CorporateInfo.userName,
                 corporateInfo = CorporateInfo.jsonCorporateInfo,
                 transferType = transferType,
-                transferAmount = TotalValue.Text.CurrencyHeader(),
+                transferAmount = MFormatter.CurrencyHeader(TotalValue.Text),
                 transactionDate = TransferOn.GetSelectedServerFormatDate(),
                 fromAccountNumber = SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountNumber,
                 toAccountNumber = SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).accountNumber,

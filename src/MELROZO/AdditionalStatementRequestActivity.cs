@@ -4,10 +4,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Android.Webkit;
-using Android.Support.Design.Widget;
-using static Android.App.ActivityOptions;
-using Android.Animation;
 
 using System;
 

@@ -7,7 +7,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 
-using Android.Support.V4.App;
 
 using Corp_RabbitMQ;
 using Newtonsoft.Json;

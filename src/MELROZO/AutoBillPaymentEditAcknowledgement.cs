@@ -5,11 +5,8 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.Graphics;
-using Android.Media;
 using Android.OS;
 using Android.Support.Design.Widget;
-using Android.Support.V4.View;
-using Android.Support.V7.App;
 using Android.Text;
 using Android.Views;
 using Android.Widget;
@@ -233,7 +230,7 @@ namespace MELROZO
         public override void OnBackPressed()
         {
 
-            this.StartActivity(typeof(Home));
+            this.StartActivity(typeof(DashBoardActivityNew));
 
         }
 

@@ -72,7 +72,7 @@ namespace MELROZO
                     transferAmount = paymentAmt,
                     transactionDate = standInstrExeDate,
                 };
-                MNetworkRequest<OBAutoPaymentConfirm_Resp>(header, "OBAutoPaymentConfirm", false);
+                MNetworkRequest<OBAutoPaymentConfirm_Resp>(header, 0, false);
             };
         }
 
@@ -87,7 +87,7 @@ namespace MELROZO
 
             // PutExtra returns the same Intent, so every extra below lands on i and the other
             // Intent variables all point to it.
-            Intent i = new Intent(this, typeof(AutoBillPaymentEditStepFour));
+            Intent i = new Intent(this, typeof(AutoBillPaymentEditAcknowledgement));
             Intent AutoBillPaymentListingOBAutoPaymentIntent;
             // The amount and date are read from the header that was sent, so step four shows
             // exactly what the bank confirmed.

@@ -5,9 +5,6 @@ using Android.Widget;
 using System;
 using Android.Views;
 using Corp_RabbitMQ;
-using Android.Support.V4.App;
-using Android.Support.V7.App;
-using Android.Support.V7.Widget;
 using Newtonsoft.Json;
 using Android.Support.Design.Widget;
 using System.Text;
@@ -138,9 +135,9 @@ namespace MELROZO
 
       NextExecution = new DateHolder(this,
         Resource.Id.txt_NextExecution,
-        Resource.Id.btn_NextExecution);
+        Resource.Id.btn_NextExecution, DateFormatHelpUtil.current);
 
-      amountpaid = ViewRenderUtil.InitAmountInput(this, Resource.Id.edt_Amount, AppConstants.SERVER_LOCALE);
+      amountpaid = ViewRenderUtil.InitAmountInput(this, Resource.Id.edt_Amount);
       ((TextView)amountpaid).Text = resp.obAutoBillPaymentDetail.payAmount;
 
       recurringOpt = SpinnerUtils.InitSpinner<KeyValueItem>(this, Resource.Id.spinner_recurringOpt, SystemStaticDataUtil.InitFrequencyOpt());
@@ -214,23 +211,21 @@ namespace MELROZO
       // below, which use it directly.
       ExpiryDate = new DateHolder(this,
         Resource.Id.txt_DateOfExpiry,
-        Resource.Id.btn_DateOfExpiry);
+        Resource.Id.btn_DateOfExpiry, DateFormatHelpUtil.current);
 
       ExpiryDate.MinDate = DateTime.Today.AddDays(AppConstants.OB_MIN_DAYS_FOR_EXPIRY_DATE);
 
 
-      ExpiryDate.dateChangeListener = new DateHolder.DateChangeListener
-      { onDateChanged = (sender, e) =>
+      ExpiryDate.dateChangeListener = new DateHolder.DateChangeListener();
+      ExpiryDate.dateChangeListener.onDateChanged += (sender, e) =>
         {
           // Changing the expiry shifts the earliest start by NEXT_EXECUTION_MIN_DAYS from the
           // chosen expiry.
           dateStart = ((DateHolder.DateChangeArgs)e).date.AddDays(AppConstants.NEXT_EXECUTION_MIN_DAYS);
-        }
-      };
+        };
 
-      NextExecution.dateChangeListener = new DateHolder.DateChangeListener
-      {
-        onDateChanged = (sender, e) =>
+      NextExecution.dateChangeListener = new DateHolder.DateChangeListener();
+      NextExecution.dateChangeListener.onDateChanged += (sender, e) =>
         {
           // This reads the occurrence field before the expiry is recalculated. Any value below 1
           // leaves the expiry date unchanged.
@@ -245,8 +240,7 @@ namespace MELROZO
           String dateOfExpiryStr = CalculateExpiryDate(value - 1, ((DateHolder.DateChangeArgs)e).date, updateActive: false, showDialog: true, returning: true);
 
           ExpiryDate.UpdateTransferDate(DateUtil.ParseServerDate(dateOfExpiryStr, AppConstants.SERVER_LOCALE));
-        }
-      };
+        };
 
       // This runs before the stored end and next dates are applied, because the branch below calls
       // SetDateTo("Select") and sets limits that those updates then override.
@@ -296,10 +290,10 @@ namespace MELROZO
         if (showDialog)
         {
           DialogUtil.ActionDialog(
-            context: this,
+            context: this, title: null,
             message: Resources.GetString(Resource.String.obautobill_verification_step_one_no_occurence),
-            buttonPositive: Resources.GetString(Resource.String.OK),
-            ok: null, cancel: null, onDismiss: null, repeatInfinity: false);
+            positiveButton: Resources.GetString(Resource.String.OK),
+            positiveAction: null, negativeAction: null, cancelable: false);
         }
 
         return 0;
@@ -310,11 +304,11 @@ namespace MELROZO
         if (showDialog)
         {
           DialogUtil.ActionDialog(
-            context: this,
+            context: this, title: null,
             message: Resources.GetString(Resource.String.global_invalid_format_occurence_number),
-            buttonPositive: Resources.GetString(Resource.String.OK),
-            ok: () => { occurence.RequestFocus(); },
-            cancel: null, onDismiss: null, repeatInfinity: false);
+            positiveButton: Resources.GetString(Resource.String.OK),
+            positiveAction: () => { occurence.RequestFocus(); },
+            negativeAction: null, cancelable: false);
         }
 
         return 0;
@@ -325,11 +319,11 @@ namespace MELROZO
         if (showDialog)
         {
           DialogUtil.ActionDialog(
-            context: this,
+            context: this, title: null,
             message: Resources.GetString(Resource.String.obautobill_range_occurence_number),
-            buttonPositive: Resources.GetString(Resource.String.OK),
-            ok: () => { occurence.RequestFocus(); },
-            cancel: null, onDismiss: null, repeatInfinity: false);
+            positiveButton: Resources.GetString(Resource.String.OK),
+            positiveAction: () => { occurence.RequestFocus(); },
+            negativeAction: null, cancelable: false);
         }
 
         return 0;
@@ -485,6 +479,27 @@ namespace MELROZO
       }
     }
 
+    /// <summary>
+    /// Sends the edited schedule; the reply moves on to step three (identifier 0).
+    /// </summary>
+    private void btn_onClick(object sender, EventArgs e)
+    {
+      ServiceHeader header = new ServiceHeader
+      {
+        serviceDest = IdConstants.RMQ__OB_AUTO_PAYMENT_EDIT,
+        qname = IdConstants.RMQ__BILL_PAYMENT,
+        payeeId = resp.obAutoBillPaymentDetail.payeeID,
+        transferAmount = amountpaid.Text,
+        transactionDate = NextExecution.GetSelectedServerFormatDate(),
+        transactionEndDate = ExpiryDate.GetSelectedServerFormatDate(),
+        cycleDate = SpinnerUtils.GetSelectedItem<KeyValueItem>(paymentCycle).Key,
+        cycleTime = SpinnerUtils.GetSelectedItem<KeyValueItem>(cycleTime).Key,
+        occurrence = occurence.Text,
+        frequencyType = freqType
+      };
+      MNetworkRequest<OBAutoPaymentConfirm_Resp>(header, 0);
+    }
+
     public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
     {
       base.RequestSuccess(message, headerInfo, identifier);
@@ -493,7 +508,7 @@ namespace MELROZO
       // are passed along as JSON with the original stored payment.
       if (identifier == 0)
       {
-        Intent fmbills = new Intent(this, typeof(AutoBillPaymentEditStepThreeV2));
+        Intent fmbills = new Intent(this, typeof(AutoBillPaymentEditStepThree));
         string jsonHeaderInfo = JsonConvert.SerializeObject(headerInfo);
         string rtnMessage = JsonConvert.SerializeObject(message);
         fmbills.PutExtra(AppConstants.SERVICE_RESPONSE, jsonHeaderInfo);

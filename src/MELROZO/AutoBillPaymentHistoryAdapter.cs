@@ -3,15 +3,10 @@ using System.Collections.Generic;
 
 using Android;
 using Android.Views;
-using Android.Media;
 using Android.Content;
 using Android.Graphics.Drawables;
 using Android.Content.Res;
 using Android.Runtime;
-using Android.Support;
-using Android.Support.V4.Widget;
-using Android.Support.V4.View;
-using Android.Support.V4.App;
 using Android.Widget;
 using Java.Lang;
 using Android.Text;

@@ -10,17 +10,13 @@ using Android.Widget;
 using Corp_RabbitMQ;
 using Android.Graphics;
 using Newtonsoft.Json;
-using Android.Support.V7.Widget;
 using Android.Util;
 using Android.Graphics.Drawables;
 using Android;
 using MELROZO;
 using Android.Content.PM;
-using Android.Support.V4.App;
 using Android.Content.Res;
-using Android.Support.V4.View;
 using Android.Support.Design.Widget;
-using Android.Support.V7.App;
 using System.Globalization;
 
 namespace MELROZO

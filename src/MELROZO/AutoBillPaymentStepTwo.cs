@@ -6,7 +6,6 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Support.Design.Widget;
-using Android.Support.V7.App;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
@@ -14,8 +13,6 @@ using Corp_RabbitMQ;
 using Java.Lang;
 using Java.Util;
 using Newtonsoft.Json;
-using MELROZO.Adapters;
-using MELROZO.GBCValues;
 
 namespace MELROZO
 {
@@ -200,7 +197,7 @@ namespace MELROZO
 
                 // All incoming extras are passed on under the same keys, plus the next payment
                 // date taken from the parsed detail.
-                Intent intent = new Intent(this, typeof(AutoBillPaymentEdit));
+                Intent intent = new Intent(this, typeof(AutoBillPaymentEditStepTwo));
                 var next = intent.PutExtra("autoBillPayment_Resp", responseString);
                 var next2 = intent.PutExtra("curr", fromAccountCurrency);
                 var next3 = intent.PutExtra("acc", fromAccountNumber);
@@ -223,7 +220,7 @@ namespace MELROZO
 
             if (identifier == 0)
             {
-                Intent intent = new Intent(this, typeof(AutoBillPaymentSuccess));
+                Intent intent = new Intent(this, typeof(AutoBillPaymentEditAcknowledgement));
                 var next = intent.PutExtra("autoBillPayment_Resp", autopaymentResp.ToString());
                 var next2 = intent.PutExtra("autoBillPaymentSuccess_Resp", message.ToString());
                 // Tells the result screen that this result comes from a cancel and not from a

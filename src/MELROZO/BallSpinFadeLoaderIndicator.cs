@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 using Android.Animation;
 using Android.Graphics;
@@ -45,6 +46,36 @@ public partial class BallSpinFadeLoaderIndicator : BaseIndicatorController {
             canvas.DrawCircle(0, 0, circleSpacing, paint);
             canvas.Restore();
         }
+    }
+
+    public override List<Animator> createAnimation() {
+        List<Animator> animators = new List<Animator>();
+        int[] delays = {0, 120, 240, 360, 480, 600, 720, 780, 840};
+        for (int i = 0; i < 8; i++) {
+            int index = i;
+            ValueAnimator scaleAnim = ValueAnimator.OfFloat(1, 0.4f, 1);
+            scaleAnim.SetDuration(1000);
+            scaleAnim.RepeatCount = -1;
+            scaleAnim.StartDelay = delays[i];
+            scaleAnim.Update += (sender, e) => {
+                scaleFloats[index] = (float) e.Animation.AnimatedValue;
+                postInvalidate();
+            };
+            scaleAnim.Start();
+
+            ValueAnimator alphaAnim = ValueAnimator.OfInt(255, 77, 255);
+            alphaAnim.SetDuration(1000);
+            alphaAnim.RepeatCount = -1;
+            alphaAnim.StartDelay = delays[i];
+            alphaAnim.Update += (sender, e) => {
+                alphas[index] = (int) e.Animation.AnimatedValue;
+                postInvalidate();
+            };
+            alphaAnim.Start();
+            animators.Add(scaleAnim);
+            animators.Add(alphaAnim);
+        }
+        return animators;
     }
 
     /**

@@ -12,7 +12,6 @@ using System.Threading.Tasks;
 using Corp_RabbitMQ;
 using Newtonsoft.Json;
 using Android.Views.InputMethods;
-using MELROZO.EBanking.v4._0;
 using CastHelpers;
 
 using System.Net;
@@ -421,7 +420,7 @@ namespace MELROZO
 			//MAIN MENU PART
 			if (identifier == ConstantValues.REQUEST_ACCOUNT_SUMMARY)
 			{
-				Intent allinone = new Intent(this, typeof(CorporateAccountSummaryActivity));
+				Intent allinone = new Intent(this, typeof(CorporateAccountSummaryActivityNew_v2));
 				allinone.PutExtra(KeyConstants.ACT_SCRIPT, (message as OBAccountSummary_Resp).ToString());
 				allinone.PutExtra("has_sub", (message as OBAccountSummary_Resp).hasSubsidiaryAccounts);
 				StartActivity(allinone);
@@ -667,6 +666,23 @@ namespace MELROZO
 		}
 
 		//temporary alert dialog
+		/// <summary>
+		/// A label text from the string resource of that name.
+		/// </summary>
+		public string GetLabel(string key)
+		{
+			return Resources.GetString(Resources.GetIdentifier(key, "string", PackageName));
+		}
+
+		/// <summary>
+		/// A label text by preference key ("payment.fromTitle"): the string resource named with
+		/// underscores for the dots ("payment_fromTitle").
+		/// </summary>
+		public string GetLabelByPrefKey(string prefKey)
+		{
+			return GetLabel(prefKey.Replace('.', '_'));
+		}
+
 		public void mAlertDialog(string title, string message, string positiveButton = null, Action positiveAction = null, bool cancelable = false)
 		{
 			RunOnUiThread(() =>

@@ -6,9 +6,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Android.Support.Design.Widget;
-using Android.Support.V7.App;
-using Android.Support.V4.App;
 
 using Newtonsoft.Json;
 using static MELROZO.ViewRenderUtil;

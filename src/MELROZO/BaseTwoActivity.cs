@@ -7,10 +7,7 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 
-using Android.Support.V4.Widget;
 using Android.Support.V7.App;
-using Android.Support.V7.Widget;
-using Android.Support.V4.View;
 
 using Corp_RabbitMQ;
 

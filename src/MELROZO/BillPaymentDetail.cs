@@ -3,15 +3,10 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Support.V4.App;
-using Android.Support.V4.Content;
-using Android.Support.V4.Graphics.Drawable;
 using Android.Views;
 using Android.Widget;
-using MELROZO.FragmentMain;
 using System.Collections.Generic;
 using System.Text;
-using MELROZO.Adapter;
 
 namespace MELROZO
 {

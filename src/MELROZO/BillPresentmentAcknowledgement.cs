@@ -6,16 +6,11 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using MELROZO.Uitility;
 using System.Net.Http;
 using Android.Graphics.Drawables;
 using Android.Graphics;
 using Newtonsoft.Json;
-using Android.Text.Style;
 using Android.Text;
-using Android.Support.V4.Widget;
-using Android.Support.V4.App;
-using Android.Support.V7.App;
 
 
 namespace MELROZO

@@ -5,7 +5,6 @@ using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using Android.Text;
-using Android.Text.Style;
 using Android.Views;
 using Android.Widget;
 using Android.Net;
@@ -13,7 +12,6 @@ using Android.Util;
 using Android.Views.InputMethods;
 using Corp_RabbitMQ;
 using Newtonsoft.Json;
-using Java.Security;
 using Android.Content.PM;
 
 namespace MELROZO

@@ -4,7 +4,6 @@ using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using Android.Text;
-using Android.Text.Style;
 using Android.Views;
 using Android.Widget;
 using Android.Net;
@@ -12,7 +11,6 @@ using Android.Util;
 using Android.Views.InputMethods;
 using Corp_RabbitMQ;
 using Newtonsoft.Json;
-using Java.Security;
 using Android.Content.PM;
 using Java.Util;
 

@@ -6,7 +6,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Corp_RabbitMQ;
-using Java.Nio.Channels;
 using Newtonsoft.Json;
 
 namespace MELROZO

@@ -6,9 +6,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.Support.Design.Widget;
-using App2.Util;
-using Android.Support.V4.Widget;
-using TorroTor;
 using Corp_RabbitMQ;
 using Newtonsoft.Json;
 

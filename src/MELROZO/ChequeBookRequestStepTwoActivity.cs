@@ -7,9 +7,7 @@ using Android.OS;
 using Android.Widget;
 using Android.Content;
 using Android.Views;
-using Android.Provider;
 using Newtonsoft.Json;
-using MELROZO.Extension;
 using Android.Support.Design.Widget;
 using System.Text.RegularExpressions;
  

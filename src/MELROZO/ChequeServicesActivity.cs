@@ -12,7 +12,6 @@ using Android.Widget;
 using Corp_RabbitMQ;
 using Android.Support.Design.Widget;
 using Android.Support.V7.Widget;
-using Corp_RabbitMQ.Utils;
 
 namespace MELROZO
 {
@@ -26,7 +25,7 @@ namespace MELROZO
             View childView = LayoutInflater.Inflate(Resource.Layout.chequeServicesList, FindViewById<LinearLayout>(Resource.Id.activityContent), false);
             FindViewById<NavigationView>(Resource.Id.paymentNav).Menu.FindItem(Resource.Id.paymentServices).SetChecked(true);
 
-            FindViewById<TextView>(Resource.Id.headingText).Text = Resource.String.title_chequeServices.string_;
+            FindViewById<TextView>(Resource.Id.headingText).Text = GetString(Resource.String.title_chequeServices);
             FindViewById<TextView>(Resource.Id.activity_description).Visibility = ViewStates.Gone;
             CardView stopChequeBookRequest = FindViewById<CardView>(Resource.Id.stopChequeBookRequest);
             CardView chequeRequest = FindViewById<CardView>(Resource.Id.chequeRequest);
@@ -69,8 +68,8 @@ namespace MELROZO
                 ServiceHeader header = new ServiceHeader()
                 {
                     serviceDest = ServiceCodes.getChequeDest,
-                    qname = Resource.String.checkServiceHourDest.string_,
-                    checkServiceDest = Resource.String.stopPayment.string_
+                    qname = GetString(Resource.String.checkServiceHourDest),
+                    checkServiceDest = GetString(Resource.String.stopPayment)
                 };
                 // Identifier 0 opens ChequeBookRequestStepOne in RequestSuccess, although this
                 // tile is named for stopping a cheque.
@@ -82,8 +81,8 @@ namespace MELROZO
                 ServiceHeader header = new ServiceHeader()
                 {
                     serviceDest = ServiceCodes.getChequeDest,
-                    qname = Resource.String.checkServiceHourDest.string_,
-                    checkServiceDest = Resource.String.submitChequeBook.string_
+                    qname = GetString(Resource.String.checkServiceHourDest),
+                    checkServiceDest = GetString(Resource.String.submitChequeBook)
                 };
                 // Identifier 2 opens StopChequeStepOne, although this tile is named for a cheque
                 // request.
@@ -95,8 +94,8 @@ namespace MELROZO
                 ServiceHeader header = new ServiceHeader()
                 {
                     serviceDest = ServiceCodes.getChequeDest,
-                    qname = Resource.String.checkServiceHourDest.string_,
-                    checkServiceDest = Resource.String.chequeStatus.string_
+                    qname = GetString(Resource.String.checkServiceHourDest),
+                    checkServiceDest = GetString(Resource.String.chequeStatus)
                 };
                 // Identifier 1 opens the cheque status inquiry.
                 MNetworkRequest<OBChequeInq_Resp>(header, 1);
@@ -113,18 +112,18 @@ namespace MELROZO
             switch (identifier)
             {
                 case 0:
-                    nextActivity = new Intent(this, typeof(ChequeBookRequestStepOne));
+                    nextActivity = new Intent(this, typeof(ChequeBookRequestStepOneActivity));
                     // The cast must match the type given to MNetworkRequest for identifier 0, or
                     // it throws.
-                    Intent intent = nextActivity.PutExtra(Resource.String.title_submitRequest.string_,((OBChequeReq_Resp)(object)message).ToString());
+                    Intent intent = nextActivity.PutExtra(GetString(Resource.String.title_submitRequest),((OBChequeReq_Resp)(object)message).ToString());
                     break;
                 case 1:
                     nextActivity = new Intent(this, typeof(ChequeStatusInquiryOne));
-                    Intent chequeStatusIntent = nextActivity.PutExtra(Resource.String.listChequeStatusIntent.string_, ((OBChequeInq_Resp)(object)message).ToString());
+                    Intent chequeStatusIntent = nextActivity.PutExtra(GetString(Resource.String.listChequeStatusIntent), ((OBChequeInq_Resp)(object)message).ToString());
                     break;
                 case 2:
                     nextActivity = new Intent(this, typeof(StopChequeStepOne));
-                    Intent stopChequeIntent = nextActivity.PutExtra(Resource.String.reasonIntent.string_, ((OBChequeInq_Resp)(object)message).ToString());
+                    Intent stopChequeIntent = nextActivity.PutExtra(GetString(Resource.String.reasonIntent), ((OBChequeInq_Resp)(object)message).ToString());
                     break;
 
                 default:

@@ -5,7 +5,6 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Support.Design.Widget;
-using Android.Support.V7.App;
 using Android.Views;
 using Android.Widget;
 using Corp_RabbitMQ;
@@ -50,7 +49,7 @@ namespace MELROZO
 			FindViewById<Button>(Resource.Id.SubmitChequeConfirmation).Click += (sender, e) =>
 			{
 				// Leaves this screen by clearing history back to the status enquiry task.
-				DeleteHistoryStack(typeof(StatusEnquiry_task));
+				DeleteHistoryStack(typeof(ChequeServicesActivity));
 			};
 		}
 	}

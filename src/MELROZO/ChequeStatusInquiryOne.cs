@@ -6,16 +6,13 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Support.Design.Widget;
-using Android.Support.V7.App;
 using Android.Text;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Corp_RabbitMQ;
 using Newtonsoft.Json;
-using Java.Text;
 using Java.Util;
-using MobileBankingCore;
 
 namespace MELROZO
 {
@@ -158,7 +155,7 @@ namespace MELROZO
         public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
         {
             base.RequestSuccess(message, headerInfo, identifier);
-            var intent = new Intent(this, typeof(ChequeStatusInquiryMultiple));
+            var intent = new Intent(this, typeof(ChequeStatusInquiryTwo));
             intent.PutExtra("accNo", headerInfo.accountNumber);
             intent.PutExtra("accCcy", headerInfo.accountCurrency);
             intent.PutExtra("accType", headerInfo.accountType);

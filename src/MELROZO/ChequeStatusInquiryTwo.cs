@@ -15,6 +15,7 @@ namespace MELROZO
     [Activity(Label = "", Theme = "@style/MyMaterialTheme")]
     public class ChequeStatusInquiryTwo : BaseActivity
     {
+        const bool AttachIdToParent = false, SetCheckMenu = true;
         /// <summary>
         /// Reads the chequebook list and request parameters from the intent. Tapping a book sends a
         /// status inquiry for a single cheque or for a range, and the reply opens

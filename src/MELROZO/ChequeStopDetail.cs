@@ -8,13 +8,10 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 
-using Android.Support.Design.Widget;
 
 using Corp_RabbitMQ;
 using Newtonsoft.Json;
 using static MELROZO.ViewRenderUtil;
-using Android.Support.V4.App;
-using Android.Support.V7.App;
 
 namespace MELROZO
 {

@@ -9,9 +9,7 @@ using Android.Views;
 using Android.Widget;
 using Newtonsoft.Json;
 using static Android.Support.V7.Widget.RecyclerView;
-using MELROZO.Source;
 using MELROZO.Root.Util;
-using MELROZO.Root.Network;
 using Corp_RabbitMQ;
 
 namespace MELROZO
@@ -19,6 +17,9 @@ namespace MELROZO
     [Activity(Label = "", Theme = "@style/MyMaterialTheme")]
     public class CorporateAccountSummaryActivityNew : BaseActivity
     {
+        // Request identifiers, matching the cases of RequestSuccess, and the account type codes.
+        const int SELECT_ACCOUNT_API = 0, CURR_ACCOUNT_API = 1, DETAIL_ACCOUNT_API = 2, HIST_ACCOUNT_API = 3, GROUP_ACCOUNT_API = 4, FIXED_ACCOUNT_API = 5, ALL_API = 6;
+        const string TYPE_ACCOUNTSAVING = "SAVINGS", TYPE_ACCOUNTCURRENT = "CA";
         string acctype = Constant.SER_CUR;
         string strtransferrecid = string.Empty;
         public CorporateAccountSummaryActivityNew() { }
@@ -62,7 +63,7 @@ namespace MELROZO
                 serviceInfo.userId = CorporateInfo.userID;
                 serviceInfo.userName = CorporateInfo.userName;
                 serviceInfo.corporateInfo = CorporateInfo.jsonCorporateInfo;
-                this.MNetworkRequest<OBSubsidiaryAccountSummary_Resp>(serviceInfo, BaseActivity.ALL_API, dashboardActivity: false);
+                this.MNetworkRequest<OBSubsidiaryAccountSummary_Resp>(serviceInfo, ALL_API, silentMode: false);
             };
             // When the screen is opened from the dashboard, the back-to-summary button is hidden
             // but still takes up its space.
@@ -393,7 +394,7 @@ namespace MELROZO
                 serviceInfo.userName = CorporateInfo.userName;
                 serviceInfo.accountNumber = items.cardNumber;
                 serviceInfo.corporateInfo = CorporateInfo.jsonCorporateInfo;
-                this.MNetworkRequest<OBAccountSummaryDetail_Resp>(serviceInfo, BaseActivity.DETAIL_ACCOUNT_API, dashboardActivity: false);
+                this.MNetworkRequest<OBAccountSummaryDetail_Resp>(serviceInfo, DETAIL_ACCOUNT_API, silentMode: false);
             };
             // This check cannot be true after the early return above. It only repeats that guard.
             if (aSumm.obCreditCardAccountDetails.Count == 0)
@@ -490,7 +491,7 @@ namespace MELROZO
             serviceInfo.accountNumber = transferID;
             serviceInfo.corporateInfo = CorporateInfo.jsonCorporateInfo;
             serviceInfo.accountSummaryForType = Constant.ALL;
-            this.MNetworkRequest<OBAccountSummaryDetail_Resp>(serviceInfo, BaseActivity.SELECT_ACCOUNT_API, dashboardActivity: false);
+            this.MNetworkRequest<OBAccountSummaryDetail_Resp>(serviceInfo, SELECT_ACCOUNT_API, silentMode: false);
         }
 
         public void OnCallCurrAccountDetails(string transferID)
@@ -503,7 +504,7 @@ namespace MELROZO
             serviceInfo.accountNumber = transferID;
             serviceInfo.corporateInfo = CorporateInfo.jsonCorporateInfo;
             serviceInfo.accountSummaryForType = Constant.ALL;
-            this.MNetworkRequest<OBAccountSummaryDetail_Resp>(serviceInfo, BaseActivity.CURR_ACCOUNT_API, dashboardActivity: false);
+            this.MNetworkRequest<OBAccountSummaryDetail_Resp>(serviceInfo, CURR_ACCOUNT_API, silentMode: false);
         }
 
         public void OnCallLoanDetail(string accountnumber)
@@ -516,7 +517,7 @@ namespace MELROZO
             serviceInfo.accountNumber = accountnumber;
             serviceInfo.corporateInfo = CorporateInfo.jsonCorporateInfo;
             serviceInfo.accountSummaryForType = Constant.ALL;
-            this.MNetworkRequest<Corp_RabbitMQ.OBAccountSummaryDetail_Resp>(serviceInfo, BaseActivity.DETAIL_ACCOUNT_API, dashboardActivity: false);
+            this.MNetworkRequest<Corp_RabbitMQ.OBAccountSummaryDetail_Resp>(serviceInfo, DETAIL_ACCOUNT_API, silentMode: false);
         }
 
         /// <summary>
@@ -535,7 +536,7 @@ namespace MELROZO
             serviceInfo.accountNumber = accountnumber;
             serviceInfo.corporateInfo = CorporateInfo.jsonCorporateInfo;
             serviceInfo.accountSummaryForType = Constant.ALL;
-            this.MNetworkRequest<Corp_RabbitMQ.OBAccountSummaryHistory_Resp>(serviceInfo, BaseActivity.HIST_ACCOUNT_API, dashboardActivity: false);
+            this.MNetworkRequest<Corp_RabbitMQ.OBAccountSummaryHistory_Resp>(serviceInfo, HIST_ACCOUNT_API, silentMode: false);
         }
 
         /// <summary>
@@ -553,7 +554,7 @@ namespace MELROZO
             serviceInfo.corporateInfo = CorporateInfo.jsonCorporateInfo;
             serviceInfo.accountSummaryForType = Constant.ALL;
             serviceInfo.accTypeDesc = accdesc;
-            this.MNetworkRequest<Corp_RabbitMQ.OBAccountSummaryDetail_Resp>(serviceInfo, BaseActivity.GROUP_ACCOUNT_API, dashboardActivity: false);
+            this.MNetworkRequest<Corp_RabbitMQ.OBAccountSummaryDetail_Resp>(serviceInfo, GROUP_ACCOUNT_API, silentMode: false);
         }
 
         /// <summary>
@@ -572,7 +573,7 @@ namespace MELROZO
             serviceInfo.accountNumber = accountnumber;
             serviceInfo.corporateInfo = CorporateInfo.jsonCorporateInfo;
             serviceInfo.accountSummaryForType = Constant.ALL;
-            this.MNetworkRequest<Corp_RabbitMQ.OBAccountSummaryHistory_Resp>(serviceInfo, BaseActivity.FIXED_ACCOUNT_API, dashboardActivity: false);
+            this.MNetworkRequest<Corp_RabbitMQ.OBAccountSummaryHistory_Resp>(serviceInfo, FIXED_ACCOUNT_API, silentMode: false);
         }
 
         /// <summary>
@@ -588,14 +589,14 @@ namespace MELROZO
             {
                 case 0:
                     intent = new Intent(this, typeof(CurrentAccountsDetailsActivity));
-                    accType = BaseActivity.TYPE_ACCOUNTSAVING;
+                    accType = TYPE_ACCOUNTSAVING;
                     Corp_RabbitMQ.OBAccountSummaryDetail_Resp resp = (Corp_RabbitMQ.OBAccountSummaryDetail_Resp)(object)message;
                     resp.Tempdata1 = accType;
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp.ToString());
                     break;
                 case 1:
                     intent = new Intent(this, typeof(CurrentAccountsDetailsActivity));
-                    accType = BaseActivity.TYPE_ACCOUNTCURRENT;
+                    accType = TYPE_ACCOUNTCURRENT;
                     Corp_RabbitMQ.OBAccountSummaryDetail_Resp resp1 = (Corp_RabbitMQ.OBAccountSummaryDetail_Resp)(object)message;
                     resp1.Tempdata1 = accType;
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp1.ToString());
@@ -608,7 +609,7 @@ namespace MELROZO
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp2.ToString());
                     break;
                 case 3:
-                    intent = new Intent(this, typeof(LoanRepaymentHistoryActivity));
+                    intent = new Intent(this, typeof(LoanRepaymentHistory));
                     Corp_RabbitMQ.OBAccountSummaryHistory_Resp resp3 = (Corp_RabbitMQ.OBAccountSummaryHistory_Resp)(object)message;
                     intent.PutExtra("aNumber", this.strtransferrecid);
                     intent.PutExtra("tTransfer", Constant.ALL);
@@ -633,7 +634,7 @@ namespace MELROZO
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp5.ToString());
                     break;
                 case 6:
-                    intent = new Intent(this, typeof(SubsidiaryAccountTypeActivity));
+                    intent = new Intent(this, typeof(SubsidiaryAccountActivity));
                     intent.PutExtra(Constant.PARAM_TEMPLATE, ((OBSubsidiaryAccountSummary_Resp)(object)message).ToString());
                     break;
             }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Android.App;
 using Android.Widget;
 using Android.OS;
-using Android.Support.V7.App;
 using Android.Runtime;
 using Android.Content;
 using Android.Views;
@@ -14,7 +13,6 @@ using Corp_RabbitMQ;
 
 using Android.Graphics;
 using Android.Text;
-using Android.Support.V4.Content;
 
 namespace MELROZO
 {
@@ -377,14 +375,14 @@ namespace MELROZO
             switch (identifier)
             {
                 case Constants.inq_deposits_c:
-                    mIntent = new Intent(this, typeof(CurrentAccountsDetails));
+                    mIntent = new Intent(this, typeof(CurrentAccountsDetailsActivity));
                     tempData = Constants.CURRENT_ACCOUNT_CODE;
                     OBAccountSummaryDetail_Resp curts1 = message as OBAccountSummaryDetail_Resp;
                     curts1.Tempdata1 = tempData;
                     mIntent.PutExtra(Constants.JSON_RESPONSE_DATA, curts1.ToString());
                     break;
                 case Constants.inq_deposits_s:
-                    mIntent = new Intent(this, typeof(CurrentAccountsDetails));
+                    mIntent = new Intent(this, typeof(CurrentAccountsDetailsActivity));
                     tempData = Constants.SAVINGS_ACCOUNT_CODE;
                     OBAccountSummaryDetail_Resp curts = message as OBAccountSummaryDetail_Resp;
                     curts.Tempdata1 = tempData;
@@ -393,12 +391,12 @@ namespace MELROZO
                 // accountType is the value stored by OnCallAccountHistory, so it always belongs to
                 // the most recent history request.
                 case Constants.inq_deposits_history:
-                    mIntent = new Intent(this, typeof(CurrentAccountMiniStatement));
+                    mIntent = new Intent(this, typeof(CurrentAccountMiniStatementActivity));
                     mIntent.PutExtra(Constants.RETRANS_ACCOUNT_TYPE, accountType);
                     mIntent.PutExtra(Constants.JSON_RESPONSE_DATA, (message as OBAccountSummaryHistory_Resp).ToString());
                     break;
                 case Constants.inq_deposits_t:
-                    mIntent = new Intent(this, typeof(FixedDepositGroup));
+                    mIntent = new Intent(this, typeof(FixedDepositGroupActivity));
                     OBAccountSummaryDetail_Resp curt = message as OBAccountSummaryDetail_Resp;
                     curt.Tempdata1 = tempData;
                     mIntent.PutExtra(Constants.JSON_RESPONSE_DATA, curt.ToString());
@@ -419,7 +417,7 @@ namespace MELROZO
                     mIntent.PutExtra(Constants.JSON_RESPONSE_DATA, curl.ToString());
                     break;
                 case Constants.inq_deposits_transfer:
-                    mIntent = new Intent(this, typeof(SubsidiaryAccountType));
+                    mIntent = new Intent(this, typeof(Root.AccountSummary.SubsidaryAccounts.SubsidiaryAccountActivity_v2));
                     mIntent.PutExtra(Constants.JSON_RESPONSE_DATA, (message as OBSubsidiaryAccountSummary_Resp).ToString());
                     break;
             }
@@ -433,8 +431,8 @@ namespace MELROZO
         /// sends no request.
         /// </summary>
         void OnDetailClick(object sender, EventArgs e) {
-            string accountNumber = ((AccountsViewHolder) e).name;
-            string accountType = ((AccountsViewHolder) e).accountType;
+            string accountNumber = ((AccountButtonClickArgs) e).name;
+            string accountType = ((AccountButtonClickArgs) e).accountType;
             if (accountType.Equals(Constants.CURRENT_ACCOUNT)){
                 OnCallCurrAccountDetails(accountNumber);
             } else if (accountType.Equals(Constants.LOAN_ACCOUNT)){
@@ -452,8 +450,8 @@ namespace MELROZO
         /// the general history request and carries its type through.
         /// </summary>
         void OnHistoryClick(object sender, EventArgs e) {
-            string accountNumber = ((AccountsViewHolder) e).name;
-            string accountType = ((AccountsViewHolder) e).accountType;
+            string accountNumber = ((AccountButtonClickArgs) e).name;
+            string accountType = ((AccountButtonClickArgs) e).accountType;
             if (accountType.Equals(Constants.LOAN_ACCOUNT)){
                 OnCallLoanHistory(accountNumber);
             } else {

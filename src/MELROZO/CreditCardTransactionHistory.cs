@@ -2,7 +2,6 @@ using Android.App;
 using Android.Content;
 using Android.Graphics;
 using Android.Content.PM;
-using Android.Icu.Text;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -12,13 +11,8 @@ using Newtonsoft.Json;
 using Android.Util;
 
 using Corp_RabbitMQ;
-using Java.Net;
-using Android.Hardware.Fingerprints;
 using Android.Support.Design.Widget;
 using Android.Support.V4.View;
-using Android.Support.V7.App;
-using Android.Support.V4.Widget;
-using Android.Support.V7.Widget;
 
 namespace MELROZO
 {
@@ -31,6 +25,7 @@ namespace MELROZO
 		/// runs.
 		/// </summary>
 		public static ViewPager viewPager;
+		public static int RadioID;
 
 		protected override void OnCreate(Bundle savedInstanceState)
 		{

@@ -105,7 +105,7 @@ namespace MELROZO
 						corporateInfo = CorporateInfo.jsonCorporateInfo,
 						accountSummaryForType = actSummaryForType
 					};
-					MNetworkRequest<OBAccountSummaryHistory_Resp>(serviceHeader);
+					MNetworkRequest<OBAccountSummaryHistory_Resp>(serviceHeader, 0);
 				}
 			};
 
@@ -138,7 +138,7 @@ namespace MELROZO
 				accountSummaryForType = actSummaryForType,
 				direction= Constants.Backward
 			};
-			MNetworkRequest<OBAccountSummaryHistory_Resp>(serviceHeader);
+			MNetworkRequest<OBAccountSummaryHistory_Resp>(serviceHeader, 0);
 		}
 		public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
 		{

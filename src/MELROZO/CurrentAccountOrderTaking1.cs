@@ -11,10 +11,6 @@ using Android.Widget;
 using Android.Graphics;
 
 
-using Android.Support;
-using Android.Support.V4;
-using Android.Support.V7;
-using Android.Support.Design;
 using Android.Support.Design.Widget;
 
 

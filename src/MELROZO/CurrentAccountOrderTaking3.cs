@@ -10,10 +10,6 @@ using Android.Views;
 using Android.Widget;
 using Android.Graphics;
 
-using Android.Support;
-using Android.Support.V4;
-using Android.Support.V7;
-using Android.Support.Design;
 using Android.Support.Design.Widget;
 
 namespace MELROZO
@@ -51,7 +47,7 @@ namespace MELROZO
             button.Click += delegate (object sender, EventArgs e) {
                 // Clears the back stack down to the account summary, so Back cannot reopen the
                 // wizard steps.
-                DeleteHistoryStack(typeof(CorporateAccountSummary));
+                DeleteHistoryStack(typeof(CorporateAccountSummaryActivityNew_v2));
             };
 
         }

@@ -6,7 +6,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Corp_RabbitMQ;
-using Android.Support.V4.View;
 using Android.Support.Design.Widget;
 using Newtonsoft.Json;
 using Java.Util;

@@ -3,7 +3,6 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.Support.Design.Widget;
-using Android.Support.V7.App;
 using Android.Views;
 using Android.Widget;
 using Corp_RabbitMQ;
@@ -65,7 +64,7 @@ namespace MELROZO
                             };
                             // The reply is handled by the RequestSuccess override, not through
                             // this return value.
-                            var response = MNetworkRequest<OBAccountSummary_Resp>(serviceHeaderAccountList, Resource.String.network_loading_indiactor, false);
+                            MNetworkRequest<OBAccountSummary_Resp>(serviceHeaderAccountList, Resource.String.network_loading_indiactor, false);
                             return;
 
                         }
@@ -142,7 +141,7 @@ namespace MELROZO
 				// The flag is set before the request so that the base class can treat the reply as
 				// a logout.
 				_logoutRequested = true;
-                var response = MNetworkRequest<OBLogout_Resp>(serviceHeader, Resource.String.network_loading_indiactor, false);
+                MNetworkRequest<OBLogout_Resp>(serviceHeader, Resource.String.network_loading_indiactor, false);
             };
             DialogUtil.ActionDialog(this, "LOGOUT_TITLE", null, "LOGOUT_CONFIRM_MESSAGE", action, "CANCEL", null);
         }

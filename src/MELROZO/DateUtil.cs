@@ -13,6 +13,8 @@ namespace MELROZO
         public static readonly String DATE_TIME_FORMAT = "yyyy/MM/dd HH:mm:ss";
         public static readonly String TIME_FORMAT = "HH:mm:ss";
         public static readonly String SERVER_DATE_FORMAT = "yyyy/MM/dd";
+        /// <summary>The date a dated transfer starts on: the next day (see DateHolder.SetDateTo).</summary>
+        public static readonly String ServerTargetDate = DateFormatHelpUtil.nextLoginNextDay;
         /// <summary>
         /// Returns null when date is null or does not match format. Parsing uses the current
         /// culture.
@@ -32,6 +34,23 @@ namespace MELROZO
             {
                 Log.Error(ZENREBEXLogTag.ERROR, e.Message);
                 Log.Debug(ZENREBEXLogTag.ERROR, "Could not parse the date string: " + date);
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// A server-format date read with the given locale; null when it does not parse.
+        /// </summary>
+        public static DateTime? ParseServerDate(string date, IFormatProvider locale)
+        {
+            try
+            {
+                return DateTime.ParseExact(date, SERVER_DATE_FORMAT, locale);
+            }
+            catch (Exception e)
+            {
+                Log.Error(ZENREBEXLogTag.ERROR, e.Message);
             }
 
             return null;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Corp_RabbitMQ;
 using Android.OS;
-using Android.Support.V4.App;
 using Android.Views;
 using Android.Widget;
 using Newtonsoft.Json;

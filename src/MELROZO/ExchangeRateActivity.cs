@@ -9,7 +9,6 @@ using Android.Text;
 using Android.Text.Method;
 using Android.Graphics;
 using Android.Content.PM;
-using Android.Support.V7.App;
 using Android.Support.V4.Widget;
 using Android.Support.V7.Widget;
 using Android.Util;

@@ -3,12 +3,8 @@ using Android.Widget;
 using Android.Util;
 using Android.Views;
 using Android.Graphics;
-using Android.Database;
 using Android.OS;
-using Patterns;
 using Newtonsoft.Json.Linq;
-using Android.Support.V7.App;
-using Android.Support.V4.App;
 
 namespace MELROZO
 {

@@ -5,9 +5,6 @@ using Android.Content.PM;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
-using Android.Support.V4.Widget;
-using Android.Support.V7.Widget;
-using Android.Support.V7.Widget.Helper;
 using Android.Text;
 using Android.Util;
 using Android.Views;
@@ -19,8 +16,6 @@ using Corp_RabbitMQ;
 using System.Timers;
 using Android.Content.Res;
 using Android.Support.Design.Widget;
-using Android.Provider;
-using Android.Telephony;
 using Android.Net;
 
 namespace MELROZO
@@ -112,7 +107,7 @@ namespace MELROZO
             initSpinners();
 
             // Init Text Fields
-            TotalValue = ViewRenderUtil.InitAmountInput(this, Resource.Id.mTotalValue, Resource.String.hint_transfer_amount);
+            TotalValue = ViewRenderUtil.InitAmountInput(this, Resource.Id.mTotalValue, GetString(Resource.String.hint_transfer_amount));
 
             // Init Date Fields
             TransferOn = new DateHolder(this, Resource.Id.mDateOne, Resource.Id.mDateOneYear, "");
@@ -594,7 +589,7 @@ namespace MELROZO
             // The end date here is counted from today rather than from the selected start date.
             string transDateTill = calcEndDate(occurenceValue-1, DateTime.Now, true);
 
-            TransferTill.UpdateTransferDate(DateUtil.ParseServerDate(transDateTill, DateTime.Now));
+            TransferTill.UpdateTransferDate(DateUtil.ParseServerDate(transDateTill, "yyyyMMdd"));
         }
 		
         /// <summary>
@@ -629,7 +624,7 @@ namespace MELROZO
             if (!int.TryParse(value, out enteredValue))
                 return;
 
-            TransferTill.UpdateTransferDate(DateUtil.ParseServerDate(calcEndDate(enteredValue - 1, DateTime.Now,false, false, false), DateTime.Now));
+            TransferTill.UpdateTransferDate(DateUtil.ParseServerDate(calcEndDate(enteredValue - 1, DateTime.Now,false, false, false), "yyyyMMdd"));
         }
 
         /// <summary>
@@ -775,7 +770,7 @@ namespace MELROZO
 					if (string.IsNullOrWhiteSpace (transDateTill))
 						return;
 
-					TransferTill.UpdateTransferDate (DateUtil.ParseServerDate (transDateTill, DateTime.Now));
+					TransferTill.UpdateTransferDate (DateUtil.ParseServerDate (transDateTill, "yyyyMMdd"));
 				}
 			}
         }

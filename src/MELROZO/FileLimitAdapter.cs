@@ -1,8 +1,6 @@
 using Android.App;
 using Android.Content;
 using Android.Graphics;
-using Android.Media;
-using Android.Nfc;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;

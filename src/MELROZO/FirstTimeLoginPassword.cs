@@ -13,6 +13,7 @@ namespace MELROZO
     [Activity(Label = "FirstTimeLoginPassword", Theme = "@style/MyMaterialTheme", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
     public class FirstTimeLoginPassword : BaseActivity
     {
+        const int REQUEST_LONG_TIME = 1;
         DrawerLayout drawerLayout;
         string password;
         string fromClass;

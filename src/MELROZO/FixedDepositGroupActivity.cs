@@ -5,8 +5,6 @@ using Android.OS;
 
 using System.Collections.Generic;
 using Android.Widget;
-using Android.Support.V4.Widget;
-using Android.Support.V4.Content;
 using Corp_RabbitMQ;
 using Newtonsoft.Json;
 using Android.Runtime;

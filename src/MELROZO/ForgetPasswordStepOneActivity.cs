@@ -4,15 +4,12 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Support.V4.App;
 using Android.Support.V4.Widget;
-using Android.Support.V7.App;
 using Android.Views;
 using Android.Widget;
 using Android.Text;
 using Android.Util;
 using Java.Lang;
-using Java.Security;
 using Newtonsoft.Json;
 
 using Corp_RabbitMQ;

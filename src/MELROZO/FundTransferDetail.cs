@@ -5,13 +5,8 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Support.V4.App;
-using Android.Support.V4.Content;
-using Android.Support.V4.Graphics.Drawable;
 using Android.Views;
 using Android.Widget;
-using MELROZO.FragmentMain;
-using MELROZO.Adapter;
 using Corp_RabbitMQ;
 
 namespace MELROZO

@@ -11,7 +11,6 @@ using Android.Content;
 using Android.Widget;
 using Android.Runtime;
 using Android.Util;
-using Android.Support.V4.View;
 using Android.Graphics.Drawables;
 using Android.Content.PM;
 using System.Net;

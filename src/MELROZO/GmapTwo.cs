@@ -10,7 +10,6 @@ using Corp_RabbitMQ;
 using Newtonsoft.Json;
 using System.Text;
 using Android.Content;
-using Android.Locations;
 
 namespace MELROZO
 {
@@ -51,7 +50,7 @@ namespace MELROZO
             {
                 Action action2 = () => this.OnBackPressed();
                 string cancel = this.Resources.GetString(Resource.String.cancel);
-                DialogUtil.ActionDialog(this, "Alert!", mDialogMessage, Constants.DEFAULT_TIMEOUT, action2, null, null, cancel, false);
+                DialogUtil.ActionDialog(this, "Alert!", mDialogMessage, Constants.DEFAULT_TIMEOUT, action2, null, null, false);
             }
 
             var viewGroup = FindViewById<LinearLayout>(Resource.Id.content1);

@@ -6,18 +6,13 @@ using Android.Widget;
 using Android.OS;
 using Android.Support.V4.View;
 using Android.Support.Design.Widget;
-using Android.Support.V7.App;
-using Android.Support.V4.App;
 using Android.Content.PM;
 using Android.Runtime;
-using MELROZO.Adapters;
 using Views = Android.Views;
 using Corp_RabbitMQ;
-using app.seldevel.com.idbibd2020;
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using app.seldevel.com.idbibd2020.QuickView;
-using Corp_RabbitMQ.ObTaskLayout;
+using static Corp_RabbitMQ.ObTaskLayout;
 using CastHelpers;
 
 namespace MELROZO

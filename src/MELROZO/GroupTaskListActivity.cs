@@ -84,7 +84,7 @@ namespace MELROZO
                 startIndex = 0,
                 maxPerPage = 10
             };
-            this.MNetworkRequest<OBGroupTask_Resp>(serviceHeader, (int)ServiceResponseCode.Query, isPullToReferesh: false);
+            this.MNetworkRequest<OBGroupTask_Resp>(serviceHeader, (int)ServiceResponseCode.Query, silentMode: false);
         }
 
         protected override void OnCreate(Bundle savedInstanceState)
@@ -222,7 +222,7 @@ namespace MELROZO
                         // the SearchMore branch of RequestSuccess, and RequestOnFailure leaves it
                         // false.
                         this.isTaskLoading = false;
-                        this.MNetworkRequest<OBGroupTask_Resp>(serviceHeader, (int)ServiceResponseCode.Query, isPullToReferesh: false);
+                        this.MNetworkRequest<OBGroupTask_Resp>(serviceHeader, (int)ServiceResponseCode.Query, silentMode: false);
                     }
                 }
             };
@@ -230,7 +230,7 @@ namespace MELROZO
 
         public override void OnBackPressed()
         {
-            this.StartActivity(typeof(DashboardActivity));
+            this.StartActivity(typeof(DashBoardActivityNew));
             this.Finish();
             GC.Collect();
         }

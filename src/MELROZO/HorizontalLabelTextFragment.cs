@@ -2,7 +2,6 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using Newtonsoft.Json;
-using Android.Support.V4.App;
 using MELROZO;
 using System.Collections.Generic;
 

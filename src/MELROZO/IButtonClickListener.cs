@@ -5,20 +5,14 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.Runtime;
-using Android.Support.V4.App;
-using Android.Support.V4.View;
-using Android.Support.V7.App;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Android.Provider;
 using Android.Util;
 using Android.Net;
-using Android.Hardware;
 
 using Corp_RabbitMQ;
 
-using Java.Net;
 using Java.IO;
 using Java.Lang;
 using Java.Util;
@@ -26,7 +20,6 @@ using Java.Util;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using MELROZO.Adapter;
 
 using RabbitMQ.Client;
 using RabbitMQ.Client.Events;

@@ -12,22 +12,14 @@ using Android.Graphics;
 
 using Android.Views.Animations;
 
-using Com.Google.Android.Gms.Maps;
-using Com.Google.Android.Gms.Maps.Model;
 
 using Android.Views;
 
-using MELROZO.ModelInfo;
 
-using Android.Support.Design.Widget;
 
-using Android.Support.V4.Widget;
 
-using Android.Support.V7.App;
 
-using Android.Support.V4.App;
 
-using Android.Support.V7.Widget;
 
 namespace MELROZO
 {

@@ -4,9 +4,6 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using static Android.Widget.AdapterView;
-using Android.Support.V4.App;
-using Android.Support.V4.View;
-using Android.Support.Design.Widget;
 using Corp_RabbitMQ;
 using Newtonsoft.Json;
 

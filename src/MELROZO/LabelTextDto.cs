@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
-using Android.Support.V4.App;
 using Android.OS;
 using Newtonsoft.Json;
 using Android.Widget;
 using Android.Views;
 using Android.App;
 using Android.Text;
-using Corp_RabbitMQ.ObTaskLayout;
+using static Corp_RabbitMQ.ObTaskLayout;
 using Android.Graphics;
 using Android.Util;
 using Android.Content;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Android.Animation;
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;

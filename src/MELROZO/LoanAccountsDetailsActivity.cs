@@ -17,6 +17,7 @@ namespace MELROZO
 	[Activity(Label = "",Theme="@style/MyMaterialTheme")]			
 	public class LoanAccountsDetailsActivity : BaseActivity
 	{
+		const string JSONRespString = "message";
 		/// <summary>
 		/// This view is inflated but never attached; the detail fields are found in the base
 		/// activity's layout.

@@ -5,15 +5,11 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Support.V4.View;
-using Android.Support.V4.Widget;
-using Android.Support.V7.App;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Corp_RabbitMQ;
 using Newtonsoft.Json;
-using Android.Support.V4.App;
 
 namespace MELROZO
 {

@@ -5,7 +5,6 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Support.V4.App;
 using Android.Views;
 using Android.Widget;
 using Newtonsoft.Json;
@@ -52,7 +51,7 @@ namespace MELROZO
                             }
                             IsLoading = true;
                             // Call bind data for more data
-                            ((AccountDetailsMenuActivity)Activity).OnLoadMore();
+                            ((LoanRepaymentHistory)Activity).OnLoadMore();
                         }
                     }
                 };

@@ -1,7 +1,6 @@
 using Android.App;
 using Android.OS;
 using Android.Support.Design.Widget;
-using Android.Support.V4.Content;
 using Android.Support.V4.View;
 using Android.Widget;
 using System;
@@ -13,8 +12,6 @@ using Newtonsoft.Json;
 using Corp_RabbitMQ;
 using Android.Content.PM;
 using Java.Util;
-using Android.Support.V4.App;
-using Android.Text.Style;
 using Android.Text;
 
 namespace MELROZO

@@ -10,7 +10,6 @@ namespace MELROZO
     using Android.Views;
     using Android.Widget;
     using System.Collections.Generic;
-    using Android.Support.V4.Content;
     using Corp_RabbitMQ;
 
 	/// <summary>

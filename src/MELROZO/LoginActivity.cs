@@ -7,24 +7,14 @@ using Android.OS;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Android.Support.V7.App;
 using Corp_RabbitMQ;
 using Android.Runtime;
-using Java.Text;
 using Java.Util;
-using Android.Support.V7.Widget;
 using Android.Support.V4.Widget;
-using MELROZO.Process;
-using MELROZO.Utility;
 using Newtonsoft.Json;
-using Java.Net;
 using Android.Graphics;
 using Android.Net;
-using Android.Support.V4.App;
-using Android.Locations;
-using Android.Provider;
 using Java.Lang;
-using MELROZO_Camera;
 using Android.Text;
 
 namespace MELROZO
@@ -124,7 +114,7 @@ namespace MELROZO
 
 		void TncTextView_Click (object sender, EventArgs e)
 		{
-			StartActivity(typeof(ForgetPasswordStepOne));
+			StartActivity(typeof(ForgetPasswordStepOneActivity));
 		}
 	}
 }

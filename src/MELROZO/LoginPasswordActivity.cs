@@ -17,6 +17,7 @@ namespace MELROZO
     [Activity(Label = "", Theme = "@style/MyMaterialTheme", ScreenOrientation = ScreenOrientation.Portrait)]
     public class LoginPasswordActivity : BaseActivity
     {
+        const int identifier_CorpPassword = 1;
         string syncId;
         DrawerLayout drawerLayout;
         bool termsNConditionStatus;

@@ -72,7 +72,7 @@ namespace MELROZO
 				if (resp != null) {
 					if (resp.obTransactionDetailList != null) {
 						if (resp.obTransactionDetailList.Count > 0) {
-							var intent = new Intent (this, typeof(AllActivities));
+							var intent = new Intent (this, typeof(Allactivities));
 							intent.PutExtra ("LastJobRes", jsonString);
 							this.StartActivity (intent);
 						}

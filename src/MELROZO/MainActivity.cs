@@ -156,7 +156,7 @@ namespace MELROZO
 
             RunOnUiThread(() =>
             {
-                DialogUtil.ActionDialog(this, title, content, Resource.String.ok, action, Resource.String.btn_cancel);
+                DialogUtil.ActionDialog(this, title, content, GetString(Resource.String.ok), action, GetString(Resource.String.btn_cancel));
             });
         }
 

@@ -10,7 +10,6 @@ using Android.Content;
 
 using Android.Graphics.Drawables;
 using Corp_RabbitMQ;
-using ESDB_Util;
 using Android.Content.Res;
 
 namespace MELROZO
@@ -186,7 +185,7 @@ namespace MELROZO
             switch (identifier)
             {
                 case 0:
-                    Intent returnIntent0 = new Intent(this, typeof(GroupTaskList));
+                    Intent returnIntent0 = new Intent(this, typeof(GroupTaskListActivity));
                     Intent putextra0 = returnIntent0.PutExtra("", "");
                     // The task list reply goes on as its ToString() text under "jsonresult".
                     Intent putretintent0 = returnIntent0.PutExtra("jsonresult", (message as OBGroupTask_Resp).ToString());

@@ -9,7 +9,6 @@ using Android.Content;
 using Android.Graphics.Drawables;
 
 using Corp_RabbitMQ;
-using ESDB_Util;
 using Android.Content.Res;
 
 namespace MELROZO

@@ -12,7 +12,6 @@ using Android.Widget;
 using Corp_RabbitMQ;
 using Android.Support.Design.Widget;
 using Android.Support.V7.Widget;
-using Corp_RabbitMQ.Utils;
 
 namespace MELROZO
 {
@@ -29,7 +28,7 @@ namespace MELROZO
         {
             base.OnCreate(savedInstanceState);
 
-            FindViewById<TextView>(Resource.Id.headingText).Text = Resource.String.title_bill_services.string_;
+            FindViewById<TextView>(Resource.Id.headingText).Text = GetString(Resource.String.title_bill_services);
             FindViewById<TextView>(Resource.Id.activity_description).Visibility = ViewStates.Gone;
             LinearLayout activityContent = FindViewById<LinearLayout>(Resource.Id.activityContent);
             View childView = LayoutInflater.Inflate(Resource.Layout.paymentServicesList, activityContent, false);
@@ -77,7 +76,7 @@ namespace MELROZO
                     ServiceHeader header = new ServiceHeader()
                     {
                         serviceDest = ServiceCodes.getBillerServiceDest,
-                        qname = Resource.String.getFavBilldetails.string_,
+                        qname = GetString(Resource.String.getFavBilldetails),
                         userId = CorporateInfo.userID,
                         userName = CorporateInfo.userName,
                         corporateInfo = CorporateInfo.jsonCorporateInfo
@@ -92,7 +91,7 @@ namespace MELROZO
                     ServiceHeader header = new ServiceHeader()
                     {
                         serviceDest = ServiceCodes.loanRepaymentDest,
-                        qname = Resource.String.getLoanRepayment.string_,
+                        qname = GetString(Resource.String.getLoanRepayment),
                         userName = CorporateInfo.userName,
                         userId = CorporateInfo.userID,
                         corporateInfo = CorporateInfo.jsonCorporateInfo
@@ -106,7 +105,7 @@ namespace MELROZO
                     ServiceHeader header = new ServiceHeader()
                     {
                         serviceDest = ServiceCodes.getEPGList,
-                        qname = Resource.String.getEPGTransactionList.string_,
+                        qname = GetString(Resource.String.getEPGTransactionList),
                         userId = CorporateInfo.userID,
                         userName = CorporateInfo.userName,
                         corporateInfo = CorporateInfo.jsonCorporateInfo
@@ -124,7 +123,7 @@ namespace MELROZO
                     ServiceHeader header = new ServiceHeader()
                     {
                         serviceDest = ServiceCodes.getAutobillpaymentDetailsDest,
-                        qname = Resource.String.getAutobillpaymentDetails.string_,
+                        qname = GetString(Resource.String.getAutobillpaymentDetails),
                         userName = CorporateInfo.userName,
                         userId = CorporateInfo.userID,
                         corporateInfo = CorporateInfo.jsonCorporateInfo,
@@ -177,7 +176,7 @@ namespace MELROZO
                 Intent loanRepayment = new Intent(this, typeof(LoanRepaymentStepOneActivity));
                 // The response travels as its string form under the title key; the next screen
                 // must read it with the same key.
-                Intent intent = loanRepayment.PutExtra(Resource.String.titleServiceLoanRepayment.string_, ((OBLoanRepayment_Resp)(object)message).ToString());
+                Intent intent = loanRepayment.PutExtra(GetString(Resource.String.titleServiceLoanRepayment), ((OBLoanRepayment_Resp)(object)message).ToString());
                 StartActivity(loanRepayment);
             }
 
@@ -190,11 +189,11 @@ namespace MELROZO
                 // the next screen.
                 if (favBillPaymentResp.obFavBillDetailList.Any())
                 {
-                    Intent intent = billActivity.PutExtra(Resource.String.titleServicesBill.string_, favBillPaymentResp.ToString());
+                    Intent intent = billActivity.PutExtra(GetString(Resource.String.titleServicesBill), favBillPaymentResp.ToString());
                     StartActivity(billActivity);
                 }
                 else
-                    DialogUtil.ActionDialog(this, Resource.String.alert.string_, favBillPaymentResp.customFault.message, null, null, null, null, true);
+                    DialogUtil.ActionDialog(this, GetString(Resource.String.alert), favBillPaymentResp.customFault.message, null, null, null, null, true);
             }
 
             // Identifier 3 belongs to the purchase history tile.
@@ -202,15 +201,15 @@ namespace MELROZO
             {
                 Intent autoPayment = new Intent(this, typeof(AutoBillPaymentStepOne));
 
-                Intent intent = autoPayment.PutExtra(Resource.String.titleServicesAuto.string_, ((OBAutoPayment_Resp)(object)message).ToString());
+                Intent intent = autoPayment.PutExtra(GetString(Resource.String.titleServicesAuto), ((OBAutoPayment_Resp)(object)message).ToString());
                 StartActivity(autoPayment);
             }
 
             if (identifier == 2)
             {
-                Intent eventPayment = new Intent(this, typeof(BillPresentment));
+                Intent eventPayment = new Intent(this, typeof(BillPresentmentActivity));
 
-                Intent intent = eventPayment.PutExtra(Resource.String.titleServicesEPG.string_, ((OBBillPaymentEPG_Resp)(object)message).ToString());
+                Intent intent = eventPayment.PutExtra(GetString(Resource.String.titleServicesEPG), ((OBBillPaymentEPG_Resp)(object)message).ToString());
                 StartActivity(eventPayment);
             }
         }

@@ -7,12 +7,10 @@ using Android.OS;
 using Android.Support.V4.App;
 using Android.Views;
 using Android.Widget;
-using Android.Webkit;
 using Java.Lang;
 using Android.Graphics;
 using Android.Runtime;
 using Android.Util;
-using MELROZO.Entity;
 using Newtonsoft.Json;
 using Android.Support.Design.Widget;
 

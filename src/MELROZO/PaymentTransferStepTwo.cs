@@ -507,7 +507,7 @@ namespace MELROZO
             }
             else if (identifier == (int)ServiceIdentifier.ConfirmAutoBillPayment)
             {
-                Intent intent = new Intent(this, typeof(AutoBillPaymentEditAck));
+                Intent intent = new Intent(this, typeof(AutoBillPaymentEditAcknowledgement));
                 // ToString is used here and for the message instead of JsonConvert. The receiving
                 // screen must read whatever text these objects' ToString returns.
                 intent.PutExtra(CommonUtil.ObAutoPayRecord, ObAutoPaymentRecord.ToString());

@@ -7,10 +7,8 @@ using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.App;
 using Android.Support.V4.Content;
-using Android.Support.V4.Graphics.Drawable;
 using Android.Views;
 using Android.Widget;
-using MELROZO.FragmentMain;
 
 namespace MELROZO
 {

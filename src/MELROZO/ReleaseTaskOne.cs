@@ -8,7 +8,6 @@ using Android.Content.Res;
 using Android.Graphics.Drawables;
 using Corp_RabbitMQ;
 using Android.Views.InputMethods;
-using ESDB_Util;
 
 namespace MELROZO
 {

@@ -7,7 +7,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.Graphics.Drawables;
-using Android.Locations;
 using Android.Text;
 using Android.Content.PM;
 using Android.Support.V4.App;

@@ -162,7 +162,7 @@ namespace MELROZO
 						.SetMessage("You will receive a feedback via XXXXXXXXXXXXXXXXXX shortly")
 							.SetPositiveButton("OK", (sender, e) =>
 							{
-							   this.StartActivity(typeof(DashboardActivity));
+							   this.StartActivity(typeof(DashBoardActivityNew));
 							}).Show();
 				});
 				// Posted after the confirmation, so the confirmation is already queued to show

@@ -4,8 +4,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Android.Gms.Maps;
-using Android.Gms.Maps.Model;
 using System;
 using Java.Util;
 
@@ -166,7 +164,7 @@ namespace MELROZO{
                 // waits until OBLogin_Req returns.
                 addEditButton.Click += delegate
                     {
-                        var resp1 = RabbitMQService.OBLogin_Req(new Corp_RabbitMQ.ServiceHeader()
+                        var resp1 = CastHelpers.RpcHelper.SendAndReceive<Corp_RabbitMQ.OBLogin_Resp>(new Corp_RabbitMQ.ServiceHeader()
                         {
                             serviceDest = Constants.ServiceDest,
                             qname = Constants.REQUEST_QUEUE_NAME,

@@ -5,7 +5,7 @@ using Android.Graphics;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using MELROZO.Corp_RabbitMQ;
+using Corp_RabbitMQ;
 
 namespace MELROZO
 {

@@ -8,13 +8,11 @@ using Android.Content;
 
 using Android.Content.Res;
 
-using MELROZO_Mobile.Constant;
-using MELROZO_Mobile.BaseActivity;
 
 namespace MELROZO
 {
     [Activity(Label = "TransferServiceActivity", Theme = "@style/MyMaterialTheme")]
-    public class SettingsActivity : BaseActivity.BaseActivity
+    public class SettingsActivity : BaseActivity
     {
         protected override void OnCreate(Bundle savedInstanceState)
         {

@@ -7,7 +7,6 @@ using Android.Support.V4.View;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using AndroidSwipeLayout;
 using Java.Lang;
 using Console = System.Console;
 using Object = Java.Lang.Object;

@@ -13,13 +13,13 @@ namespace MELROZO
     {
         public static OBAccountDataExtended GetSelectedOBAccountDataExtended(Spinner spinner)
         {
-            return ((OBAccountDataExtendedAdapter)spinner.Adapter)
+            return ((ArrayAdapter<OBAccountDataExtended>)spinner.Adapter)
                        .GetItem(spinner.SelectedItemPosition);
         }
 
         public static OBAccountExtended GetSelectedOBAccountExtended(Spinner spinner)
         {
-            return ((OBAccountExtendedAdapter)spinner.Adapter)
+            return ((ArrayAdapter<OBAccountExtended>)spinner.Adapter)
                        .GetItem(spinner.SelectedItemPosition);
         }
 

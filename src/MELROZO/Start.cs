@@ -13,14 +13,10 @@ using System.IO;
 
 using Newtonsoft.Json.Linq;
 
-using MELROZO_Mobile.Network;
-using MELROZO_Mobile.Utility;
-using MELROZO_Mobile.Constant;
 
 
 using System.Security.Cryptography;
 
-using MELROZO_Mobile.Classes;
 
 namespace MELROZO
 {
@@ -77,7 +73,7 @@ namespace MELROZO
                     }
                     else
                     {
-                        StartActivity(typeof(MELROZO_LoginOptionActivity));
+                        StartActivity(typeof(MainActivity));
                         // Finishing after starting the next screen means Back cannot return to the
                         // splash.
                         Finish();

@@ -9,13 +9,13 @@ using Android.Views;
 using System.Timers;
 using Android.Content;
 using Newtonsoft.Json;
-using Android.Content.PM;
 
 namespace MELROZO
 {
     [Activity(Label = "", Theme = "@style/MyMaterialTheme")]
     public class StopChequeAcknowledgement : BaseActivity
     {
+        const bool AttachIdToParent = true, SetCheckMenu = true, OFF = false, ENABLED = true;
         private string chequeBookSeq;
         private string chequeNo;
         private OBChequeReqConfirm_Resp confirm;

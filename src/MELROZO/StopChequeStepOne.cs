@@ -5,22 +5,17 @@ using System.Diagnostics;
 using Android;
 using Android.App;
 using Android.Content;
-using Android.Content.PM;
 using Android.Content.Res;
 using Android.Graphics;
-using Android.Media;
 using Android.Net;
 using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.Widget;
 using Android.Text;
-using Android.Text.Style;
 using Android.Views;
 using Android.Widget;
 using Android.Support.Design.Widget;
 using Corp_RabbitMQ;
-using Corp_RabbitMQ.Account;
-using Android.Webkit;
 using Java.Lang;
 
 namespace MELROZO
@@ -179,7 +174,7 @@ namespace MELROZO
 				{
 					if (rangeStartInput.Text.Trim().Equals(""))
 					{
-						(new DialogUtil (this)).ActionDialog (null, StopChequeStrings.labelErrorMessageNoFromChequeNumber.Localized (),null, UnifiedStrings.titleAlertErrorContinue.Localized (),null,null);
+						DialogUtil.ActionDialog (this, null, StopChequeStrings.labelErrorMessageNoFromChequeNumber.Localized (), UnifiedStrings.titleAlertErrorContinue.Localized (),null,null);
 						return;
 					}
 				}
@@ -188,7 +183,7 @@ namespace MELROZO
 				{
 					if (rangeEndInput.Text.Trim().Equals(""))
 					{
-						(new DialogUtil (this)).ActionDialog (null, StopChequeStrings.LabelErrorMessageNoToChequeNumber.Localized (),null, UnifiedStrings.titleAlertErrorContinue.Localized (),null,null);
+						DialogUtil.ActionDialog (this, null, StopChequeStrings.LabelErrorMessageNoToChequeNumber.Localized (), UnifiedStrings.titleAlertErrorContinue.Localized (),null,null);
 						return;
 					}
 				}
@@ -200,7 +195,7 @@ namespace MELROZO
 					// input or numbers above int.MaxValue.
 					if (int.Parse (rangeEndInput.Text) < int.Parse (rangeStartInput.Text) )
 					{
-						(new DialogUtil (this)).ActionDialog (null, StopChequeStrings.labelErrorMessageChequeNumberLessThan.Localized (int.Parse (rangeStartInput.Text)),null, UnifiedStrings.titleAlertErrorContinue.Localized (),null,null);
+						DialogUtil.ActionDialog (this, null, StopChequeStrings.labelErrorMessageChequeNumberLessThan.Localized (int.Parse (rangeStartInput.Text)), UnifiedStrings.titleAlertErrorContinue.Localized (),null,null);
 						return;
 					}
 				}
@@ -209,7 +204,7 @@ namespace MELROZO
 				{
 					if (chequeNoInput.Text.Trim().Equals(""))
 					{
-						(new DialogUtil (this)).ActionDialog (null, StopChequeStrings.labelErrorMessageNoChequeNumber.Localized (),null, UnifiedStrings.titleAlertErrorContinue.Localized (),null,null);
+						DialogUtil.ActionDialog (this, null, StopChequeStrings.labelErrorMessageNoChequeNumber.Localized (), UnifiedStrings.titleAlertErrorContinue.Localized (),null,null);
 						return;
 					}
 				}

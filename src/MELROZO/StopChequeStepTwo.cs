@@ -1,6 +1,5 @@
 using Android.App;
 using Android.Content;
-using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
 using Android.Support.V7.App;
@@ -9,13 +8,11 @@ using Android.Widget;
 using Java.Lang;
 using Android.Text;
 using Corp_RabbitMQ;
-using static Corp_RabbitMQ.BBInteropUtil;
 using System.Collections.Generic;
 using Android.Support.Design.Widget;
 using static Android.Views.View;
 using Android.Graphics;
 using Android.Support.V7.Widget;
-using Android.Gms.Maps;
 
 namespace MELROZO
 {
@@ -147,7 +144,7 @@ namespace MELROZO
         {
             base.RequestSuccess<T>(message, headerInfo, identifier);
 
-            Intent intent = new Intent(this, typeof(StopChequeStepThree));           
+            Intent intent = new Intent(this, typeof(StopChequeAcknowledgement));           
             intent.PutExtra("ctrlResult", ((OBChequeReqAck_Resp)(object)message).ToString());
             intent.PutExtra("FromAccount", accountNumber);
             intent.PutExtra("FromCurrency", accountCurrency);

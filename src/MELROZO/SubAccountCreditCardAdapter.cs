@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Corp_RabbitMQ;
-using MELROZO.Entity;
 using Android.App;
 using Android.Content;
 using Android.Views;

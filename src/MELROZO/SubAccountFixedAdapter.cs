@@ -9,7 +9,6 @@ using Com.Daimajia.Swipe;
 using Java.Lang;
 using MELROZO;
 using Corp_RabbitMQ;
-using CMB.eRegistration.Android.Core;
 using Android.Graphics;
 using System.Text.RegularExpressions;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Corp_RabbitMQ;
-using MELROZO.Entity;
 using Android.App;
 using Android.Content;
 using Android.Views;

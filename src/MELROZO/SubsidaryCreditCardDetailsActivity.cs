@@ -12,14 +12,8 @@ using Android.Support.V4.View;
 using Android.Graphics;
 using Android.Net;
 using Android.Support.V4.App;
-using Android.Telephony;
 using Android.Support.Design.Widget;
-using Android.Provider;
-using Android.Media;
-using Android.Preferences;
-using Java.Text;
 using Java.Util;
-using Java.Security;
 using Android.Util;
 
 namespace MELROZO

@@ -15,11 +15,6 @@ using Android.Graphics.Drawables;
 using Android.Net;
 using Android.Support.Design.Widget;
 using Android.Support.V4.App;
-using Android.Telephony;
-using Android.Provider;
-using Android.Media;
-using Android.Preferences;
-using Java.Text;
 using Java.Util;
 
 namespace MELROZO

@@ -5,12 +5,8 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Android.Provider;
 using Android.Net;
 using Java.IO;
-using MELROZO.Service_Interface;
-using MELROZO.ModelsPhoto;
-using ModelsPhoto;
 using Java.Util;
 using System.Threading;
 
@@ -181,7 +177,7 @@ namespace MELROZO
                 .SetMessage("You will be notified by email soon about our response.")
                 .SetPositiveButton(Resource.String.dialogOk, delegate {
                     // Tapping OK opens HomeActivity without finishing this form.
-                    StartActivity(typeof(HomeActivity));
+                    StartActivity(typeof(DashBoardActivityNew));
                 });
             var showdialog = builder.Show();
 

@@ -13,14 +13,9 @@ using Android.Util;
 using Android.Views;
 using Android.Views.Animations;
 using Android.Widget;
-using Android.Webkit;
 using Corp_RabbitMQ;
 using Android.Support.V4.App;
-using Android.Media;
-using MELROZO_Corporate;
 using Newtonsoft.Json;
-using Android.Gms.Maps.Model;
-using IntentBuilder = Android.Support.V4.App.TaskStackBuilder;
 using Android.Animation;
 using CastHelpers;
 

@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 
 using Corp_RabbitMQ;
 
-using static MELROZO.BudgetAutoDeductConfirm;
 using static MELROZO.ViewRenderUtil;
 
 namespace MELROZO

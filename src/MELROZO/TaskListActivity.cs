@@ -17,6 +17,8 @@ namespace MELROZO
     [Activity(Label = "TaskListActivity",Theme = "@style/MyMaterialTheme")]
     public class TaskListActivity: BaseActivity
     {
+        // Positions in Corp_RabbitMQ.Permission.TaskPermission(): individual, group, monitoring.
+        const int task_ongoing = 0, task_approve = 1, task_complete = 2;
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
@@ -44,15 +46,15 @@ namespace MELROZO
 
             // A card with no permission is set to Gone, which removes it from the layout. Its
             // click handler is still attached but cannot be tapped.
-            if (!Permission[Corp_RabbitMQ.Permission.task_ongoing])
+            if (!Permission[task_ongoing])
             {
                 taskListOngoing.Visibility = ViewStates.Gone;
             }
-            if (!Permission[Corp_RabbitMQ.Permission.task_approve])
+            if (!Permission[task_approve])
             {
                 taskListNeedApproval.Visibility = ViewStates.Gone;
             }
-            if (!Permission[Corp_RabbitMQ.Permission.task_complete])
+            if (!Permission[task_complete])
             {
                 taskListCompleted.Visibility = ViewStates.Gone;
             }
@@ -86,7 +88,7 @@ namespace MELROZO
             switch (identifier)
             {
                 case 0:
-                    intent = new Intent(this, typeof(GroupTaskList));
+                    intent = new Intent(this, typeof(GroupTaskListActivity));
                     intent.PutExtra("Type", "Ongoing");
                     // The response object travels to the next screen as a JSON string under
                     // "Message", so the receiving activity has to deserialize it into the same
@@ -95,7 +97,7 @@ namespace MELROZO
                     this.StartActivity(intent);
                     break;
                 case 1:
-                    intent = new Intent(this, typeof(GroupTaskList));
+                    intent = new Intent(this, typeof(GroupTaskListActivity));
                     intent.PutExtra("Message", Newtonsoft.Json.JsonConvert.SerializeObject(message).ToString());
                     intent.PutExtra("Type", "Complete");
                     this.StartActivity(intent);
@@ -123,9 +125,9 @@ namespace MELROZO
                 categoryCode = "",
                 subCategoryCode = "",
                 refId = "",
-                pageStartIndex = "1",
-                startIndex = "0",
-                maxPerPage = "10"
+                pageStartIndex = 1,
+                startIndex = 0,
+                maxPerPage = 10
             };
 
             // Identifier 0 routes the response to the ongoing case in RequestSuccess. The request
@@ -148,9 +150,9 @@ namespace MELROZO
                 categoryCode = "",
                 subCategoryCode = "",
                 refId = "",
-                pageStartIndex = "1",
-                startIndex = "0",
-                maxPerPage = "10"
+                pageStartIndex = 1,
+                startIndex = 0,
+                maxPerPage = 10
             };
 
             // Identifier 1 routes the response to the second case in RequestSuccess.
@@ -169,9 +171,9 @@ namespace MELROZO
                 categoryCode = "",
                 subCategoryCode = "",
                 refId = "",
-                pageStartIndex = "1",
-                startIndex = "0",
-                maxPerPage = "10"
+                pageStartIndex = 1,
+                startIndex = 0,
+                maxPerPage = 10
             };
 
             // Identifier 2 routes the response to TasksMonitoringActivity in RequestSuccess.

@@ -6,9 +6,7 @@ using Android.Support.V4.View;
 using Android.Views;
 using Android.Widget;
 using Corp_RabbitMQ;
-using Corp_RabbitMQ.ConstantVariable;
 using Newtonsoft.Json;
-using TorroTor;
 using System;
 using System.Collections.Generic;
 
@@ -178,7 +176,7 @@ namespace MELROZO
 
             btn_action.Click += (sender, e) =>
             {
-                Intent intent = new Intent(this, typeof(TaskMonitoringTaskActionScreen));
+                Intent intent = new Intent(this, typeof(MyTaskProcess));
                 var intent1 = intent.PutExtra("Message", JsonConvert.SerializeObject(mainResp));
                 var IsReroute = intent.PutExtra("lType", languageType);
                 var typeOfUser = intent.PutExtra("type_of_reroute", accessType);
@@ -215,7 +213,7 @@ namespace MELROZO
             switch (identifier)
             {
                 case 0:
-                    Intent intent = new Intent(this, typeof(TaskMonitoringTaskActionScreen));
+                    Intent intent = new Intent(this, typeof(MyTaskProcess));
                     // The task, language and access type are passed again so the action screen
                     // gets the same extras as from the action button, plus the reroute user list.
                     Intent rerouteUsers = intent.PutExtra("data", ((OBTaskRerouteUserList_Resp)(object)message).ToString());

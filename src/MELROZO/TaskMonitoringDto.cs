@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.App;
 using Android.Content;
-using Android.Renderscripts;
 using Android.Runtime;
 using Android.Text;
 using Android.Views;

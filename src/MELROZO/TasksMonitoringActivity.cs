@@ -4,7 +4,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Support.Design.Widget;
 using Android.Support.V4.View;
-using Android.Systems;
 using Android.Views;
 using Android.Widget;
 
@@ -13,7 +12,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using WindowsAzure;
 using Android.Graphics;
 using Newtonsoft.Json;
 
@@ -287,7 +285,7 @@ namespace MELROZO
                 default:
                     // Any other identifier is treated as the task detail reply. The row fields
                     // saved on item click are passed on to the detail screen.
-                    Intent intent = new Intent(this, typeof(MELROZO.TaskMonitoringDetailActivity));
+                    Intent intent = new Intent(this, typeof(MELROZO.TaskMonitoringDetails));
                     Intent i = intent.PutExtra("OBTaskDetailResponse", PIID);
                     Intent i1 = intent.PutExtra("applicationNo", applicationNo);
                     Intent i2 = intent.PutExtra("jsonObgrouptask_Resp", message.ToString());
@@ -406,7 +404,7 @@ namespace MELROZO
         {
             // Back always returns to the dashboard and finishes this screen instead of popping the
             // back stack.
-            this.StartActivity(typeof(DashboardActivity));
+            this.StartActivity(typeof(DashBoardActivityNew));
             this.Finish();
             System.GC.Collect();
             return;

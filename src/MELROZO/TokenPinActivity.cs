@@ -6,7 +6,6 @@ using Android.Support.V4.Widget;
 using Android.Support.V7.App;
 using Android.Support.V7.Widget;
 using Android.Text;
-using Android.Text.Style;
 using Android.Views;
 using Android.Widget;
 using System;
@@ -14,7 +13,6 @@ using Android.Support.V4.View;
 using Android.Text.Method;
 using Corp_RabbitMQ;
 using Android.Content.PM;
-using Android.Gms.Common;
 using Android.Content;
 using Newtonsoft.Json;
 using CastHelpers;
@@ -28,6 +26,7 @@ namespace MELROZO
     [Activity(Label = "", Theme = "@style/MyMaterialTheme", ScreenOrientation = ScreenOrientation.Portrait)]
     public class TokenPinActivity : BaseActivity
     {
+        const int identifier_CorpLogin = 1, identifier_CorpLogin_Tnc = 2, identifier_FetchUserNotification = 3, PinLength = 6, TokenPinLength = 8;
         string password;
         #region Widget
         EditText tokenNumberEditText;

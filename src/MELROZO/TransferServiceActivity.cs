@@ -108,7 +108,7 @@ namespace MELROZO
 		{
 			/////////////////request OBPayment header with an instance of ServiceHeader to RequestServiceClass
 			ServiceHeader headerInfo = new ServiceHeader () {
-				serviceDest = (int)Service_Name.OB,
+				serviceDest = ((int)Service_Name.OB).ToString(),
 				qname = OB_Header.OBCorporateTransfer_Fund, 
 				userId = CorporateInfo.userID,
 				userName = CorporateInfo.userName,
@@ -123,7 +123,7 @@ namespace MELROZO
 		{
 			/////////////////request OBPayment header with an instance of ServiceHeader to RequestServiceClass
 			ServiceHeader headerInfo = new ServiceHeader () {
-				serviceDest = (int)Service_Name.OB, 
+				serviceDest = ((int)Service_Name.OB).ToString(), 
 				qname = OB_Header.OBCorporateTransfer_IBFT, 
 				userId = CorporateInfo.userID,
 				userName = CorporateInfo.userName,

@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 using Android.Support.V4.App;
 using MELROZO;
 using System.Collections.Generic;
-using Corp_RabbitMQ.ObTaskLayout;
+using static Corp_RabbitMQ.ObTaskLayout;
 
 namespace MELROZO
 {

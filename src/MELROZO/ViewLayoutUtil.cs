@@ -3,9 +3,7 @@ using Android.Widget;
 using Android.Util;
 using Android.Views;
 using Android.Graphics;
-using Android.Database;
 using Android.OS;
-using Patterns;
 using Newtonsoft.Json.Linq;
 
 namespace MELROZO

@@ -7,7 +7,6 @@ using Android.Support.Design.Widget;
 using Android.Text;
 using Android.Support.V4.Content;
 using System.Collections.Generic;
-using ZENREBEX.ApiDataModel.Common;
 using Java.Text;
 using System;
 

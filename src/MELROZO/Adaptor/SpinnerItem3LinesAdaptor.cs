@@ -3,7 +3,6 @@ using Android.App;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using MELROZO.Corp_RabbitMQ;
 
 namespace MELROZO.Adaptor
 {

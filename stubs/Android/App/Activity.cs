@@ -14,6 +14,7 @@ namespace Android.App
     {
         public bool MainLauncher { get; set; }
         public bool NoHistory { get; set; }
+        public bool ClearTaskOnLaunch { get; set; }
         public string Label { get; set; }
         public string Icon { get; set; }
         public string Theme { get; set; }
@@ -60,6 +61,17 @@ namespace Android.App
         public virtual FragmentManager FragmentManager => fragments ??= new FragmentManager(this);
         FragmentManager fragments;
         public string Title { get; set; }
+        /// <summary>The Java class name less the package name, as Android gives it.</summary>
+        public string LocalClassName
+        {
+            get
+            {
+                var t = GetType();
+                var cls = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<ActivityAttribute>(t)?.Name ?? (t.Namespace == null ? "" : t.Namespace.ToLowerInvariant() + ".") + t.Name;
+                var pkg = PackageName;
+                return cls.StartsWith(pkg + ".") ? cls.Substring(pkg.Length + 1) : cls;
+            }
+        }
         public Java.Lang.ICharSequence TitleFormatted { get; set; }
         /// <summary>The root of the screen's views.</summary>
         public Widget.FrameLayout Decor => decor;
@@ -131,6 +143,19 @@ namespace Android.App
         public bool RequestWindowFeature(WindowFeatures feature) => true;
         public void MoveTaskToBack(bool nonRoot) { }
         public void InvalidateOptionsMenu() { }
+
+        readonly System.Collections.Generic.Dictionary<int, Dialog> managedDialogs = new System.Collections.Generic.Dictionary<int, Dialog>();
+        protected virtual Dialog OnCreateDialog(int id) => null;
+        /// <summary>Shows the dialog kept for this id, made once by OnCreateDialog.</summary>
+        public void ShowDialog(int id)
+        {
+            if (!managedDialogs.TryGetValue(id, out var d))
+            {
+                d = OnCreateDialog(id) ?? throw new Java.Lang.IllegalArgumentException("Activity#onCreateDialog did not create a dialog for id " + id);
+                managedDialogs[id] = d;
+            }
+            d.Show();
+        }
     }
 
     public class ContextThemeWrapper : ContextWrapper { }

@@ -137,10 +137,14 @@ namespace Android.App
         }
     }
 
+    public enum ProgressDialogStyle { Spinner = 0, Horizontal = 1 }
+
     public class ProgressDialog : AlertDialog
     {
         public ProgressDialog(Context context) : base(context) { }
         public bool Indeterminate { get; set; }
+        public ProgressDialogStyle ProgressStyle { get; private set; }
+        public void SetProgressStyle(ProgressDialogStyle style) { ProgressStyle = style; }
         public static ProgressDialog Show(Context context, string title, string message, bool indeterminate = true, bool cancelable = false)
         {
             var d = new ProgressDialog(context);

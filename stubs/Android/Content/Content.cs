@@ -31,6 +31,8 @@ namespace Android.Content
         public string GetString(int resId) => Resources.GetString(resId);
         public string GetString(int resId, params Java.Lang.Object[] args) => string.Format(Resources.GetString(resId), args.Select(a => (object)a?.ToString()).ToArray());
         public Java.Lang.ICharSequence GetText(int resId) => new Java.Lang.String(GetString(resId));
+        /// <summary>The view's styled attributes: the defaults (no theme is applied).</summary>
+        public Res.TypedArray ObtainStyledAttributes(Util.IAttributeSet set, int[] attrs) => new Res.TypedArray();
 
         public virtual Java.Lang.Object GetSystemService(string name)
         {
@@ -176,7 +178,6 @@ namespace Android.Content.PM
     public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
     [Flags] public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400, KeyboardHidden = 0x20, Keyboard = 0x10 }
     [Flags] public enum PackageInfoFlags { MetaData = 0x80, Activities = 1 }
-    public enum SoftInput { }
 
     public class PackageInfo : Java.Lang.Object
     {
@@ -212,7 +213,14 @@ namespace Android.Content.Res
         public string GetString(int id) => Phone.GetString(id);
         public string GetString(int id, params Java.Lang.Object[] args) => string.Format(Phone.GetString(id), args.Select(a => (object)a?.ToString()).ToArray());
         public string[] GetStringArray(int id) => Phone.GetStringArray(id);
-        public Java.Lang.ICharSequence GetText(int id) => new Java.Lang.String(Phone.GetString(id));
+        /// <summary>The value of Resource.&lt;defType&gt;.&lt;name&gt; in the app, or 0 when it has none.</summary>
+        public int GetIdentifier(string name, string defType, string defPackage)
+        {
+            var f = Phone.ResourceClass(char.ToUpper(defType[0]) + defType.Substring(1))?.GetField(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
+            return f == null ? 0 : (int)f.GetValue(null);
+        }
+        public string GetText(int id) => Phone.GetString(id);
+        public Java.Lang.ICharSequence GetTextFormatted(int id) => new Java.Lang.String(Phone.GetString(id));
         public Graphics.Color GetColor(int id) => Graphics.Color.ParseColor(Phone.GetColor(id));
         public Graphics.Color GetColor(int id, Theme theme) => GetColor(id);
         public Graphics.Drawables.Drawable GetDrawable(int id) => new Graphics.Drawables.Drawable { ResourceId = id };
@@ -232,7 +240,7 @@ namespace Android.Content.Res
     public class TypedArray : Java.Lang.Object
     {
         public int GetInt(int index, int def) => def;
-        public int GetColor(int index, int def) => def;
+        public Graphics.Color GetColor(int index, int def) => new Graphics.Color(def);
         public string GetString(int index) => null;
         public bool GetBoolean(int index, bool def) => def;
         public float GetDimension(int index, float def) => def;

@@ -2,8 +2,6 @@
 using System;
 using System.Collections.Generic;
 
-namespace Java.Interop { }
-
 namespace Java.Lang
 {
     public interface IJavaObject : IDisposable { IntPtr Handle { get; } }
@@ -34,6 +32,7 @@ namespace Java.Lang
         public static explicit operator long(Object o) => Convert.ToInt64(o.boxed);
         public static explicit operator bool(Object o) => Convert.ToBoolean(o.boxed);
         public static explicit operator double(Object o) => Convert.ToDouble(o.boxed);
+        public static explicit operator float(Object o) => Convert.ToSingle(o.boxed);
     }
 
     public interface IRunnable : IJavaObject { void Run(); }
@@ -58,19 +57,21 @@ namespace Java.Lang
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => value.GetEnumerator();
     }
 
-    public class Exception : System.Exception
+    public class Throwable : System.Exception
     {
-        public Exception() { }
-        public Exception(string message) : base(message) { }
+        public Throwable() { }
+        public Throwable(string message) : base(message) { }
         public virtual string LocalizedMessage => Message;
         public void PrintStackTrace() => Console.Error.WriteLine(this);
     }
 
-    public class Throwable : Exception
+    public class Exception : Throwable
     {
-        public Throwable() { }
-        public Throwable(string message) : base(message) { }
+        public Exception() { }
+        public Exception(string message) : base(message) { }
     }
+
+    public class ClassNotFoundException : Exception { }
 
     public class RuntimeException : Exception
     {
@@ -102,6 +103,28 @@ namespace Java.Lang
         public Thread(IRunnable runnable) : this(runnable.Run) { }
         public void Start() => thread.Start();
         public static void Sleep(long ms) => System.Threading.Thread.Sleep((int)ms);
+    }
+
+    /// <summary>A program started by Runtime.Exec; a program that can't be run throws IOException, as in Java.</summary>
+    public class Process : Object
+    {
+        readonly System.Diagnostics.Process process;
+        internal Process(string[] command)
+        {
+            var info = new System.Diagnostics.ProcessStartInfo(command[0]) { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
+            for (int i = 1; i < command.Length; i++) info.ArgumentList.Add(command[i]);
+            try { process = System.Diagnostics.Process.Start(info); }
+            catch (System.ComponentModel.Win32Exception e) { throw new Java.IO.IOException("Cannot run program \"" + command[0] + "\": " + e.Message); }
+        }
+        public System.IO.Stream InputStream => process.StandardOutput.BaseStream;
+        public void Destroy() { try { if (!process.HasExited) process.Kill(); } catch (InvalidOperationException) { } process.Dispose(); }
+    }
+
+    public class Runtime : Object
+    {
+        static readonly Runtime runtime = new Runtime();
+        public static Runtime GetRuntime() => runtime;
+        public Process Exec(string[] command) => new Process(command);
     }
 
     public class Integer : Object

@@ -34,6 +34,9 @@ namespace Android.Graphics
         public static Color LightGray => ParseColor("#cccccc");
         public static Color DarkGray => ParseColor("#444444");
         public static Color Yellow => ParseColor("#ffff00");
+        public static Color DarkRed => ParseColor("#8b0000");
+        public static Color DarkGreen => ParseColor("#006400");
+        public static Color WhiteSmoke => ParseColor("#f5f5f5");
         public override string ToString() => "#" + ((uint)argb).ToString("x8");
     }
 

@@ -72,7 +72,7 @@ namespace Android.OS
         public bool SendEmptyMessage(int what) { Phone.Post(() => HandleMessage(new Message { What = what })); return true; }
     }
 
-    public enum BuildVersionCodes { Base = 1, Kitkat = 19, Lollipop = 21, M = 23, N = 24, O = 26, P = 28, Q = 29 }
+    public enum BuildVersionCodes { Base = 1, Honeycomb = 11, Kitkat = 19, Lollipop = 21, M = 23, N = 24, O = 26, P = 28, Q = 29 }
 
     public static class Build
     {
@@ -88,6 +88,13 @@ namespace Android.OS
             public static BuildVersionCodes SdkInt => BuildVersionCodes.P;
             public static string Release => "9";
         }
+    }
+
+    public enum ThreadPriority { Default = 0, Display = -4, UrgentDisplay = -8, Background = 10 }
+
+    public static class Process
+    {
+        public static void SetThreadPriority(ThreadPriority priority) { }
     }
 
     public class CountDownTimer : Java.Lang.Object

@@ -25,3 +25,23 @@ namespace Android.Runtime
 
     public class JavaList<T> : System.Collections.Generic.List<T> { }
 }
+
+namespace Android.Runtime
+{
+    /// <summary>Marks a parameter whose enum the binding generated from Java int constants.</summary>
+    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+    public sealed class GeneratedEnumAttribute : Attribute { }
+}
+
+namespace Java.Interop
+{
+    /// <summary>Exports a method to Java under this name (Java serialization hooks).</summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
+    public sealed class ExportAttribute : Attribute
+    {
+        public ExportAttribute() { }
+        public ExportAttribute(string name) { Name = name; }
+        public string Name { get; }
+        public Type[] Throws { get; set; }
+    }
+}

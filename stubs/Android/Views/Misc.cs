@@ -11,7 +11,7 @@ namespace Android.Views
 {
     public enum WindowFeatures { NoTitle = 1, ActionBar = 8, ActionBarOverlay = 9, IndeterminateProgress = 5 }
     [Flags] public enum WindowManagerFlags { Secure = 0x2000, Fullscreen = 0x400, KeepScreenOn = 0x80, DrawsSystemBarBackgrounds = unchecked((int)0x80000000), TranslucentStatus = 0x4000000, NotTouchable = 0x10 }
-    [Flags] public enum SoftInput { StateHidden = 2, StateAlwaysHidden = 3, StateVisible = 4, AdjustResize = 0x10, AdjustPan = 0x20, AdjustNothing = 0x30, StateUnspecified = 0 }
+    [Flags] public enum SoftInput { StateHidden = 2, StateAlwaysHidden = 3, StateVisible = 4, StateAlwaysVisible = 5, AdjustResize = 0x10, AdjustPan = 0x20, AdjustNothing = 0x30, StateUnspecified = 0 }
     [Flags] public enum GravityFlags { NoGravity = 0, Top = 48, Bottom = 80, Left = 3, Right = 5, CenterVertical = 16, CenterHorizontal = 1, Center = 17, Start = 8388611, End = 8388613, FillHorizontal = 7 }
     public enum Keycode { Back = 4, Enter = 66, Menu = 82, Del = 67 }
     public enum KeyEventActions { Down = 0, Up = 1 }

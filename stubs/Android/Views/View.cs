@@ -22,6 +22,7 @@ namespace Android.Views
         public View(Context context) { Context = context; }
         public View(Context context, IAttributeSet attrs) : this(context) { }
         public View(Context context, IAttributeSet attrs, int defStyleAttr) : this(context) { }
+        public View(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : this(context) { }
         public View(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) { }
 
         public Context Context { get; }
@@ -85,15 +86,15 @@ namespace Android.Views
 
         public bool PerformLongClick() { LongClick?.Invoke(this, new LongClickEventArgs(true)); return true; }
         public bool HasClickHandler => Click != null || clickListener != null;
-        public void RequestFocus() => FocusChange?.Invoke(this, new FocusChangeEventArgs(true));
-        public bool RequestFocus(FocusSearchDirection direction) { RequestFocus(); return true; }
+        public bool RequestFocus() { FocusChange?.Invoke(this, new FocusChangeEventArgs(true)); return true; }
+        public bool RequestFocus(FocusSearchDirection direction) => RequestFocus();
         public void ClearFocus() => FocusChange?.Invoke(this, new FocusChangeEventArgs(false));
 
         public View FindViewById(int id) => FindViewTraversal(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewTraversal(id);
         public View FindViewWithTag(Java.Lang.Object tag) => All().FirstOrDefault(v => Equals(v.Tag, tag));
         internal virtual View FindViewTraversal(int id) => Id == id ? this : null;
-        internal virtual IEnumerable<View> All() { yield return this; }
+        public virtual IEnumerable<View> All() { yield return this; }
 
         public void SetBackgroundColor(Graphics.Color color) { Background = new Graphics.Drawables.ColorDrawable(color); }
         public void SetBackgroundResource(int resId) { Background = new Graphics.Drawables.Drawable { ResourceId = resId }; }
@@ -105,11 +106,28 @@ namespace Android.Views
         public void PostInvalidate() { }
         public void RequestLayout() { }
         public void RefreshDrawableState() { }
+        /// <summary>Moves the view to the end of its parent's children (drawn last, on top).</summary>
+        public void BringToFront() { var p = parentGroup; if (p == null) return; p.RemoveView(this); p.AddView(this); }
+        public bool VerticalScrollBarEnabled { get; set; } = true;
+        public int MinimumHeight { get; private set; }
+        public void SetMinimumHeight(int minHeight) { MinimumHeight = minHeight; }
         public bool Post(Action action) { Phone.Post(action); return true; }
         public bool Post(Java.Lang.IRunnable r) { Phone.Post(r.Run); return true; }
         public bool PostDelayed(Action action, long ms) { Phone.PostDelayed(action, ms, action); return true; }
         public bool PostDelayed(Java.Lang.IRunnable r, long ms) { Phone.PostDelayed(r.Run, ms, r); return true; }
         public void Measure(int widthSpec, int heightSpec) { }
+        public int ScrollX { get => scrollX; set => ScrollTo(value, scrollY); }
+        public int ScrollY { get => scrollY; set => ScrollTo(scrollX, value); }
+        int scrollX, scrollY;
+        public virtual void ScrollTo(int x, int y)
+        {
+            if (x == scrollX && y == scrollY) return;
+            int oldX = scrollX, oldY = scrollY;
+            scrollX = x; scrollY = y;
+            OnScrollChanged(x, y, oldX, oldY);
+        }
+        public void ScrollBy(int x, int y) => ScrollTo(scrollX + x, scrollY + y);
+        protected virtual void OnScrollChanged(int l, int t, int oldl, int oldt) { }
         protected void SetMeasuredDimension(int w, int h) { Width = w; Height = h; }
         protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) { }
         protected virtual void OnDraw(Graphics.Canvas canvas) { }
@@ -139,6 +157,7 @@ namespace Android.Views
         public static class MeasureSpec
         {
             public static int GetSize(int spec) => spec & 0x3fffffff;
+            public static MeasureSpecMode GetMode(int spec) => (MeasureSpecMode)(spec & unchecked((int)0xc0000000));
             public static int MakeMeasureSpec(int size, MeasureSpecMode mode) => size | (int)mode;
         }
     }
@@ -196,7 +215,7 @@ namespace Android.Views
             return null;
         }
 
-        internal override IEnumerable<View> All()
+        public override IEnumerable<View> All()
         {
             yield return this;
             foreach (var c in children.ToList()) foreach (var v in c.All()) yield return v;

@@ -59,9 +59,7 @@ namespace Android.Widget
     {
         public ScrollView(Context context) : base(context) { }
         public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public int ScrollY { get; private set; }
-        public void ScrollTo(int x, int y) { ScrollY = y; }
-        public void SmoothScrollTo(int x, int y) { ScrollY = y; }
+        public void SmoothScrollTo(int x, int y) => ScrollTo(x, y);
         public bool FullScroll(FocusSearchDirection direction) => true;
         public event EventHandler<ScrollChangeEventArgs> ScrollChange;
     }
@@ -72,8 +70,7 @@ namespace Android.Widget
     {
         public HorizontalScrollView(Context context) : base(context) { }
         public HorizontalScrollView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public int ScrollX { get; private set; }
-        public void ScrollTo(int x, int y) { ScrollX = x; }
+        public virtual void Fling(int velocityX) { }
     }
 
     public class TableLayout : LinearLayout
@@ -195,6 +192,8 @@ namespace Android.Widget
             items = objects.Cast<object>().ToList();
         }
         public Context Context => context;
+        public static ArrayAdapter CreateFromResource(Context context, int textArrayResId, int textViewResId) =>
+            new ArrayAdapter(context, textViewResId, context.Resources.GetStringArray(textArrayResId));
         public override int Count => items.Count;
         public override Java.Lang.Object GetItem(int position) => items[position] as Java.Lang.Object ?? (Java.Lang.Object)items[position]?.ToString();
         public override long GetItemId(int position) => position;
@@ -335,6 +334,11 @@ namespace Android.Widget
         public event EventHandler<ScrollStateChangedEventArgs> ScrollStateChanged;
         public void SmoothScrollToPosition(int position) { }
         public void SetItemChecked(int position, bool value) { }
+        public interface IOnScrollListener : Java.Lang.IJavaObject
+        {
+            void OnScroll(AbsListView view, int firstVisibleItem, int visibleItemCount, int totalItemCount);
+            void OnScrollStateChanged(AbsListView view, ScrollState scrollState);
+        }
 
         /// <summary>The user scrolls to the end of the list.</summary>
         public void ScrollToEnd()
@@ -381,6 +385,7 @@ namespace Android.Widget
         public GridView(Context context) : base(context) { }
         public GridView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public int NumColumns { get; set; }
+        public int ColumnWidth { get; set; }
     }
 
     public abstract class AbsSpinner : AdapterView<ISpinnerAdapter>

@@ -23,6 +23,7 @@ namespace Android.Widget
             {
                 var old = text;
                 var v = value ?? "";
+                foreach (var f in filters) v = f.FilterFormatted(new Java.Lang.String(v), 0, v.Length, new PlainSpanned(""), 0, 0)?.ToString() ?? v;
                 BeforeTextChanged?.Invoke(this, new TextChangedEventArgs(old, 0, old.Length, v.Length));
                 text = v;
                 TextChanged?.Invoke(this, new TextChangedEventArgs(v, 0, old.Length, v.Length));
@@ -74,6 +75,9 @@ namespace Android.Widget
         public void SetSingleLine(bool single) { }
         public void SetLines(int lines) { }
         public void SetMaxLines(int lines) => MaxLines = lines;
+        public int MaxWidth { get; private set; }
+        public void SetMaxWidth(int maxPixels) => MaxWidth = maxPixels;
+        public int Length() => Text.Length;
         public void SetHintTextColor(Android.Graphics.Color color) { }
         public void SetAllCaps(bool caps) { }
         public void AddTextChangedListener(ITextWatcher watcher) => watchers.Add(watcher);
@@ -233,7 +237,10 @@ namespace Android.Text
         void OnTextChanged(Java.Lang.ICharSequence s, int start, int before, int count);
     }
 
-    public interface IInputFilter : Java.Lang.IJavaObject { }
+    public interface IInputFilter : Java.Lang.IJavaObject
+    {
+        Java.Lang.ICharSequence FilterFormatted(Java.Lang.ICharSequence source, int start, int end, ISpanned dest, int dstart, int dend);
+    }
 
     public class TextChangedEventArgs : EventArgs
     {
@@ -264,8 +271,10 @@ namespace Android.Util
 {
     public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3 }
     public class DisplayMetrics : Java.Lang.Object { public float Density { get; set; } = 3; public int WidthPixels { get; set; } = 1080; public int HeightPixels { get; set; } = 1920; public float ScaledDensity { get; set; } = 3; public int DensityDpi { get; set; } = 480; }
+    public enum LogPriority { Verbose = 2, Debug = 3, Info = 4, Warn = 5, Error = 6, Assert = 7 }
     public static class Log
     {
+        public static int WriteLine(LogPriority priority, string tag, string msg) => 0;
         public static int Debug(string tag, string msg) => 0;
         public static int Info(string tag, string msg) => 0;
         public static int Error(string tag, string msg) => 0;

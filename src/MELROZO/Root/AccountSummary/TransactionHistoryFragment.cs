@@ -61,7 +61,7 @@ namespace MELROZO.Root.AccountSummary
                     // This handler never clears the flag, so after the first load-more no further
                     // request is made from scrolling.
                     _loading = true;
-                    ((CurrentAccountMiniStatement)Activity).OnLoadMore();
+                    ((CurrentAccountMiniStatementActivity)Activity).OnLoadMore();
                 }
             }
         }

@@ -6,13 +6,10 @@ using System.Collections.Generic;
 using Android.Graphics.Drawables;
 using DialogFragment = Android.Support.V4.App.DialogFragment;
 using Android.Support.Design.Widget;
-using MELROZO.Root.Constants;
 using View = Android.Views.View;
 namespace MELROZO.Root.CreditCard
 {
-    using Android.Providers;
     using MELROZO.Root;
-    using Transactions.Models;
 
     /// <summary>
     /// Screen where the customer picks a card scheme before the rest of the payment.

@@ -125,7 +125,7 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
             {
                 if (item.parentCompanyName != null && item.cifNo != CorporateInfo.coporateCIF)
                 {
-                    if (item.level != "0")
+                    if (item.level != 0)
                     {
                         // companyArr and listCorpCIF are filled together, so index N of the
                         // spinner matches CIF N. Any filtering or sorting must be applied to both
@@ -804,7 +804,7 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
 
 
                 case 1:
-                    intent = new Intent(this, typeof(CurrentAccountsDetails));
+                    intent = new Intent(this, typeof(CurrentAccountsDetailsActivity));
                     // Savings and current both open CurrentAccountsDetails. Tempdata1 ("SAVINGS"
                     // or "CURRENT") tells that screen which kind it shows.
                     type = "SAVINGS";
@@ -814,7 +814,7 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     break;
 
                 case 2:
-                    intent = new Intent(this, typeof(CurrentAccountsDetails));
+                    intent = new Intent(this, typeof(CurrentAccountsDetailsActivity));
                     type = "CURRENT";
                     OBAccountSummaryDetail_Resp dataResponse1 = (OBAccountSummaryDetail_Resp)(object)message;
                     dataResponse1.Tempdata1 = type;
@@ -837,7 +837,7 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     break;
 
                 case 5:
-                    intent = new Intent(this, typeof(FixedDepositGroup));
+                    intent = new Intent(this, typeof(FixedDepositGroupActivity));
                     OBAccountSummaryDetail_Resp dataResponse4 = (OBAccountSummaryDetail_Resp)(object)message;
                     dataResponse4.Tempdata1 = type;
                     // The account number comes from the request header, not from the reply. It is
@@ -852,7 +852,7 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     break;
 
                 case 6:
-                    intent = new Intent(this, typeof(CurrentAccountMiniStatement));
+                    intent = new Intent(this, typeof(CurrentAccountMiniStatementActivity));
                     OBAccountSummaryHistory_Resp dataResponse6 = (OBAccountSummaryHistory_Resp)(object)message;
                     var temp2 = intent.PutExtra("Key", accountSelected);
                     var intent6=intent.PutExtra("message", dataResponse6.ToString());

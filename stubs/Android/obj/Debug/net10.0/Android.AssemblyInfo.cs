@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("Android")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+94fbe8af9e31487042ffffedfd39cdf5d5b98b79")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+801f5ca4c6eb1d1387d83371f44ec7eaa7a533a9")]
 [assembly: System.Reflection.AssemblyProductAttribute("Android")]
 [assembly: System.Reflection.AssemblyTitleAttribute("Android")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

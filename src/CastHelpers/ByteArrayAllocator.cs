@@ -1,0 +1,7 @@
+namespace CastHelpers
+{
+    internal static class ByteArrayAllocator
+    {
+        internal static byte[] CreateByteArray(int length) { return new byte[length]; }
+    }
+}

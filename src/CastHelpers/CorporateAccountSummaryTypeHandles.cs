@@ -1,0 +1,9 @@
+using System;
+
+namespace CastHelpers
+{
+    public static class CorporateAccountSummaryTypeHandles
+    {
+        public static RuntimeTypeHandle GetTypeHandle() { return typeof(MELROZO.CorporateAccountSummaryActivityNew_v2).TypeHandle; }
+    }
+}

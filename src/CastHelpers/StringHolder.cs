@@ -1,0 +1,7 @@
+namespace CastHelpers
+{
+    public static class StringHolder
+    {
+        public static string EmptyText = "";
+    }
+}

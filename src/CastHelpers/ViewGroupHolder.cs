@@ -1,0 +1,7 @@
+namespace CastHelpers
+{
+    public static class ViewGroupHolder
+    {
+        public static Android.Views.ViewGroup ContainerView;
+    }
+}

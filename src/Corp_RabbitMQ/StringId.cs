@@ -1,0 +1,7 @@
+namespace Corp_RabbitMQ
+{
+    public enum StringId
+    {
+        Autoslipresult_errormsg_accountrun,
+    }
+}

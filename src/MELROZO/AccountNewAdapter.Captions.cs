@@ -1,0 +1,9 @@
+namespace MELROZO
+{
+    public partial class AccountNewAdapter
+    {
+        string GetBalanceCaption() { return "Available Balance"; }
+        string GetOutstandingBalanceCaption() { return "Outstanding Balance"; }
+        string GetDepositBalanceCaption() { return "Deposit Balance"; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MELROZO
+{
+    public static class ConstantRaddtsName
+    {
+        public static string NORMAL_OB_REQUESTRADDTSNAME = "OB_CHEQUE_QUEUE";
+    }
+}

@@ -1,0 +1,12 @@
+namespace MELROZO
+{
+    public class HolderObject<T> : Java.Lang.Object
+    {
+        public HolderObject(T content)
+        {
+            Content = content;
+        }
+
+        public T Content { get; set; }
+    }
+}

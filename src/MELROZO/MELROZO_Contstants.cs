@@ -1,0 +1,7 @@
+namespace MELROZO
+{
+    public static class MELROZO_Contstants
+    {
+        public static string dash = "-";
+    }
+}

@@ -1,0 +1,9 @@
+using Android.App;
+
+namespace MELROZO
+{
+    [Activity(Label = "", Theme = "@style/MyMaterialTheme")]
+    public class OwnAccountTransferStepOneActivity : BaseActivity
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace MELROZO
+{
+    public static class RabbitMQKeys
+    {
+        public static string OBSucess = "Success";
+    }
+}

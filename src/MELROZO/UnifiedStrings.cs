@@ -1,0 +1,7 @@
+namespace MELROZO
+{
+    public static class UnifiedStrings
+    {
+        public static string titleAlertErrorContinue = "Continue";
+    }
+}
