@@ -51,7 +51,7 @@ namespace MELROZO
             MELROZO.Root.AppCertificateAuthority.UpdateSSLCertificate(this);
 
             var fragmentContainer = FindViewById<LinearLayout>(Resource.Id.fragmentContainer);
-            View view = LayoutInflater.Inflate(Resource.Layout.flash_promotion_new_fragment, fragmentContainer, false);
+            View view = LayoutInflater.Inflate(Resource.Layout.flash_promotion_new_fragment, fragmentContainer, true);
 
             mDrawerLayout = (DrawerLayout)FindViewById(Resource.Id.drawerLayout);
             // The drawer stays locked closed on the home screen, so it cannot be swiped open here.
