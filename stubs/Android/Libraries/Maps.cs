@@ -142,6 +142,16 @@ namespace Android.Gms.Maps
     {
         internal MapView(Context context, GoogleMap map) : base(context) { Map = map; }
         public GoogleMap Map { get; }
+
+        /// <summary>The camera and markers as the device lists them; PickRow is the user tapping marker n.</summary>
+        public string Describe()
+        {
+            var c = Map.CameraPosition;
+            var list = new List<string>();
+            foreach (var m in Map.Markers) list.Add(m.Title + " " + m.Position);
+            return "camera " + c.Target + " zoom " + c.Zoom + "; markers: " + (list.Count == 0 ? "none" : string.Join("; ", list));
+        }
+        public void PickRow(int n) => Map.TapMarker(Map.Markers[n]);
     }
 
     public class MapFragment : Android.App.Fragment

@@ -75,6 +75,10 @@ namespace Android.Support.Design.Widget
         public int SelectedTabPosition => selected?.Position ?? -1;
         public Tab GetTabAt(int index) => index >= 0 && index < tabs.Count ? tabs[index] : null;
         public Tab NewTab() => new Tab(this);
+
+        /// <summary>The tabs as the device shows them, the selected one in brackets; PickRow is the user tapping tab n.</summary>
+        public string Describe() => string.Join(" ", tabs.ConvertAll(t => t == selected ? "[" + t.Text + "]" : t.Text));
+        public void PickRow(int n) => GetTabAt(n)?.Select();
         public void AddTab(Tab tab) => AddTab(tab, tabs.Count == 0);
         public void AddTab(Tab tab, bool setSelected) { tabs.Add(tab); if (setSelected) SelectTab(tab); }
         public void RemoveAllTabs() { tabs.Clear(); selected = null; }

@@ -197,6 +197,10 @@ namespace Android.Support.V4.View
             }
         }
 
+        /// <summary>The page as the device shows it; PickRow is the user swiping to page n.</summary>
+        public string Describe() => "page [" + current + "] of " + (adapter?.Count ?? 0);
+        public void PickRow(int n) => SetCurrentItem(n, true);
+
         public void AddOnPageChangeListener(IOnPageChangeListener listener) => listeners.Add(listener);
         public void RemoveOnPageChangeListener(IOnPageChangeListener listener) => listeners.Remove(listener);
 

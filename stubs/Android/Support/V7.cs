@@ -160,6 +160,9 @@ namespace Android.Support.V7.Widget
             return rows;
         }
 
+        /// <summary>The user taps row n.</summary>
+        public void PickRow(int n) => RenderRows()[n].PerformClick();
+
         /// <summary>The user drags the list to its last row.</summary>
         public void ScrollToEnd()
         {
