@@ -12,15 +12,12 @@ namespace Android.Animation
         public virtual long StartDelay { get; set; }
         /// <summary>An animator that repeats for ever runs until it is ended or cancelled.</summary>
         protected virtual bool RunsForever => false;
-        public event EventHandler AnimationStart;
         public event EventHandler AnimationEnd;
-        public event EventHandler AnimationCancel;
 
         public virtual void Start()
         {
             if (IsRunning) return;
             IsRunning = true;
-            AnimationStart?.Invoke(this, EventArgs.Empty);
             if (!RunsForever) Phone.Post(() => { if (IsRunning) End(); });
         }
 
@@ -35,7 +32,6 @@ namespace Android.Animation
         public virtual void Cancel()
         {
             if (!IsRunning) return;
-            AnimationCancel?.Invoke(this, EventArgs.Empty);
             IsRunning = false;
             AnimationEnd?.Invoke(this, EventArgs.Empty);
         }

@@ -23,7 +23,6 @@ namespace Android.Widget
         public int Year => date.Year;
         public int Month => date.Month - 1;
         public int DayOfMonth => date.Day;
-        public DateTime DateTime { get => date; set { date = value.Date; Clamp(); } }
 
         /// <summary>Like Java's lenient calendar: a month or day out of range rolls over.</summary>
         public void UpdateDate(int year, int month, int dayOfMonth)

@@ -36,7 +36,6 @@ namespace Java.Util
     {
         readonly List<Java.Lang.Object> items = new List<Java.Lang.Object>();
         public bool Add(Java.Lang.Object item) { items.Add(item); return true; }
-        public int Size() => items.Count;
         public Java.Lang.Object[] ToArray() => items.ToArray();
     }
 }

@@ -96,7 +96,6 @@ namespace Android.Gms.Maps
     public static class CameraUpdateFactory
     {
         public static CameraUpdate NewCameraPosition(CameraPosition cameraPosition) => new CameraUpdate(cameraPosition);
-        public static CameraUpdate NewLatLngZoom(LatLng latLng, float zoom) => new CameraUpdate(new CameraPosition(latLng, zoom));
     }
 
     /// <summary>Keeps its markers and camera; the device lists the markers and can tap one.</summary>
@@ -118,7 +117,6 @@ namespace Android.Gms.Maps
         public event EventHandler<MarkerClickEventArgs> MarkerClick;
 
         public void MoveCamera(CameraUpdate update) { CameraPosition = update.Position; }
-        public void AnimateCamera(CameraUpdate update) { CameraPosition = update.Position; }
         public Marker AddMarker(MarkerOptions options) { var m = new Marker(options); markers.Add(m); return m; }
 
         /// <summary>The user taps a marker.</summary>

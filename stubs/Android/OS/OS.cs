@@ -90,7 +90,7 @@ namespace Android.OS
         }
     }
 
-    public enum ThreadPriority { Default = 0, Display = -4, UrgentDisplay = -8, Background = 10 }
+    public enum ThreadPriority { UrgentDisplay = -8 }
 
     public static class Process
     {

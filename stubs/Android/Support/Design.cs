@@ -122,7 +122,6 @@ namespace Android.Support.Design.Widget
             internal Tab(TabLayout parent) { this.parent = parent; }
             public string Text { get; private set; }
             public int Position => parent.tabs.IndexOf(this);
-            public bool IsSelected => parent.selected == this;
             public Tab SetText(string text) { Text = text; return this; }
             public void Select() => parent.SelectTab(this);
         }

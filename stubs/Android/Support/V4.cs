@@ -152,7 +152,6 @@ namespace Android.Support.V4.View
 
         public event EventHandler<PageSelectedEventArgs> PageSelected;
         public event EventHandler<PageScrollStateChangedEventArgs> PageScrollStateChanged;
-        public int OffscreenPageLimit { get; set; } = 1;
 
         public PagerAdapter Adapter
         {
@@ -184,12 +183,12 @@ namespace Android.Support.V4.View
             if (item == current && populated) return;
             bool changed = item != current;
             current = item;
+            if (populated) Populate(); else RequestPopulate();
             if (changed)
             {
                 PageSelected?.Invoke(this, new PageSelectedEventArgs(item));
                 foreach (var l in listeners.ToArray()) l.OnPageSelected(item);
             }
-            if (populated) Populate(); else RequestPopulate();
             if (changed && smoothScroll)
             {
                 SetScrollState(ScrollStateSettling);
@@ -289,9 +288,7 @@ namespace Android.Support.V4.Widget
         }
 
         public void AddDrawerListener(IDrawerListener listener) => listeners.Add(listener);
-        public void RemoveDrawerListener(IDrawerListener listener) => listeners.Remove(listener);
         public void SetDrawerLockMode(int mode) { lockMode[Start] = lockMode[End] = mode; Apply(mode); }
-        public void SetDrawerLockMode(int mode, int gravity) { lockMode[Side(gravity)] = mode; if (mode == LockModeLockedClosed) CloseDrawer(gravity); if (mode == LockModeLockedOpen) OpenDrawer(gravity); }
         public int GetDrawerLockMode(int gravity) => lockMode[Side(gravity)];
         public bool IsDrawerOpen(int gravity) => open[Side(gravity)];
 

@@ -11,14 +11,13 @@ namespace Android.Support.V7.App
     public class AppCompatActivity : Android.Support.V4.App.FragmentActivity
     {
         public ActionBar SupportActionBar { get; private set; }
-        public void SetSupportActionBar(Toolbar toolbar) { SupportActionBar = toolbar == null ? null : new ActionBar(toolbar); }
+        public void SetSupportActionBar(Toolbar toolbar) { SupportActionBar = toolbar == null ? null : new ActionBar(); }
     }
 
     /// <summary>The action bar a toolbar stands for; keeps its display flags.</summary>
     public class ActionBar : Java.Lang.Object
     {
-        internal ActionBar(Toolbar toolbar) { Toolbar = toolbar; }
-        public Toolbar Toolbar { get; }
+        internal ActionBar() { }
         public bool DisplayShowTitleEnabled { get; private set; } = true;
         public void SetDisplayShowTitleEnabled(bool showTitle) { DisplayShowTitleEnabled = showTitle; }
     }
@@ -129,10 +128,8 @@ namespace Android.Support.V7.Widget
         public void SetAdapter(Adapter adapter) => this.adapter = adapter;
         public Adapter GetAdapter() => adapter;
         public void SetLayoutManager(LayoutManager layout) => this.layout = layout;
-        public LayoutManager GetLayoutManager() => layout;
 
         public void AddOnScrollListener(OnScrollListener listener) => scrollListeners.Add(listener);
-        public void RemoveOnScrollListener(OnScrollListener listener) => scrollListeners.Remove(listener);
         public void ClearOnScrollListeners() => scrollListeners.Clear();
 
         public bool CanScrollHorizontally(int direction) =>
