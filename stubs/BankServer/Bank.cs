@@ -11,7 +11,7 @@ using Newtonsoft.Json.Linq;
 
 namespace BankServer
 {
-    public sealed class Bank
+    public sealed partial class Bank
     {
         /// <summary>The success status code of OBHeader.</summary>
         public const string StatusOk = "000";

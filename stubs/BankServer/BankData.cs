@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace BankServer
 {
-    public sealed class BankData
+    public sealed partial class BankData
     {
         public BankInfo Bank { get; set; }
         public List<Company> Companies { get; set; } = new List<Company>();
@@ -29,7 +29,7 @@ namespace BankServer
         public string TokenScope { get; set; }
     }
 
-    public sealed class Company
+    public sealed partial class Company
     {
         public string Code { get; set; }
         public string CorpId { get; set; }
@@ -54,7 +54,7 @@ namespace BankServer
         public string Url { get; set; }
     }
 
-    public sealed class User
+    public sealed partial class User
     {
         public string Id { get; set; }
         public string CompanyCode { get; set; }

@@ -23,19 +23,22 @@ static class Program
 
     static int Main(string[] args)
     {
+        // The screen goes to standard output; what the app itself logs goes to standard error.
+        var screen = new System.IO.StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true };
+        Console.SetOut(Console.Error);
         Phone.Boot(typeof(MELROZO.Start).Assembly);
         Phone.Launch();
         Phone.Idle(300);
-        Console.Write(User.Screen());
+        screen.Write(User.Screen());
         Phone.WaitFor(() => !(Phone.Top is MELROZO.Start), 6000);
         Phone.Idle(500);
-        Console.Write(User.Screen());
+        screen.Write(User.Screen());
         string line;
         while ((line = Console.ReadLine()) != null)
         {
             line = line.Trim();
             if (line.Length == 0 || line.StartsWith("#")) continue;
-            Console.WriteLine("> " + line);
+            screen.WriteLine("> " + line);
             var parts = line.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
             string cmd = parts[0].ToLowerInvariant();
             string a1 = parts.Length > 1 ? parts[1] : null;
@@ -45,7 +48,7 @@ static class Program
                 switch (cmd)
                 {
                     case "quit": case "exit": return 0;
-                    case "help": Console.WriteLine(Help); continue;
+                    case "help": screen.WriteLine(Help); continue;
                     case "tap": User.Tap(a1); break;
                     case "type": User.Type(a1, rest ?? ""); break;
                     case "pick": User.Pick(a1, int.Parse(rest)); break;
@@ -61,18 +64,18 @@ static class Program
                         break;
                     case "wait": Phone.Idle(500, a1 == null ? 2000 : int.Parse(a1)); Phone.Advance(0); break;
                     case "screen": break;
-                    default: Console.WriteLine("unknown command; type help"); continue;
+                    default: screen.WriteLine("unknown command; type help"); continue;
                 }
             }
             catch (Exception e)
             {
-                Console.WriteLine("! " + (e.InnerException ?? e).Message);
+                screen.WriteLine("! " + (e.InnerException ?? e).Message);
             }
             Phone.Idle(800);
-            foreach (var c in Phone.Crashes) Console.WriteLine("! the app crashed: " + c.GetType().Name + ": " + c.Message);
+            foreach (var c in Phone.Crashes) screen.WriteLine("! the app crashed: " + c.GetType().Name + ": " + c.Message);
             Phone.Crashes.Clear();
-            Console.Write(User.Screen());
-            if (Phone.Exited) { Console.WriteLine("(the app has ended)"); return 0; }
+            screen.Write(User.Screen());
+            if (Phone.Exited) { screen.WriteLine("(the app has ended)"); return 0; }
         }
         return 0;
     }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using AndroidHost;
 using Xunit;
 
@@ -6,12 +7,26 @@ using Xunit;
 
 namespace MELROZO.Tests
 {
-    /// <summary>Starts the app on the phone stand-in, from Start, the way the device does.</summary>
-    public abstract class AppRun
+    /// <summary>
+    /// Starts the app on the phone stand-in, from Start, the way the device does, with the bank's back
+    /// end running in this process against the real broker (fresh data from bank.json for each test).
+    /// </summary>
+    public abstract class AppRun : IDisposable
     {
+        protected readonly BankServer.Server Server;
+        protected BankServer.Bank Bank => Server.Bank;
+
         protected AppRun()
         {
             Phone.Boot(typeof(Start).Assembly);
+            CastHelpers.CertificatePaths.ReplyTimeout = 20000;
+            Server = BankServer.Server.Start(Path.Combine(AppContext.BaseDirectory, "bank.json"));
+        }
+
+        public virtual void Dispose()
+        {
+            Phone.Exit();
+            Server.Dispose();
         }
 
         protected static void LaunchToMain()
@@ -26,6 +41,14 @@ namespace MELROZO.Tests
             Assert.True(Phone.WaitFor(() => Phone.Top is T, ms), "expected " + typeof(T).Name + ", on " + Phone.Top?.GetType().Name + "\n" + User.Screen());
             Phone.Idle(200);
             return (T)Phone.Top;
+        }
+
+        /// <summary>Waits for the top dialog and returns its message.</summary>
+        protected static string WaitForDialog(int ms = 15000)
+        {
+            Assert.True(Phone.WaitFor(() => Phone.Dialogs.Count > 0, ms), "no dialog\n" + User.Screen());
+            var d = Phone.Dialogs[Phone.Dialogs.Count - 1] as Android.App.AlertDialog;
+            return d?.MessageText;
         }
 
         protected static string Text(string id) => User.Find<Android.Widget.TextView>(id).Text;

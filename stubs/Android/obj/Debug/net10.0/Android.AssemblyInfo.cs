@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("Android")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+25fdbbba0c431af3675dc29f01281ccc68f884aa")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+00679c67f274ee7989eb6edd5fc537276e21aac9")]
 [assembly: System.Reflection.AssemblyProductAttribute("Android")]
 [assembly: System.Reflection.AssemblyTitleAttribute("Android")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
