@@ -525,9 +525,13 @@ namespace MELROZO
 				mqRequest = new ServiceHeader();
 			}
 
-			mqRequest.userId = CorporateInfo.userID;
-			mqRequest.userName = CorporateInfo.userName;
-			mqRequest.companyCode = CorporateInfo.companyName;
+			// Empty session values (before login) do not overwrite what the caller already set.
+			if (!string.IsNullOrEmpty(CorporateInfo.userName))
+			{
+				mqRequest.userId = CorporateInfo.userID;
+				mqRequest.userName = CorporateInfo.userName;
+				mqRequest.companyCode = CorporateInfo.companyName;
+			}
 			// An empty corporate JSON does not overwrite a value the caller already set.
 			if (!string.IsNullOrEmpty(CorporateInfo.jsonCorporateInfo))
 			{

@@ -107,6 +107,18 @@ namespace MELROZO
 			}
 		}
 
+		public override void RequestSuccess<T> (T message, ServiceHeader headerInfo, int identifier)
+		{
+			base.RequestSuccess (message, headerInfo, identifier);
+
+			// The first reply's uniqCaId goes with the corporate-password step.
+			if (identifier == 0 && message.fault == null) {
+				OBLogin_Resp resp = (OBLogin_Resp)(object)message;
+				Intent i = new Intent (this, typeof(LoginPasswordActivity)).PutExtra ("token", resp.uniqCaId).PutExtra ("tncStatus", resp.tncAccepted == true);
+				StartActivity (i);
+			}
+		}
+
 		void focusOnPassword ()
 		{
             var focusGained = PasswordTxtBox.RequestFocus ();

@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("Android")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+00679c67f274ee7989eb6edd5fc537276e21aac9")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+eb1a2bccac2ccd1581445b9eb229bc1216cfa8ae")]
 [assembly: System.Reflection.AssemblyProductAttribute("Android")]
 [assembly: System.Reflection.AssemblyTitleAttribute("Android")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
