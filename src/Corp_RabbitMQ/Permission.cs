@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CastHelpers;
-using MELROZO;
 
 namespace Corp_RabbitMQ
 {
@@ -62,8 +61,8 @@ namespace Corp_RabbitMQ
         }
 
         /// <summary>
-        /// Rebuilds userPermission from the URLs in MainMenu and returns the resource ids of the
-        /// menu entries to show. Call this before the flag methods. When MainMenu is null it
+        /// Rebuilds userPermission from the URLs in MainMenu and returns the dashboard tile codes
+        /// (0-6) of the entries to show. Call this before the flag methods. When MainMenu is null it
         /// returns an empty list and leaves userPermission unchanged.
         /// </summary>
         public static List<Int32> PermissionList()
@@ -85,34 +84,34 @@ namespace Corp_RabbitMQ
                 {
                     // Entries are added in menu order, so the position of each Add decides where
                     // that entry appears.
-                    perList.Add(Resource.String.menu_account_summary);
+                    perList.Add(0);
                 }
 
                 if (CertificatePaths.userPermission.Contains(Permission.Transfer))
                 {
-                    perList.Add(Resource.String.menu_account_summary_order_taking);
+                    perList.Add(1);
                 }
 
                 if (checkPayment())
                 {
-                    perList.Add(Resource.String.menu_bank_statement);
+                    perList.Add(2);
                 }
 
                 if (checkCheque())
                 {
-                    perList.Add(Resource.String.menu_bill_payment_summary);
+                    perList.Add(3);
                 }
 
                 // Added whatever the permissions, so this entry always shows when MainMenu is set.
-                perList.Add(Resource.String.menu_bill_payment_bill_history);
+                perList.Add(4);
 
                 if (checkTask())
                 {
-                    perList.Add(Resource.String.menu_cheque_summary);
+                    perList.Add(5);
                 }
 
                 // Added whatever the permissions, in the same way.
-                perList.Add(Resource.String.menu_task_list);
+                perList.Add(6);
             }
 
             return perList;
@@ -145,9 +144,10 @@ namespace Corp_RabbitMQ
             List<Boolean> perList = new List<bool>();
 
             // Index 0 is bill payment and index 1 is loan repayment. Bill history has no flag
-            // here, even though it counts towards showing the payment menu.
-            perList.Add((CertificatePaths.userPermission.Contains(Permission.Payment_bill)) ? false : true);
-            perList.Add((CertificatePaths.userPermission.Contains(Permission.Payment_loanRepayment)) ? false : true);
+            // here, even though it counts towards showing the payment menu. True means the page is
+            // allowed.
+            perList.Add((CertificatePaths.userPermission.Contains(Permission.Payment_bill)) ? true : false);
+            perList.Add((CertificatePaths.userPermission.Contains(Permission.Payment_loanRepayment)) ? true : false);
             return perList;
         }
 
@@ -155,10 +155,10 @@ namespace Corp_RabbitMQ
         {
             List<Boolean> perList = new List<bool>();
 
-            // Index 0 is book request and index 1 is status inquiry. True means the page is not
+            // Index 0 is book request and index 1 is status inquiry. True means the page is
             // allowed.
-            perList.Add((CertificatePaths.userPermission.Contains(Permission.Cheque_bookRequest)) ? false : true);
-            perList.Add((CertificatePaths.userPermission.Contains(Permission.Cheque_Inquiry)) ? false : true);
+            perList.Add((CertificatePaths.userPermission.Contains(Permission.Cheque_bookRequest)) ? true : false);
+            perList.Add((CertificatePaths.userPermission.Contains(Permission.Cheque_Inquiry)) ? true : false);
             return perList;
         }
 

@@ -98,8 +98,7 @@ namespace MELROZO
             initFromToAccountList();
             TotalValue = ViewRenderUtil.InitAmountInput(
                 this,
-                Resource.Id.transfer_value,
-                MFormatter.DATE_FORMAT_SHORT);
+                Resource.Id.transfer_value);
             TransferOn = new DateHolder(
                 this,
                 Resource.Id.transfer_on,
@@ -135,7 +134,7 @@ namespace MELROZO
             InitOccurenceListener();
             InitTransferRecurringListener();
             FindViewById<ImageView>(Resource.Id.main_menu).Click += ocuurenceBtnOnClick;
-            EditText resptotalVal = FindViewById<EditText>(Resource.Id.transfer_value);
+            EditText resptotalVal = FindViewById<EditText>(Resource.Id.occurences);
             resptotalVal.TextChanged += occuranceChanged;
         }
 
@@ -424,13 +423,14 @@ namespace MELROZO
         }
 
         /// <summary>
-        /// Identifier 0 moves on to the confirmation screen. ID_ACCOUNT_BALANCE only shows the
+        /// Identifier 0 moves on to the confirmation screen unless the bank refused (its fault is
+        /// already shown by ValidateResponse). ID_ACCOUNT_BALANCE only shows the
         /// balance in a dialog.
         /// </summary>
         public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
         {
             base.RequestSuccess(message, headerInfo, identifier);
-            if (identifier == 0)
+            if (identifier == 0 && message.fault == null)
             {
                 Intent next = new Intent(this, getNextActivity());
                 String header = JsonConvert.SerializeObject(headerInfo);
@@ -443,7 +443,7 @@ namespace MELROZO
                     .PutExtra(IntentConstants.CURRENCY_TO, SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).accountCurrency)
                     .PutExtra(IntentConstants.CURRENCY_FROM, SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountCurrency)
                     .PutExtra(IntentConstants.TO_ACCOUNT_NICK_NAME, SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).initial)
-                    .PutExtra(IntentConstants.CORPORATE_INFO, respAccTransfer)
+                    .PutExtra(DataStaticClass.RESP_ACC_TRANSFER, respAccTransfer)
                     .PutExtra(IntentConstants.KEY_RATE, specialrate.Text);
                 StartActivity(next);
             }

@@ -161,9 +161,8 @@ namespace MELROZO
         protected void initPage()
         {
             LinearLayout baseasll = FindViewById<LinearLayout>(Resource.Id.baseasll);
-            // The inflated view is never attached to baseasll (attachToRoot is false) and is not
-            // used further.
-            View TextviewTranLimit = LayoutInflater.Inflate(Resource.Layout.Corporate_AccountTransferTransactionLimit, baseasll, false);
+            // The confirmation page (rows, charges, Submit) is attached to baseasll.
+            View TextviewTranLimit = LayoutInflater.Inflate(Resource.Layout.Corporate_AccountTransferTransactionLimit, baseasll, true);
 
             NavigationView subMenu = FindViewById<NavigationView>(Resource.Id.submenu_navigation_view);
             IMenuItem item = subMenu.Menu.FindItem(Resource.Id.submenu_transfer_funds);

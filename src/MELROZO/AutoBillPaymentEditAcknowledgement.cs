@@ -35,7 +35,7 @@ namespace MELROZO
 
             LinearLayout content = FindViewById<LinearLayout>(Resource.Id.content);
 
-            View v = LayoutInflater.Inflate(Resource.Layout.PaymentSuccess, content, false);
+            View v = LayoutInflater.Inflate(Resource.Layout.PaymentSuccess, content, true);
 
             // The navigation drawer marks pay-and-transfer as the current section.
             FindViewById<NavigationView>(Resource.Id.nav_view).Menu.FindItem(Resource.Id.nav_payandtransfer).SetChecked(true);
@@ -69,7 +69,7 @@ namespace MELROZO
             List<LabelText> dataList = new List<LabelText>();
 
 
-            if (!this.Intent.HasExtra("Header"))
+            if (this.Intent.HasExtra("Header"))
             {
                 success = JsonConvert.DeserializeObject<ServiceHeader>(this.Intent.GetStringExtra("Header"));
                 resultConfirm = JsonConvert.DeserializeObject<OBAutoPaymentConfirm_Resp>(this.Intent.GetStringExtra("result"));

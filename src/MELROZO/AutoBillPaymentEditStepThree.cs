@@ -26,7 +26,7 @@ namespace MELROZO
             Window.SetSoftInputMode(SoftInput.StateHidden);
 
             LinearLayout contentFrameLayout = (LinearLayout)FindViewById(Resource.Id.content_frame);
-            View rootView = LayoutInflater.Inflate(Resource.Layout.AutoBillPaymentEditStepThree, contentFrameLayout, false);
+            View rootView = LayoutInflater.Inflate(Resource.Layout.AutoBillPaymentEditStepThree, contentFrameLayout, true);
 
             NavigationView navigationView = FindViewById<NavigationView>(Resource.Id.nav_view);
             navigationView.Menu.FindItem(Resource.Id.payment).SetChecked(true);
@@ -97,8 +97,9 @@ namespace MELROZO
             Intent accountNickNameIntent = i.PutExtra("AccountNickName", accountNickName);
             Intent paymentModeIntent = i.PutExtra("PaymentMode", paymentMode);
             Intent paymentDateIntent = i.PutExtra("PaymentDate", paymentDate);
-            // The response is passed on as its string form, not as JSON.
-            AutoBillPaymentListingOBAutoPaymentIntent = i.PutExtra("AutoBillPaymentListingOBAutoPayment", (message as OBAutoPaymentConfirm_Resp).ToString());
+            i.PutExtra("autoPaymentCell", Intent.GetStringExtra("OBAutoPayment"));
+            // The response is passed on as its string form, which is its JSON.
+            AutoBillPaymentListingOBAutoPaymentIntent = i.PutExtra("success_obj", (message as OBAutoPaymentConfirm_Resp).ToString());
             StartActivity(i);
         }
     }

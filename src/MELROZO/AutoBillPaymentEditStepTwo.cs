@@ -82,7 +82,7 @@ namespace MELROZO
 
       Window.SetSoftInputMode(SoftInput.StateHidden);
       var v = FindViewById<LinearLayout>(Resource.Id.container);
-      View view = LayoutInflater.Inflate(Resource.Layout.OBAutoBillPaymentInformation, v, false);
+      View view = LayoutInflater.Inflate(Resource.Layout.OBAutoBillPaymentInformation, v, true);
       var menuItem = FindViewById<NavigationView>(Resource.Id.nvView).Menu.FindItem(Resource.Id.nav_obautobill);
       menuItem.SetChecked(true);
       FindViewById<TextView>(Resource.Id.title).Text = Resources.GetString(Resource.String.obautobill_editresult_step_two_screen_title);
@@ -94,8 +94,9 @@ namespace MELROZO
       string payee = Intent.GetStringExtra("payee");
       string fromAccountCurrency = Intent.GetStringExtra("payYourAccount");
       string toAccountCurrency = Intent.GetStringExtra("payTo");
-      // Despite its name, dateOfExpiry holds the plan's start extra. It is the upper bound used by
-      // CalculateExpiryDate and by the non-interbank date limits.
+      // dateOfExpiry holds the latest date a plan may run to (the list's maxDateRecurring, passed on
+      // as "paymentStartDate"). It is the upper bound used by CalculateExpiryDate and by the
+      // non-interbank date limits.
       if (Intent.HasExtra("paymentStartDate"))
         dateOfExpiry = DateTime.ParseExact(Intent.GetStringExtra("paymentStartDate"), "ddMMyyyy", AppConstants.SERVER_LOCALE);
       if (Intent.HasExtra("paymentEndDate"))
@@ -513,7 +514,10 @@ namespace MELROZO
         string rtnMessage = JsonConvert.SerializeObject(message);
         fmbills.PutExtra(AppConstants.SERVICE_RESPONSE, jsonHeaderInfo);
         fmbills.PutExtra(AppConstants.SERVICE_MESSAGE, rtnMessage);
-        fmbills.PutExtra("obAutoPaymentResp", JsonConvert.SerializeObject(resp));
+        fmbills.PutExtra("OBAutoPayment", JsonConvert.SerializeObject(resp));
+        fmbills.PutExtra("RefNumber", headerInfo.payeeId);
+        fmbills.PutExtra("TransferAmt", headerInfo.transferAmount);
+        fmbills.PutExtra("TransDate", headerInfo.transactionDate);
         fmbills.PutExtra("freqType", freqType);
         fmbills.PutExtra("desc", resp.obAutoBillPaymentDetail.referVal1);
         fmbills.PutExtra("desc1Name", resp.obAutoBillPaymentDetail.referName1);

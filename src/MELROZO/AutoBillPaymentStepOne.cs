@@ -34,7 +34,8 @@ namespace MELROZO
 
         ListView auto_bill_pay_list;
 
-        object protectedPayload;
+        /// <summary>The last search's criteria; paging the first list, before any search, sends none.</summary>
+        object protectedPayload = "";
         LinearLayout footerView;
 
         protected bool taskComplete = true;
@@ -68,7 +69,7 @@ namespace MELROZO
             Window.SetSoftInputMode(SoftInput.AdjustPan);
 
             LinearLayout objLayout = FindViewById<LinearLayout>(Resource.Id.ContentFrame);
-            View v = LayoutInflater.Inflate(Resource.Layout.LoadingInline, objLayout, false);
+            View v = LayoutInflater.Inflate(Resource.Layout.LoadingInline, objLayout, true);
             FindViewById<NavigationView>(Resource.Id.nvView).Menu.FindItem(Resource.Id.nav_account).SetChecked(true);
 
             FindViewById<TextView>(Resource.Id.info_message).Text = GetString(Resource.String.auto_payment_info);
@@ -230,19 +231,19 @@ namespace MELROZO
         }
 
         /// <summary>
-        /// Reformats a date string in yyyy-MM-dd form with the invariant culture, so the result
-        /// doesn't depend on the device locale.
+        /// Reformats a date as the date field shows it (d/M/yyyy) into the server's yyyy/MM/dd,
+        /// with the invariant culture, so the result doesn't depend on the device locale.
         /// </summary>
         protected string convertDate(string theDate)
         {
             string date = theDate;
             string[] formats = new string[1];
-            formats[0] = "yyyy-MM-dd";
+            formats[0] = "d/M/yyyy";
 
             DateTime result;
             bool valid = System.DateTime.TryParseExact(date, formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out result);
 
-            return result.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+            return result.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
         }
 
         protected void initFromAccountList(Spinner from_account, Spinner from_subsidiary)
@@ -452,7 +453,7 @@ namespace MELROZO
                     {
 
                         Intent intent = new Intent(this, typeof(AutoBillPaymentStepTwo));
-                        intent.PutExtra("obAutoPayment_Resp", (message as OBAutoPaymentCell_Resp).ToString());
+                        intent.PutExtra("autoBillPayment_Resp", (message as OBAutoPaymentCell_Resp).ToString());
                         intent.PutExtra("payeeID", headerInfo.payeeId);
                         intent.PutExtra("authID", statusCode);
                         intent.PutExtra("maxDateRecurring", obAutoPayment_Resp.maxRecurringDate);
@@ -601,7 +602,7 @@ namespace MELROZO
 
         private void OnAccountItemClick(Object sender, AdapterView.ItemClickEventArgs intent)
         {
-            OnDetails(obAutoPayment_Resp.obAutoBillPaymentList[intent.Position].payeeID);
+            OnDetails(mListAdapter[intent.Position].payeeID);
         }
 
         private void OnListViewScroll(object sender, AbsListView.ScrollEventArgs e)

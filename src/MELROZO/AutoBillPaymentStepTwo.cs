@@ -36,7 +36,7 @@ namespace MELROZO
             this.Window.SetSoftInputMode(SoftInput.AdjustPan);
 
             LinearLayout ll = FindViewById<LinearLayout>(Resource.Id.content_frame);
-            View child = LayoutInflater.Inflate(Resource.Layout.autobillpayment_step2, ll, false);
+            View child = LayoutInflater.Inflate(Resource.Layout.autobillpayment_step2, ll, true);
 
             NavigationView navigationView = FindViewById<NavigationView>(Resource.Id.left_drawer);
             navigationView.Menu.FindItem(Resource.Id.nav_auto_top_up_payment).SetChecked(true);
@@ -48,9 +48,9 @@ namespace MELROZO
 
             string noedit = Intent.GetStringExtra("noedit");
 
-            // Only the exact extra value "noedit" leaves the buttons as the layout defines them.
-            // Any other value, or no extra at all, shows remove and hides edit.
-            if (!"noedit".Equals(noedit))
+            // Without the extra the buttons stay as the layout defines them. The exact value
+            // "noedit" shows remove and hides edit.
+            if ("noedit".Equals(noedit))
             {
                 btn_remove.Visibility = ViewStates.Visible;
                 btn_edit.Visibility = ViewStates.Gone;
@@ -126,7 +126,7 @@ namespace MELROZO
                 }
                 // Without "noedit" a single scheduled-date row is shown. With it, starting and
                 // next bill dates are shown instead.
-                if (!noedit.Equals("noedit"))
+                if (!"noedit".Equals(noedit))
                 {
                     listContent.Add(new LabelText(GetLabel("autobillpayment_scheduled"), autopaymentResp.obAutoBillPaymentDetail.paymentDate));
                 }
@@ -182,7 +182,8 @@ namespace MELROZO
                         qname = "OB_AUTO_PAYMENT_CANCEL_QUEUE_RESP",
                         userName = CorporateInfo.userName,
                         userId = CorporateInfo.userID,
-                        corporateInfo = CorporateInfo.jsonCorporateInfo
+                        corporateInfo = CorporateInfo.jsonCorporateInfo,
+                        payeeId = autopaymentResp.obAutoBillPaymentDetail.payeeID
                     };
                     // Identifier 0 tags this request. RequestSuccess opens the result screen only
                     // for that identifier.
@@ -195,15 +196,17 @@ namespace MELROZO
             btn_edit.Click += delegate
             {
 
-                // All incoming extras are passed on under the same keys, plus the next payment
-                // date taken from the parsed detail.
+                // The incoming extras are passed on (the payment under the edit screen's "resp", the
+                // latest date a plan may run to as "paymentStartDate"), plus the next payment date
+                // taken from the parsed detail, as "payTo".
                 Intent intent = new Intent(this, typeof(AutoBillPaymentEditStepTwo));
-                var next = intent.PutExtra("autoBillPayment_Resp", responseString);
+                var next = intent.PutExtra("resp", responseString);
                 var next2 = intent.PutExtra("curr", fromAccountCurrency);
                 var next3 = intent.PutExtra("acc", fromAccountNumber);
                 var next4 = intent.PutExtra("supp", suppCpyInd);
-                var next5 = intent.PutExtra("nextDate", autopaymentResp.obAutoBillPaymentDetail.paymentNextDate);
+                var next5 = intent.PutExtra("payTo", autopaymentResp.obAutoBillPaymentDetail.paymentNextDate);
                 var next6 = intent.PutExtra("name", fromAccountName);
+                var next7 = intent.PutExtra("paymentStartDate", Intent.GetStringExtra("maxDateRecurring"));
                 this.StartActivity(intent);
 
             };
@@ -221,8 +224,8 @@ namespace MELROZO
             if (identifier == 0)
             {
                 Intent intent = new Intent(this, typeof(AutoBillPaymentEditAcknowledgement));
-                var next = intent.PutExtra("autoBillPayment_Resp", autopaymentResp.ToString());
-                var next2 = intent.PutExtra("autoBillPaymentSuccess_Resp", message.ToString());
+                var next = intent.PutExtra("autoPaymentCell", autopaymentResp.ToString());
+                var next2 = intent.PutExtra("success_obj", message.ToString());
                 // Tells the result screen that this result comes from a cancel and not from a
                 // create or edit.
                 var next3 = intent.PutExtra("isCancel", true);

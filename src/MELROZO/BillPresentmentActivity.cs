@@ -39,11 +39,11 @@ namespace MELROZO
         {
             base.OnCreate(savedInstanceState);
 
+            LinearLayout mDrawer = (LinearLayout)FindViewById(Resource.Id.left_drawer);
+            View inflator = LayoutInflater.Inflate(Resource.Layout.filter_popup, mDrawer, true);
+
             FindViewById<TextView>(Resource.Id.headerTitle).Text = GetString(Resource.String.BillPresentment);
             FindViewById<TextView>(Resource.Id.corporatemenu).Visibility = ViewStates.Invisible;
-
-            LinearLayout mDrawer = (LinearLayout)FindViewById(Resource.Id.left_drawer);
-            View inflator = LayoutInflater.Inflate(Resource.Layout.filter_popup, mDrawer, false);
 
             Window.SetSoftInputMode(SoftInput.StateHidden);
 
@@ -176,7 +176,7 @@ namespace MELROZO
                     billStatus = selectedBillerStatus,
                     pageStartIndex = 0,
                     startIndex = 0,
-                    maxPerPage = 10
+                    maxPerPage = 30
 
                 };
                 this.MNetworkRequest<OBBillPaymentEPG_Resp>(headerInfo, Resource.String.EPG_BPS1, false);

@@ -24,7 +24,7 @@ namespace MELROZO{
 			base.OnCreate (savedInstanceState);
 
 			View contentView = LayoutInflater.Inflate(Resource.Layout.OTPLayout, 
-				FindViewById<LinearLayout>(Resource.Id.mainLinearLayout), false );
+				FindViewById<LinearLayout>(Resource.Id.mainLinearLayout), true );
 
 			var nav = FindViewById<Android.Support.Design.Widget.NavigationView>( Resource.Id.navigation_view );
 
@@ -40,7 +40,7 @@ namespace MELROZO{
 
 			// flag belongs to BaseActivity; it is cleared before the screen data is built.
 			flag = false;
-			var receivedObject = Intent.GetStringExtra(GetString(Resource.String.rspResponse));
+			var receivedObject = Intent.GetStringExtra("chequeBookreqFirstScreenResp");
 
 			respMessage = JsonConvert.DeserializeObject<OBChequeReqAck_Resp>(receivedObject);
 

@@ -35,7 +35,7 @@ namespace MELROZO
             base.OnCreate(savedInstanceState);
             List<string> listChequeBookNumbersConverted = new List<string>();
             #region back button
-            var contentView = this.LayoutInflater.Inflate(Resource.Layout.back_button, FindViewById<LinearLayout>(Resource.Id.layout_back), false);
+            var contentView = this.LayoutInflater.Inflate(Resource.Layout.back_button, FindViewById<LinearLayout>(Resource.Id.layout_back), true);
             var nav = FindViewById<NavigationView>(Resource.Id.nav_view);
             nav.Menu.FindItem(Resource.Id.nav_placeholder_back).SetChecked(true);
             var title = FindViewById<TextView>(Resource.Id.top_title);

@@ -22,7 +22,7 @@ namespace MELROZO
         {
             base.OnCreate(savedInstanceState);
 
-            View childView = LayoutInflater.Inflate(Resource.Layout.chequeServicesList, FindViewById<LinearLayout>(Resource.Id.activityContent), false);
+            View childView = LayoutInflater.Inflate(Resource.Layout.chequeServicesList, FindViewById<LinearLayout>(Resource.Id.activityContent), true);
             FindViewById<NavigationView>(Resource.Id.paymentNav).Menu.FindItem(Resource.Id.paymentServices).SetChecked(true);
 
             FindViewById<TextView>(Resource.Id.headingText).Text = GetString(Resource.String.title_chequeServices);
@@ -34,7 +34,7 @@ namespace MELROZO
             List<bool> permission = Permission.ChequePermission();
 
             //Checking for service permissions
-            for (int i = 0; i < permission.Count; i += 2)
+            for (int i = 0; i < permission.Count; i++)
             {
                 switch (i)
                 {
@@ -44,14 +44,13 @@ namespace MELROZO
                             stopChequeBookRequest.Visibility = ViewStates.Gone;
                         }
                         break;
-                    case 2:
+                    case 1:
                         if (!permission[i])
                         {
-                            chequeRequest.Visibility = ViewStates.Gone;
+                            chequeStatusService.Visibility = ViewStates.Gone;
                         }
                         break;
-                    // Reached for index 4 and beyond, hiding every tile, including the status tile
-                    // that no permission otherwise controls.
+                    // Reached for index 2 and beyond, hiding every tile.
                     default:
                         stopChequeBookRequest.Visibility = ViewStates.Gone;
                         chequeRequest.Visibility = ViewStates.Gone;
@@ -69,10 +68,9 @@ namespace MELROZO
                 {
                     serviceDest = ServiceCodes.getChequeDest,
                     qname = GetString(Resource.String.checkServiceHourDest),
-                    checkServiceDest = GetString(Resource.String.stopPayment)
+                    checkServiceDest = GetString(Resource.String.submitChequeBook)
                 };
-                // Identifier 0 opens ChequeBookRequestStepOne in RequestSuccess, although this
-                // tile is named for stopping a cheque.
+                // Identifier 0 opens ChequeBookRequestStepOne in RequestSuccess.
                 MNetworkRequest<OBChequeReq_Resp>(header, 0);
             };
 
@@ -82,10 +80,9 @@ namespace MELROZO
                 {
                     serviceDest = ServiceCodes.getChequeDest,
                     qname = GetString(Resource.String.checkServiceHourDest),
-                    checkServiceDest = GetString(Resource.String.submitChequeBook)
+                    checkServiceDest = GetString(Resource.String.stopPayment)
                 };
-                // Identifier 2 opens StopChequeStepOne, although this tile is named for a cheque
-                // request.
+                // Identifier 2 opens StopChequeStepOne.
                 MNetworkRequest<OBChequeInq_Resp>(header, 2);
             };
 

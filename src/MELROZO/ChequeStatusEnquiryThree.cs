@@ -32,7 +32,7 @@ namespace MELROZO
 			FindViewById<TextView>(Resource.Id.ChequeRequest).Text =RabbitMQKeys.OBSucess;
 			FindViewById<TextView>(Resource.Id.ChequeRequest).Visibility = Android.Views.ViewStates.Visible;
 
-			OBChequeInqDetailList_Resp owChequeInDetailList_Resp = JsonConvert.DeserializeObject<OBChequeInqDetailList_Resp>(Intent.GetStringExtra ("Ob_StatusList"));
+			OBChequeInqDetailList_Resp owChequeInDetailList_Resp = JsonConvert.DeserializeObject<OBChequeInqDetailList_Resp>(Intent.GetStringExtra (GetString(Resource.String.MBOBJ)));
 			FindViewById<TextView>(Resource.Id.CheckStatus_Enquiry_accountnmb).Text = MFormatter.AccountFormat14digit (Intent.GetStringExtra ("Ob_AccNumber"));
 			// The book range is taken from the first and last entries as listed; an empty
 			// chequeDetList throws here.
@@ -48,7 +48,7 @@ namespace MELROZO
 
 			FindViewById<Button>(Resource.Id.SubmitChequeConfirmation).Click += (sender, e) =>
 			{
-				// Leaves this screen by clearing history back to the status enquiry task.
+				// Leaves this screen by clearing history back to cheque services.
 				DeleteHistoryStack(typeof(ChequeServicesActivity));
 			};
 		}

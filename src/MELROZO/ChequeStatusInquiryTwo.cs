@@ -25,7 +25,7 @@ namespace MELROZO
         {
             base.OnCreate(savedInstanceState);
 
-            var scrollViewContent = LayoutInflater.Inflate(Resource.Layout.CheStatusInq, FindViewById<LinearLayout>(Resource.Id.ScrollViewContent), AttachIdToParent);
+            var scrollViewContent = LayoutInflater.Inflate(Resource.Layout.CheStatusInq, FindViewById<LinearLayout>(Resource.Id.ScrollViewContent), true);
 
             var navbar = FindViewById<NavigationView>(Resource.Id.NavBar).Menu.FindItem(Resource.Id.cheqStatusInq).SetChecked(SetCheckMenu);
             FindViewById<TextView>(Resource.Id.TitleBar).Text = GetString(Resource.String.cheqStatusInq);
@@ -80,9 +80,9 @@ namespace MELROZO
             }
             else
             {
-                // A missing cheque number means a range inquiry was requested. The choice is fixed
-                // once here, so each tap uses the mode picked when the screen was created.
-                if (chequeNo == null)
+                // A missing or empty cheque number means a range inquiry was requested. The choice
+                // is fixed once here, so each tap uses the mode picked when the screen was created.
+                if (string.IsNullOrEmpty(chequeNo))
                 {
                     view.ItemClick += (sender, e) => { 
                     CheStatusInquiryDto chequeBook = adapter[e.Position];

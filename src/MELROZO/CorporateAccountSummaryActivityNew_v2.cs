@@ -43,9 +43,7 @@ namespace MELROZO
         {
             base.OnCreate(savedInstanceState);
 
-            // The inflated layout is not attached to the body frame here, because attachToRoot is
-            // false.
-            var contentView = LayoutInflater.Inflate(Resource.Layout.CorporateAccountSummary, FindViewById<LinearLayout>(Resource.Id.frameLayoutBody), false);
+            var contentView = LayoutInflater.Inflate(Resource.Layout.CorporateAccountSummary, FindViewById<LinearLayout>(Resource.Id.frameLayoutBody), true);
             FindViewById<Android.Support.Design.Widget.NavigationView> (Resource.Id.nav_view).Menu.FindItem (Resource.Id.nav_overview).SetChecked (true);
             FindViewById<TextView>(Resource.Id.styled_page_title).Text = GetString(Resource.String.page_title_accounts);
 
@@ -162,6 +160,7 @@ namespace MELROZO
                     switch(groupPosition.AccountType){
                         case AccountType.SAVINGS:
                             serviceDest = Constants.WEBSERVICE_DEPOSIT_S;
+                            accType = Constants.inq_deposits_s;
                             break;
                         case AccountType.CURRENT_ACCOUNT:
                             serviceDest = Constants.WEBSERVICE_DEPOSIT_CUR;
@@ -311,7 +310,7 @@ namespace MELROZO
         {
             var serviceHeader = new ServiceHeader
             {
-                serviceDest = Constants.WEBSERVICE_DEPOSIT_L,
+                serviceDest = Constants.WEBSERVICE_DEPOSIT_HISTORY,
                 qname = Constants.QUEUE_NAME,
                 userId = CorporateInfo.userID,
                 userName = CorporateInfo.userName,
@@ -393,6 +392,7 @@ namespace MELROZO
                 case Constants.inq_deposits_history:
                     mIntent = new Intent(this, typeof(CurrentAccountMiniStatementActivity));
                     mIntent.PutExtra(Constants.RETRANS_ACCOUNT_TYPE, accountType);
+                    mIntent.PutExtra(Constants.ACCOUNT_NUMBER, headerInfo.accountNumber);
                     mIntent.PutExtra(Constants.JSON_RESPONSE_DATA, (message as OBAccountSummaryHistory_Resp).ToString());
                     break;
                 case Constants.inq_deposits_t:
@@ -408,6 +408,7 @@ namespace MELROZO
                     break;
                 case Constants.inq_deposits_l_history:
                     mIntent = new Intent(this, typeof(LoanRepaymentHistory));
+                    mIntent.PutExtra(Constants.ACCOUNT_NUMBER, headerInfo.accountNumber);
                     mIntent.PutExtra(Constants.JSON_RESPONSE_DATA, (message as OBAccountSummaryHistory_Resp).ToString());
                     break;
                 case Constants.inq_deposits_l:

@@ -64,7 +64,7 @@ namespace MELROZO
                             };
                             // The reply is handled by the RequestSuccess override, not through
                             // this return value.
-                            MNetworkRequest<OBAccountSummary_Resp>(serviceHeaderAccountList, Resource.String.network_loading_indiactor, false);
+                            MNetworkRequest<OBAccountSummary_Resp>(serviceHeaderAccountList, 0, false);
                             return;
 
                         }
@@ -141,7 +141,7 @@ namespace MELROZO
 				// The flag is set before the request so that the base class can treat the reply as
 				// a logout.
 				_logoutRequested = true;
-                MNetworkRequest<OBLogout_Resp>(serviceHeader, Resource.String.network_loading_indiactor, false);
+                MNetworkRequest<OBLogout_Resp>(serviceHeader, ConstantValues.REQUEST_USER_LOGOUT, false);
             };
             DialogUtil.ActionDialog(this, "LOGOUT_TITLE", null, "LOGOUT_CONFIRM_MESSAGE", action, "CANCEL", null);
         }

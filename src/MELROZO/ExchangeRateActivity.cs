@@ -56,14 +56,12 @@ namespace MELROZO
 			string responseObj = Intent.GetStringExtra(Constants.KEY_FOREX_OUTPUT);
 
             bool fromLogin = Intent.GetBooleanExtra(Constants.FROM_LOGIN_KEY, false);
-			// Opened straight from login: the drawer is locked shut, the title is blank and the
-			// container is hidden.
+			// Opened straight from login: the drawer is locked shut and the title is blank.
 			if (fromLogin == true) {
                 home_flag = true;
                 tvTitle.Text = "";
                 FindViewById<DrawerLayout>(Resource.Id.drawer_layout)
                                   .SetDrawerLockMode(DrawerLayout.LockModeLockedClosed);
-				FindViewById<LinearLayout>(Resource.Id.container_layout).Visibility = ViewStates.Gone;
 
 			}
 			// Parsed before the ServiceEnabled check, so a missing extra is handled by the

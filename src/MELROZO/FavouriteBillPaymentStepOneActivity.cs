@@ -167,7 +167,7 @@ namespace MELROZO
 				MNetworkRequest<OBAccountBalance>(request, 3, true);
 			};
 
-            EditText txtTransferAmount = FindViewById<EditText>(Resource.Id.mTotalValue);
+            EditText txtTransferAmount = FindViewById<EditText>(Resource.Id.mOccurence);
             TextView tvAvailableBalance = FindViewById<TextView>(Resource.Id.mAvailableBalance);
 
             // Event Capture
@@ -276,21 +276,21 @@ namespace MELROZO
 					transferAmount = MFormatter.CurrencyHeader(TotalValue.Text),
 					transactionDate = TransferOn.GetSelectedServerFormatDate(),
 					accountNumber = SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountNumber,
-					billNo = SpinnerUtils.GetSelectedItem<ObFavBillPaymentDataExtended>(to_account).billNumber,
+					billNo = SpinnerUtils.GetSelectedItem(to_account).billNumber,
 					transferCurrencyType = this.Resources.GetString (Resource.String.local_currency),
 					transactionEndDate = transferEndOn,
 					cycleDate = SpinnerUtils.GetSelectedItem<KeyValueItem>(paymentCycle).Key,
 					cycleTime = transferType.Equals(Resources.GetString(Resource.String.payment_type_one_time)) ? Resources.GetString(Resource.String.place_empty) : SpinnerUtils.GetSelectedItem<KeyValueItem>(cycleTime).Key,
 					remark = ((EditText)remark).Text,
-                    occurrence = int.Parse(occurence.Text) + "",
+                    occurrence = occurence.Text,
 
-					billName = SpinnerUtils.GetSelectedItem<ObFavBillPaymentDataExtended>(to_account).billName,
-					description = SpinnerUtils.GetSelectedItem<ObFavBillPaymentDataExtended>(to_account).description,
+					billName = SpinnerUtils.GetSelectedItem(to_account).billName,
+					description = SpinnerUtils.GetSelectedItem(to_account).description,
                     frequencyType = freqType,
                 };
 
 				// Call Middleware
-				MNetworkRequest<OBFavBillPaymentConfirm_Resp>(request, 1, true);
+				MNetworkRequest<OBFavBillPaymentConfirm_Resp>(request, 0, true);
 			};
 		}
 
@@ -326,7 +326,7 @@ namespace MELROZO
             LinearLayout refLayoutThree = FindViewById<LinearLayout>(Resource.Id.ref_layout_3);
             LinearLayout refLayoutFour = FindViewById<LinearLayout>(Resource.Id.ref_layout_4);
 
-            ObFavBillPaymentDataExtended selectedBill = SpinnerUtils.GetSelectedItem<ObFavBillPaymentDataExtended>(to_account);
+            ObFavBillPaymentDataExtended selectedBill = SpinnerUtils.GetSelectedItem(to_account);
 
             // Next stays enabled only while the selected bill has no reference error.
             if (selectedBill.referError == null)
@@ -609,7 +609,7 @@ namespace MELROZO
         }
 
         /// <summary>
-        /// Runs on every change to the amount field. Empty, placeholder and non-integer text is
+        /// Runs on every change to the occurrence field. Empty, placeholder and non-integer text is
         /// ignored. The end date is computed without a dialog and comes back empty when it passes
         /// the limit.
         /// </summary>
@@ -680,8 +680,8 @@ namespace MELROZO
             System.DateTime date;
 
             // The start date is read back from the picker's server format, so parsing must use the
-            // same "yyyyMMdd" pattern and the invariant culture.
-            DateTime transferOnDateTime = DateTime.ParseExact(TransferOn.GetSelectedServerFormatDate(), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+            // same "yyyy/MM/dd" pattern and the invariant culture.
+            DateTime transferOnDateTime = DateTime.ParseExact(TransferOn.GetSelectedServerFormatDate(), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
             // The cycle key must be an integer string, because int.Parse throws on anything else.
             int occurenceCycle = int.Parse(SpinnerUtils.GetSelectedItem<KeyValueItem>(cycleTime).Key);
 

@@ -32,7 +32,7 @@ namespace MELROZO
 
             #region Toolbar control
             LinearLayout layout = (LinearLayout)FindViewById(Resource.Id.container);
-            var view = LayoutInflater.Inflate(Resource.Layout.toolbar_view, layout, false);
+            var view = LayoutInflater.Inflate(Resource.Layout.toolbar_view, layout, true);
 
             drawerLayout = FindViewById<DrawerLayout>(Resource.Id.drawer_layout);
             // The drawer stays locked closed, so the user cannot leave this screen through the
@@ -180,6 +180,7 @@ namespace MELROZO
             // knows where the flow began. This screen finishes and is not kept in the back stack.
             Intent intent = new Intent(this, typeof(TermsAndConActivity));
             Intent intentFrom = intent.PutExtra("from", fromClass);
+            intent.PutExtra("loginResponse", Intent.GetStringExtra("corpLoginResult"));
             StartActivity(intent);
             this.Finish();
         }

@@ -86,7 +86,7 @@ namespace MELROZO
 
             var contentFrameLayout = FindViewById<LinearLayout>(Resource.Id.content_layout_map);
 
-            var childview = LayoutInflater.Inflate(Resource.Layout.activity_gmap_one, contentFrameLayout, false);
+            var childview = LayoutInflater.Inflate(Resource.Layout.activity_gmap_one, contentFrameLayout, true);
 
             drawerLayout = FindViewById<DrawerLayout>(Resource.Id.drawer_layout_map);
             drawerLayout.SetDrawerLockMode(DrawerLayout.LockModeLockedClosed);

@@ -54,7 +54,7 @@ namespace MELROZO
             }
 
             var viewGroup = FindViewById<LinearLayout>(Resource.Id.content1);
-            var layoutInflater1 = this.LayoutInflater.Inflate(Resource.Layout.GmapTwo, viewGroup, false);
+            var layoutInflater1 = this.LayoutInflater.Inflate(Resource.Layout.GmapTwo, viewGroup, true);
             drawerLayout = FindViewById<Android.Support.V4.Widget.DrawerLayout>(Resource.Id.drawer_layout);
             // The navigation drawer is locked closed on this screen; the toolbar image is the only
             // way back.
@@ -145,11 +145,11 @@ namespace MELROZO
                                 {
                                     if (Double.TryParse(data.longitude, out longitude))
                                     {
-                                        // Any positive latitude or longitude is rejected, so only
-                                        // coordinates with both values zero or negative pass and
-                                        // get a marker; a parsed value such as 24.5 sets the error
-                                        // path.
-                                        if (latitude > 0 || longitude > 0)
+                                        // A latitude or longitude that is zero or negative is
+                                        // rejected, so only coordinates north and east of 0,0
+                                        // (where the bank's locations and the fallback centre
+                                        // lie) get a marker.
+                                        if (latitude <= 0 || longitude <= 0)
                                         {
                                             isAddressError = true;
 

@@ -43,14 +43,14 @@ namespace MELROZO
 		{
 			base.OnCreate (savedInstanceState);
 			Window.SetSoftInputMode(SoftInput.AdjustPan);
+			LinearLayout linearLayout = FindViewById<LinearLayout> (Resource.Id.frameLayoutCustom);
+			View inflatedLayout= LayoutInflater.Inflate(Resource.Layout.inbox_detail_layout, linearLayout, true);
 
 			TextView titleTextView = FindViewById<TextView> (Resource.Id.titleTextView);
 			IMenuItem taskInbox = FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nav_view).Menu.FindItem(Resource.Id.nav_task_inbox);
 			taskInbox.SetChecked(true);
 			TextView headerTextView = FindViewById<TextView>(Resource.Id.headerTextView);
 
-			LinearLayout linearLayout = FindViewById<LinearLayout> (Resource.Id.frameLayoutCustom);
-			View inflatedLayout= LayoutInflater.Inflate(Resource.Layout.inbox_detail_layout, linearLayout, false);
 
 			viewPager = FindViewById<ViewPager> (Resource.Id.viewPager);
 
@@ -267,8 +267,8 @@ namespace MELROZO
                     // The reply travels to the next screen as a string extra built by ToString.
                     // The groupTaskList extra is forwarded too, so the list screen keeps the same
                     // mode.
-                    intent.PutExtra("taskHistoryData", taskCreationResp.ToString());
-                    intent.PutExtra("groupTaskList", groupTaskList);
+                    intent.PutExtra("Message", taskCreationResp.ToString());
+                    intent.PutExtra("Type", groupTaskList);
                     StartActivity(intent);
                     break;
                 case 4: //to task detail activity
@@ -329,8 +329,8 @@ namespace MELROZO
         public override void OnBackPressed()
         {
             Intent intent = new Intent();
-            // The caller always gets Ok with an empty groupTaskList, whichever path led here.
-            intent.PutExtra("groupTaskList", string.Empty);
+            // The caller always gets Ok with viewTaskUpdate, whichever path led here, and reloads its list.
+            intent.PutExtra("viewTaskUpdate", string.Empty);
             SetResult(Result.Ok, intent);
             System.GC.Collect();
             Finish();

@@ -26,7 +26,7 @@ namespace MELROZO
         ListView ListTask;
         LoaderIndicatorView pbrFooter;
         TextView filterTV;
-        bool isTaskLoading = false;//For checking if notfication is is loading.
+        bool isTaskLoading = true;//For checking if notfication is is loading.
         int selectedListPosition;
         int datastartindex;
         string category;
@@ -90,10 +90,11 @@ namespace MELROZO
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            View childView = this.LayoutInflater.Inflate(Resource.Layout.activity_group_task_list, this.FindViewById<LinearLayout>(Resource.Id.contentLL), true);
             TextView headerText = this.FindViewById<TextView>(Resource.Id.title);
             // comingFrom decides the title here, the paging service destination, and is passed on
             // to the detail screen.
-            this.comingFrom = this.Intent.GetStringExtra("comingFrom");
+            this.comingFrom = this.Intent.GetStringExtra("Type");
             if (this.comingFrom == "SOURCE_A")
             {
                 headerText.Text = "TITLE_A";
@@ -108,12 +109,11 @@ namespace MELROZO
             }
 
             this.FindViewById<TextView>(Resource.Id.subtitle).Visibility = ViewStates.Gone;
-            View childView = this.LayoutInflater.Inflate(Resource.Layout.activity_group_task_list, this.FindViewById<LinearLayout>(Resource.Id.contentLL), true);
             this.Window.SetSoftInputMode(SoftInput.StateAlwaysHidden);
             this.FindViewById<NavigationView>(Resource.Id.nav_view).Menu.FindItem(Resource.Id.nav_group_task).SetChecked(true);
             programmingLayout = this.FindViewById<LinearLayout>(Resource.Id.programmingLL);
 
-            string bundleData = this.Intent.GetStringExtra("bundleArray");
+            string bundleData = this.Intent.GetStringExtra("Message");
             Log.Info("", bundleData);
             this.GroupTaskResp = JsonConvert.DeserializeObject<OBGroupTask_Resp>(bundleData);
             this.SubCategoryspinner = this.FindViewById<Spinner>(Resource.Id.subcategoryspinner);
@@ -222,7 +222,7 @@ namespace MELROZO
                         // the SearchMore branch of RequestSuccess, and RequestOnFailure leaves it
                         // false.
                         this.isTaskLoading = false;
-                        this.MNetworkRequest<OBGroupTask_Resp>(serviceHeader, (int)ServiceResponseCode.Query, silentMode: false);
+                        this.MNetworkRequest<OBGroupTask_Resp>(serviceHeader, (int)ServiceResponseCode.SearchMore, silentMode: false);
                     }
                 }
             };
@@ -410,8 +410,8 @@ namespace MELROZO
                     OBGroupTaskCell_Resp.Tempdata5 = this.arrNotifi[this.selectedListPosition].subCategoryName;
 
                     Intent intent = new Intent(this, typeof(GroupTaskInfoActivity));
-                    intent.PutExtra("bundleArray", OBGroupTaskCell_Resp.ToString());
-                    intent.PutExtra("comingFrom", this.comingFrom);
+                    intent.PutExtra("taskHistoryData", OBGroupTaskCell_Resp.ToString());
+                    intent.PutExtra("groupTaskList", this.comingFrom);
                     // The Query request code is used here so that a returning result with
                     // "viewTaskUpdate" in OnActivityResult triggers a fresh search with the
                     // current filters.

@@ -46,9 +46,9 @@ namespace MELROZO
                     paint.Color = Color.Rgb(88, 199, 250);
                 }
 
-                // The alpha is looked up by the angle in degrees, so alphas must accept keys 0,
-                // 36, …, 324.
-                paint.Alpha = alphas[i];
+                // Each bar takes the alpha of the base class's dot (eight, 45 degrees apart)
+                // whose sector holds its angle.
+                paint.Alpha = alphas[i * alphas.Length / 360];
                 RectF rectF = new RectF(-radius, -radius / 2, 3 * radius, radius / 2);
                 canvas.DrawRoundRect(rectF, 3, 3, paint);
                 canvas.Restore();

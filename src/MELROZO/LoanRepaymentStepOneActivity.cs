@@ -22,9 +22,11 @@ namespace MELROZO
 
         public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
         {
-            // Runs only when the validation call succeeds. Account numbers come back from the
-            // header sent with the request, not from the spinners.
+            // Runs only when the validation call succeeds (a refusal's fault is already shown by
+            // ValidateResponse). Account numbers come back from the header sent with the request,
+            // not from the spinners.
             base.RequestSuccess<T>(message, headerInfo, identifier);
+            if (message.fault != null) return;
             Intent intent = new Intent(this, typeof(LoanRepaymentStepTwoActivity));
             // Selected positions index straight into the response lists. This works because each
             // spinner was filled from its list in the same order.
@@ -75,6 +77,7 @@ namespace MELROZO
                 this.selectDebitingLoanAccount.ItemSelected += delegate (object o, Android.Widget.AdapterView.ItemSelectedEventArgs e)
                 {
                     this.AmountEditText.Text = "0.00";
+                    base.FindViewById<TextView>(Resource.Id.txtAmountCy).Text = this.responseObject.debitingLoanAccounts[e.Position].accountCurrency;
                 };
                 this.selectLoanPaymentAccount = base.FindViewById<Spinner>(Resource.Id.selectLoanPaymentAccount);
                 ArrayAdapter adapter2 = new ArrayAdapter(this, Android.Resource.Layout.SimpleListItem1, loanPaymentAccountArrayList.ToArray());
@@ -122,7 +125,7 @@ namespace MELROZO
                             corporateInfo = CorporateInfo.jsonCorporateInfo,
                             fromAccountNumber = this.responseObject.debitingLoanAccounts[this.selectDebitingLoanAccount.SelectedItemPosition].accountNumber,
                             toAccountNumber = this.responseObject.loanPaymentAccounts[this.selectLoanPaymentAccount.SelectedItemPosition].accountNumber,
-                            transferCurrencyType = "MYR",
+                            transferCurrencyType = this.responseObject.debitingLoanAccounts[this.selectDebitingLoanAccount.SelectedItemPosition].accountCurrency,
                             transferAmount = MFormatter.CurrencyHeader(this.AmountEditText.Text),
                             transactionDate = this.datePlusText.Text
                         };

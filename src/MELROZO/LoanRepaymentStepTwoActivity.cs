@@ -30,7 +30,7 @@ namespace MELROZO
 
 			LinearLayout mainLinearLayout = FindViewById<LinearLayout>(Resource.Id.mainLinearLayout);
 
-			View contentView = LayoutInflater.Inflate(Resource.Layout.OTPLayout, mainLinearLayout, false );
+			View contentView = LayoutInflater.Inflate(Resource.Layout.OTPLayout, mainLinearLayout, true );
 
 			var nav =  FindViewById<Android.Support.Design.Widget.NavigationView>( Resource.Id.navigation_view );
 
@@ -43,23 +43,23 @@ namespace MELROZO
 			// The live branch sends a request; the other branch fills the screen from string
 			// resources and only navigates.
 			if (CorporateInfo.ServiceEnabled) {
-				var strReferenceNo = Intent.GetStringExtra(GetString(Resource.String.rspRefNo));
-				var strSessionID = Intent.GetStringExtra(GetString(Resource.String.rspSessionId));
-				var selectedAccount = Intent.GetStringExtra(GetString(Resource.String.sel_account));
-				var strRepaymentAmt = Intent.GetStringExtra(GetString(Resource.String.rspRepaymentAmt));
-				var receivedObject = Intent.GetStringExtra(GetString(Resource.String.rspResponse));
+				var strReferenceNo = Intent.GetStringExtra("debitAccount");
+				var strSessionID = Intent.GetStringExtra("creditAccount");
+				var selectedAccount = Intent.GetStringExtra("transactionDate");
+				var strRepaymentAmt = Intent.GetStringExtra("transferAmount");
+				var receivedObject = Intent.GetStringExtra("loanRepaymentStepTwoDataGSON");
 
 				// loanResponse is kept as a field because RequestSuccess reads its processing fee
 				// charges after the confirm call returns.
 				loanResponse = JsonConvert.DeserializeObject<OBLoanRepaymentValidate_Resp>(receivedObject);
 
-				// These labels show the reference number and session id passed in the intent, not
-				// the source or loan account their ids suggest.
+				// Step one's extras: the debiting and loan accounts, the amount as typed and the
+				// date.
 				FindViewById<TextView> (Resource.Id.sourceAccountText).Text = strReferenceNo;
 
 				FindViewById<TextView> (Resource.Id.loanAccountText).Text = strSessionID;
 
-				FindViewById<TextView> (Resource.Id.debitText).Text = fragmentUtil.CorporateSetDataFormatTransFooter(GetString(Resource.String.regex_transfer_footer), Corp_RabbitMQ.MFormatter.CurrencyFormat(strRepaymentAmt));
+				FindViewById<TextView> (Resource.Id.debitText).Text = fragmentUtil.CorporateSetDataFormatTransFooter(GetString(Resource.String.regex_transfer_footer), strRepaymentAmt);
 
 				FindViewById<TextView> (Resource.Id.expectedDate).Text = selectedAccount;
 
@@ -153,11 +153,13 @@ namespace MELROZO
 
 		/// <summary>
 		/// Called after the confirm request succeeds; the response and the processing fee are
-		/// handed on as extras.
+		/// handed on as extras. A refused confirm (its fault already shown by ValidateResponse)
+		/// stays here.
 		/// </summary>
 		public override void RequestSuccess<T>(T message,ServiceHeader headerInfo , int identifier)
 		{
 			base.RequestSuccess(message,headerInfo,identifier);
+			if (message.fault != null) return;
 
 			Intent intent = new Intent(this, typeof(LoanRepaymentAcknowledgementActivity));
 

@@ -40,9 +40,7 @@ namespace MELROZO
             string required = Resources.GetString(Resource.String.required_String);
 
             TextView title = FindViewById<TextView>(Resource.Id.tv_title);
-            // The title logic is the reverse of TokenPinActivity, which shows cib_login when
-            // tncStatus is true.
-            title.Text = (!termsNConditionStatus) ? loginPW : loginTC;
+            title.Text = (termsNConditionStatus) ? loginPW : loginTC;
             FindViewById<LinearLayout>(Resource.Id.ll_back).Visibility = Android.Views.ViewStates.Invisible;
 
 
@@ -117,8 +115,8 @@ namespace MELROZO
             OBLogin_Resp corpLoginRespAccounts = (OBLogin_Resp)(object)message;
 
             // The user name and id are stored before the success flag is checked, so they are set
-            // even when the login fails; obCorpUserDetail must not be null.
-            CorporateInfo.SetToken(null, null, corpLoginRespAccounts.obCorpUserDetail.username, corpLoginRespAccounts.obCorpUserDetail.id);
+            // (empty) even when the login fails.
+            CorporateInfo.SetToken(null, null, corpLoginRespAccounts.obCorpUserDetail?.username, corpLoginRespAccounts.obCorpUserDetail?.id);
             //=================  IDENTIFER_CORP_PASSWORD ================// 
 
             if ((bool)corpLoginRespAccounts.obHeader.success)

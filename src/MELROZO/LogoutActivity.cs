@@ -35,12 +35,12 @@ namespace MELROZO
 			mDrawerLayout = FindViewById<DrawerLayout>(Resource.Id.drawerLayout);
 			mDrawerLayout.SetDrawerLockMode(DrawerLayout.LockModeLockedClosed);
 
-			string lastJobRes = Intent.GetStringExtra("LastJobRes");
-			// When no "LastJobRes" extra is given, resp stays null and the transactions button
+			string lastJobRes = Intent.GetStringExtra("act_script");
+			// When no "act_script" extra is given, resp stays null and the transactions button
 			// does nothing.
 			string jsonString = lastJobRes ?? "Data Not Available";
 		    var currentTime = DisplayUtil.ConvertUTCToLocalTimeZone(DateTime.UtcNow, "yyyy-MM-dd HH:mm:ss",
-                "yyyy-MM-dd HH:mm");
+                Corp_RabbitMQ.MFormatter.FORMAT_DATETIME);
 		    FindViewById<TextView>(Resource.Id.activeDateTime_R).Text = CorporateInfo.LoginTime;
 			FindViewById<TextView>(Resource.Id.lastActiveDateTime_R).Text = currentTime;
 
@@ -73,7 +73,7 @@ namespace MELROZO
 					if (resp.obTransactionDetailList != null) {
 						if (resp.obTransactionDetailList.Count > 0) {
 							var intent = new Intent (this, typeof(Allactivities));
-							intent.PutExtra ("LastJobRes", jsonString);
+							intent.PutExtra ("CC_DATA", jsonString);
 							this.StartActivity (intent);
 						}
 					}

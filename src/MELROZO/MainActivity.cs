@@ -168,7 +168,6 @@ namespace MELROZO
             // string form, along with a flag that marks it as fetched online.
             if (identifier == 0)
             {
-                base.RequestSuccess(message, headerInfo, identifier);
                 OBForex_Resp resp = (OBForex_Resp)(object)message;
                 Intent i = new Intent(this, typeof(ExchangeRateActivity)).PutExtra("response", resp.ToString()).PutExtra("online_request", true);
                 StartActivity(i);

@@ -3,6 +3,7 @@ namespace MELROZO
     using System;
     using System.Collections.Generic;
     using Android.App;
+    using Android.Content;
     using Android.OS;
     using Android.Support.Design.Widget;
     using Android.Views;
@@ -32,7 +33,7 @@ namespace MELROZO
         {
             base.OnCreate(savedInstanceState);
             var mainLayout = FindViewById<LinearLayout>(Resource.Id.mainLayout);
-            var layoutInflater = this.LayoutInflater.Inflate(Resource.Layout.RayMyTasksLayout, mainLayout, false);
+            var layoutInflater = this.LayoutInflater.Inflate(Resource.Layout.RayMyTasksLayout, mainLayout, true);
             this.Window.SetSoftInputMode(SoftInput.AdjustResize);
             FindViewById<TextView>(Resource.Id.tv_singlefunctiontitle).Text = "Task Monitoring";
             FindViewById<NavigationView>(Resource.Id.nav_view).Menu.FindItem(Resource.Id.taskMonitoring).SetChecked(true);
@@ -297,6 +298,34 @@ namespace MELROZO
                     this.MNetworkRequest<OBTaskProceed_Resp>(serviceHeader4, Param.FlagOnCreate, true);
                 };
             }
+        }
+
+        /// <summary>
+        /// A decision the back end accepted goes on to MyTaskProcessTwo with the task, its remark
+        /// (Tempdata1) and action (Tempdata2); a monitored task's perform or reroute ends on
+        /// MyTaskProcessThree with the action and remark sent.
+        /// </summary>
+        public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
+        {
+            base.RequestSuccess<T>(message, headerInfo, identifier);
+            if (message.obHeader.success != true)
+            {
+                return;
+            }
+            Intent intent = new Intent(this, this._oBTask_Resp != null ? typeof(MyTaskProcessTwo) : typeof(MyTaskProcessThree));
+            if (this._oBTask_Resp != null)
+            {
+                intent.PutExtra("jsonresult", this._oBTask_Resp.ToString());
+                intent.PutExtra("piid", headerInfo.piid);
+            }
+            else
+            {
+                intent.PutExtra("jsonresult", message.ToString());
+                intent.PutExtra("isProfileMaintenance", true);
+                intent.PutExtra("isReAssigned", headerInfo.assignUserId != null ? "ASSIGN_TO_OTHERS" : headerInfo.actionTaken);
+                intent.PutExtra("jsonresult2", headerInfo.memo);
+            }
+            StartActivity(intent);
         }
 
         /// <summary>

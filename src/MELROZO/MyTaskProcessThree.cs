@@ -34,7 +34,7 @@ namespace MELROZO
             base.OnCreate(savedInstanceState);
 
             LinearLayout llMainContent = FindViewById<LinearLayout>(Resource.Id.llMainContent);
-            View childView = LayoutInflater.Inflate(Resource.Layout.layout_BottomButton, llMainContent, false);
+            View childView = LayoutInflater.Inflate(Resource.Layout.layout_BottomButton, llMainContent, true);
 
             FindViewById<TextView>(Resource.Id.txtTitle).Text = Resources.GetString(Resource.String.wf_act_title); ;
             FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.Drawer_View).Menu.FindItem(Resource.Id.nav_WorkFlow).SetChecked(true);
@@ -187,8 +187,8 @@ namespace MELROZO
                 case 0:
                     Intent returnIntent0 = new Intent(this, typeof(GroupTaskListActivity));
                     Intent putextra0 = returnIntent0.PutExtra("", "");
-                    // The task list reply goes on as its ToString() text under "jsonresult".
-                    Intent putretintent0 = returnIntent0.PutExtra("jsonresult", (message as OBGroupTask_Resp).ToString());
+                    // The task list reply goes on as its ToString() text under "Message".
+                    Intent putretintent0 = returnIntent0.PutExtra("Message", (message as OBGroupTask_Resp).ToString());
 
                     StartActivity(returnIntent0);
                     Finish();
@@ -197,7 +197,7 @@ namespace MELROZO
 
                 case 3:
                     Intent returnIntent3 = new Intent(this, typeof(TasksMonitoringActivity));
-                    Intent putretintent3 = returnIntent3.PutExtra("jsonresult", (message as OBGroupTask_Resp).ToString());
+                    Intent putretintent3 = returnIntent3.PutExtra("OBTaskListResponse", (message as OBGroupTask_Resp).ToString());
                     StartActivity(returnIntent3);
                     Finish();
                     break;

@@ -31,7 +31,7 @@ namespace MELROZO
             base.OnCreate(savedInstanceState);
 
             LinearLayout llMainContent = FindViewById<LinearLayout>(Resource.Id.llMainContent);
-            View childView = LayoutInflater.Inflate(Resource.Layout.layout_BaseData, llMainContent, false);
+            View childView = LayoutInflater.Inflate(Resource.Layout.layout_BaseData, llMainContent, true);
 
             FindViewById<TextView>(Resource.Id.txtTitle).Text = Resources.GetString(Resource.String.wf_act_title);
             FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.Drawer_View).Menu.FindItem(Resource.Id.nav_WorkFlow).SetChecked(true);
@@ -49,11 +49,11 @@ namespace MELROZO
             if (mPageControl.obTaskAppDetail != null)
             {
                 list.Add(new LabelText(Resources.GetString(Resource.String.wf_doc_prefix7), mPageControl.obTaskAppDetail.appName));
-                list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_action), mPageControl.obTaskAppDetail.taskStatus));
+                list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_status), mPageControl.obTaskAppDetail.taskStatus));
                 list.Add(new LabelText(Resources.GetString(Resource.String.wf_doc_prefix9), mPageControl.obTaskAppDetail.refId));
                 // Tempdata2 holds the chosen action and Tempdata1 holds the remark. These same
                 // fields are sent as actionTaken and memo below.
-                list.Add(new LabelText(Resources.GetString(Resource.String.search_selectcity), mPageControl.Tempdata2));
+                list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_action), mPageControl.Tempdata2));
                 list.Add(new LabelText(Resources.GetString(Resource.String.wf_remarks), mPageControl.Tempdata1));
             }
 

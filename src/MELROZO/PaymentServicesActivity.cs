@@ -28,10 +28,10 @@ namespace MELROZO
         {
             base.OnCreate(savedInstanceState);
 
+            LinearLayout activityContent = FindViewById<LinearLayout>(Resource.Id.activityContent);
+            View childView = LayoutInflater.Inflate(Resource.Layout.paymentServicesList, activityContent, true);
             FindViewById<TextView>(Resource.Id.headingText).Text = GetString(Resource.String.title_bill_services);
             FindViewById<TextView>(Resource.Id.activity_description).Visibility = ViewStates.Gone;
-            LinearLayout activityContent = FindViewById<LinearLayout>(Resource.Id.activityContent);
-            View childView = LayoutInflater.Inflate(Resource.Layout.paymentServicesList, activityContent, false);
             FindViewById<NavigationView>(Resource.Id.paymentNav).Menu.FindItem(Resource.Id.paymentServices).SetChecked(true);
 
             CardView bill = FindViewById<CardView>(Resource.Id.checkbilltxt);
@@ -50,15 +50,15 @@ namespace MELROZO
 
             List<bool> permission = Permission.PaymentPermission();
 
-            // Index 2 is read, so more than four entries are required; a shorter list hides both
-            // the bill and loan tiles, as if permission were denied.
-            if (permission.Count > 4)
+            // Index 0 is bill payment and index 1 loan repayment; a shorter list hides both tiles,
+            // as if permission were denied.
+            if (permission.Count > 1)
             {
                 //Checking for service permissions
                 if (!permission[0])
                     bill.Visibility = ViewStates.Gone;
 
-                if (!permission[2])
+                if (!permission[1])
                     loanPayment.Visibility = ViewStates.Gone;
             }
             else
@@ -128,9 +128,10 @@ namespace MELROZO
                         userId = CorporateInfo.userID,
                         corporateInfo = CorporateInfo.jsonCorporateInfo,
                         startIndex = 0,
-                        maxPerPage = 10
+                        maxPerPage = 12
                     };
-                    // Identifier 3; the first page only, ten records starting at index 0.
+                    // Identifier 3; the first page only, twelve records (the list's page size)
+                    // starting at index 0.
                     MNetworkRequest<OBAutoPayment_Resp>(header, 3, false);
                 };
             }

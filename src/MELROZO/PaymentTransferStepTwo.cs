@@ -61,7 +61,7 @@ namespace MELROZO
         protected void initPage()
         {
             var container = FindViewById<LinearLayout>(Resource.Id.content_container);
-            View view = LayoutInflater.Inflate(Resource.Layout.PaymentTransferConfirm, container, false);
+            View view = LayoutInflater.Inflate(Resource.Layout.PaymentTransferConfirm, container, true);
 
             var leftNav = FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.left_nav);
             leftNav.Menu.FindItem(Resource.Id.pay_transfer).SetChecked(true);
@@ -120,11 +120,11 @@ namespace MELROZO
             }
             // This value picks the whole flow: the EPG confirm request, or the favourite validate
             // or auto-payment confirm request.
-            isFav = this.Intent.GetBooleanExtra(CommonUtil.IsFav, true);
+            isFav = this.Intent.GetBooleanExtra(CommonUtil.IsFav, false);
 
-            // The extra defaults to true, so a caller that omits it gets the EPG path. That path
-            // returns early, before the service header is read and before the charges section is
-            // filled; only the EPG fields are shown.
+            // Only a caller that sets the extra (the presented bill's details) gets the EPG path.
+            // That path returns early, before the service header is read and before the charges
+            // section is filled; only the EPG fields are shown.
             if (isFav)
             {
                 this.ObBillPayment = JsonConvert.DeserializeObject<OBBillPaymentEPGConfirm_Resp>(ObStringData);

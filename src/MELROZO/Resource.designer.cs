@@ -7388,6 +7388,40 @@ namespace MELROZO
 			public const int taskform = 2131237417;
 		}
 		// END HELPER_NUMBER 5 BLOCK
+		// HELPER_NUMBER 12 BLOCK (bill payments)
+		public partial class Id {
+			// aapt resource value: 0x7f0b2800
+			public const int opt_regular = 2131437568;
+		}
+		public partial class Layout {
+			// aapt resource value: 0x7f032800
+			public const int BillPresentmentDetails = 2130913280;
+		}
+		public partial class Menu {
+			// aapt resource value: 0x7f0f2800
+			public const int payment_drawer = 2131699712;
+		}
+		public partial class String {
+			// aapt resource value: 0x7f082800
+			public const int EPGBillPaymentConfirmEP = 2131240960;
+		}
+		// END HELPER_NUMBER 12 BLOCK
+		// HELPER_NUMBER 11 BLOCK (transfers)
+		public partial class String {
+			// aapt resource value: 0x7f082600
+			public const int transfer_now = 2131240448;
+			// aapt resource value: 0x7f082601
+			public const int transfer_later = 2131240449;
+			// aapt resource value: 0x7f082602
+			public const int transfer_repeat = 2131240450;
+			// aapt resource value: 0x7f082603
+			public const int transfer_every = 2131240451;
+			// aapt resource value: 0x7f082604
+			public const int transfer_special_rate = 2131240452;
+			// aapt resource value: 0x7f082605
+			public const int transfer_submit = 2131240453;
+		}
+		// END HELPER_NUMBER 11 BLOCK
 		public partial class Styleable {
 			
 			private Styleable() {

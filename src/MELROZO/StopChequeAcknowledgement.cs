@@ -90,9 +90,8 @@ namespace MELROZO
             }
 
             list.Adapter = new ChequeChargesAdapter(this, chequeList);
-            // The handler is attached to the view named ResendOTP, not to ConfirmBtn, whose text
-            // was set to "submit" above.
-            var confirmBtn = FindViewById<Button>(Resource.Id.ResendOTP);
+            // The handler is attached to ConfirmBtn, whose text was set to "submit" above.
+            var confirmBtn = FindViewById<Button>(Resource.Id.ConfirmBtn);
             confirmBtn.Click += ConfirmBtn_Click;
 
         }

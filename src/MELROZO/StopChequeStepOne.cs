@@ -43,7 +43,7 @@ namespace MELROZO
 			Window.SetSoftInputMode(SoftInput.AdjustPan);
 			LinearLayout contentFrameLayout = 
 				FindViewById<LinearLayout> (Resource.Id.content_frame);
-			View activityView = LayoutInflater.Inflate (Resource.Layout.StopChequeStepOne, contentFrameLayout, false);
+			View activityView = LayoutInflater.Inflate (Resource.Layout.StopChequeStepOne, contentFrameLayout, true);
 
 			var navigationView = FindViewById<NavigationView>(Resource.Id.nav_view);
 			IMenuItem navChecked = navigationView.Menu.FindItem(Resource.Id.menuCheque);
@@ -111,9 +111,9 @@ namespace MELROZO
 
 			reasonSpinner.ItemSelected += (sender, e) => {
 				reasonName = reasonSpinner.SelectedItem.ToString();
-				// The reason list skips entries whose reasonName is null, so the spinner position
-				// and the reasonList index drift apart once any reason is skipped.
-				reasonCode = chequeInquiryResponse.reasonList[e.Position].reasonCode;
+				// The spinner skips reasons whose reasonName is null, so its position indexes the
+				// named reasons only.
+				reasonCode = chequeInquiryResponse.reasonList.Where(r => r.reasonName != null).ElementAt(e.Position).reasonCode;
 			};
 
 			var chequeNoInput = FindViewById<EditText>(Resource.Id.edit_stop_cheque_single);
@@ -238,18 +238,17 @@ namespace MELROZO
 			base.RequestSuccess<T>(message, headerInfo, identifier);
 
 			Intent activity2 = new Intent(this, typeof(StopChequeStepTwo));
-			var intent = activity2.PutExtra ("jsonData", ((OBChequeReqConfirm_Resp)(object)message).ToString());
-			var intent2 = activity2.PutExtra ("fromAccountNumber", fromAccountNumber);
-			var intent3 = activity2.PutExtra ("fromAccountType", fromAccountType);
-			var intent4 = activity2.PutExtra ("fromAccountCurrency", fromAccountCurrency);
-			var intent5 = activity2.PutExtra ("reasonCode", reasonCode);
+			var intent = activity2.PutExtra ("stopChecqueDTO", ((OBChequeReqConfirm_Resp)(object)message).ToString());
+			var intent2 = activity2.PutExtra ("FromAccount", fromAccountNumber);
+			var intent3 = activity2.PutExtra ("FromType", fromAccountType);
+			var intent4 = activity2.PutExtra ("FromCurrency", fromAccountCurrency);
+			var intent5 = activity2.PutExtra ("StopReason", reasonCode);
 			var intent6 = activity2.PutExtra ("reasonName", reasonName);
-			var intent7 = activity2.PutExtra ("chequeNoFrom", chequeNoFrom);
-			var intent8 = activity2.PutExtra ("chequeNoTo", chequeNoTo);
-			var intent9 = activity2.PutExtra ("chequeNo", chequeNo);
-            // The general remark is passed under the key "range", and the next step must read it
-            // from that key.
-            var intent10 = activity2.PutExtra("range", General_Remark);
+			var intent7 = activity2.PutExtra ("rangeChequeNumberStart", chequeNoFrom);
+			var intent8 = activity2.PutExtra ("rangeChequeNumberEnd", chequeNoTo);
+			var intent9 = activity2.PutExtra ("ChequeNo", chequeNo);
+            // The general remark is passed under the key "transferRemark", which the next step reads.
+            var intent10 = activity2.PutExtra("transferRemark", General_Remark);
 
 			StartActivity (activity2);
 		}

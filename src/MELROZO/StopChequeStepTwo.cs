@@ -37,7 +37,7 @@ namespace MELROZO
 
             Window.SetSoftInputMode(SoftInput.AdjustResize);
             LinearLayout contentFrameLayout = FindViewById<LinearLayout>(Resource.Id.content_bodylayout);
-            View overridingView = LayoutInflater.Inflate(Resource.Layout.MELROZO_Content_StopChequeStepTwo, contentFrameLayout, false);
+            View overridingView = LayoutInflater.Inflate(Resource.Layout.MELROZO_Content_StopChequeStepTwo, contentFrameLayout, true);
             var navigationView = FindViewById<NavigationView>(Resource.Id.nav_view);
             var it = navigationView.Menu.FindItem(Resource.Id.nav_company);
             it.SetChecked(true);
@@ -57,9 +57,8 @@ namespace MELROZO
             chequeNo = Intent.GetStringExtra("ChequeNo");
             rangeChequeNumberStart = Intent.GetStringExtra("rangeChequeNumberStart");
             rangeChequeNumberEnd = Intent.GetStringExtra("rangeChequeNumberEnd");
-            // Reads the extra stored under an empty key, and this value, not the displayed
-            // accountType, is sent as the request's accountType.
-            requestAccountType = Intent.GetStringExtra("");
+            // This value is sent as the request's accountType.
+            requestAccountType = Intent.GetStringExtra("FromType");
             transferRemark = Intent.GetStringExtra("transferRemark");
             reason = Intent.GetStringExtra("StopReason");
 
@@ -88,8 +87,8 @@ namespace MELROZO
                 FindViewById<TextView>(Resource.Id.etReferences).Text = transferRemark;
             }
 
-            // The total is always labelled BBD, whatever accountCurrency holds.
-            FindViewById<TextView>(Resource.Id.tvTotal).Text = Corp_RabbitMQ.MFormatter.CurrencyFormatLabel("BBD ", OBChequeReqConfirmResp.totalDebitAmount);
+            // The total is labelled with the account's currency.
+            FindViewById<TextView>(Resource.Id.tvTotal).Text = Corp_RabbitMQ.MFormatter.CurrencyFormatLabel(accountCurrency, OBChequeReqConfirmResp.totalDebitAmount);
 
             ListView listView = FindViewById<ListView>(Resource.Id.listView);
             List<ChequeChargesDto> Items = new List<ChequeChargesDto>();
@@ -146,9 +145,9 @@ namespace MELROZO
 
             Intent intent = new Intent(this, typeof(StopChequeAcknowledgement));           
             intent.PutExtra("ctrlResult", ((OBChequeReqAck_Resp)(object)message).ToString());
-            intent.PutExtra("FromAccount", accountNumber);
+            intent.PutExtra(GetString(Resource.String.accNo), accountNumber);
             intent.PutExtra("FromCurrency", accountCurrency);
-            intent.PutExtra("ChequeNo", chequeNo);
+            intent.PutExtra(GetString(Resource.String.cheqNo), chequeNo);
             intent.PutExtra("rangeChequeNumberStart", rangeChequeNumberStart);
             intent.PutExtra("rangeChequeNumberEnd", rangeChequeNumberEnd);
             intent.PutExtra("transferRemark", transferRemark);

@@ -90,9 +90,8 @@ namespace MELROZO
         {
             var item = Data[position];
             var v = LayoutInflater.From(parent.Context).Inflate(Resource.Layout.ChannelSchedulingListItem, null);
-            // The same capEdit view is looked up both as a Button and as an ImageView, so the
-            // layout's element must satisfy both types.
-            var btnDetail = v.FindViewById<Button>(Resource.Id.capEdit);
+            // capEdit is the row's detail image (ImageView, as FillValues reads it).
+            var btnDetail = v.FindViewById<ImageView>(Resource.Id.capEdit);
             var btnHistory = v.FindViewById<Button>(Resource.Id.btnDelete);
             var btnT = v.FindViewById<ImageView>(Resource.Id.capEdit);
             var tag = v.FindViewById<TextView>(Resource.Id.TextViewListeningAmount);

@@ -11,8 +11,8 @@ using Java.Lang;
 namespace MELROZO
 {
 	/// <summary>
-	/// Lists credit card accounts. Each row is inflated from the shared credit-or-loan layout, and
-	/// no fields are bound.
+	/// Lists credit card accounts. Each row is inflated from the shared credit-or-loan layout and
+	/// shows the card's number, name and balance as the subsidiary screens formatted them.
 	/// </summary>
 	public class SubAccountCreditCardAdapter : BaseAdapter<AccountCreditCardDto> { 
 		private readonly List<AccountCreditCardDto> items;
@@ -56,6 +56,10 @@ namespace MELROZO
 			// available.
 			if (view == null)
 				view = context.LayoutInflater.Inflate(Resource.Layout.AccountDetailCreditOrLoanCardAdapter, null);
+
+			view.FindViewById<TextView>(Resource.Id.itemAccountName).Text = dto.cardNumber;
+			view.FindViewById<TextView>(Resource.Id.itemAccountNumber).Text = dto.accountName;
+			view.FindViewById<TextView>(Resource.Id.itemAvalBalance).Text = dto.availablebalance;
 
 			return view;
 		} 

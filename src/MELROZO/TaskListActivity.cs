@@ -17,19 +17,16 @@ namespace MELROZO
     [Activity(Label = "TaskListActivity",Theme = "@style/MyMaterialTheme")]
     public class TaskListActivity: BaseActivity
     {
-        // Positions in Corp_RabbitMQ.Permission.TaskPermission(): individual, group, monitoring.
-        const int task_ongoing = 0, task_approve = 1, task_complete = 2;
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            LinearLayout layoutBody = (LinearLayout)FindViewById<LinearLayout>(Resource.Id.BodyView);
+            View child = LayoutInflater.Inflate(Resource.Layout.Task, layoutBody, true);
 
             TextView Title = (TextView)FindViewById<TextView>(Resource.Id.TitleForActivity);
             Title.Text = Resources.GetString(Corp_RabbitMQ.MultiLanguage.taskform);
             TextView lineAfterTitle = (TextView)FindViewById<TextView>(Resource.Id.lineAfterTitle);
             lineAfterTitle.Visibility = ViewStates.Visible;
-
-            LinearLayout layoutBody = (LinearLayout)FindViewById<LinearLayout>(Resource.Id.BodyView);
-            View child = LayoutInflater.Inflate(Resource.Layout.Task, layoutBody, false);
 
             //หน้าปัจจุบันคือ Task
             NavigationView navigationView = (NavigationView)FindViewById<NavigationView>(Resource.Id.nav_view);
@@ -46,15 +43,15 @@ namespace MELROZO
 
             // A card with no permission is set to Gone, which removes it from the layout. Its
             // click handler is still attached but cannot be tapped.
-            if (!Permission[task_ongoing])
+            if (!Permission[Corp_RabbitMQ.Permission.task_ongoing])
             {
                 taskListOngoing.Visibility = ViewStates.Gone;
             }
-            if (!Permission[task_approve])
+            if (!Permission[Corp_RabbitMQ.Permission.task_approve])
             {
                 taskListNeedApproval.Visibility = ViewStates.Gone;
             }
-            if (!Permission[task_complete])
+            if (!Permission[Corp_RabbitMQ.Permission.task_complete])
             {
                 taskListCompleted.Visibility = ViewStates.Gone;
             }
@@ -82,14 +79,15 @@ namespace MELROZO
 
             Intent intent;
 
-            // Identifier 1 comes from the need-approval card yet opens GroupTaskList with Type
-            // "Complete", and identifier 2 comes from the completed card and opens
-            // TasksMonitoringActivity with no Type extra. Any other identifier starts nothing.
+            // The ongoing card opens GroupTaskList as the task-creation list (release), the
+            // need-approval card as the group's approval list, and identifier 2 comes from the
+            // completed card and opens TasksMonitoringActivity with no Type extra. Any other
+            // identifier starts nothing.
             switch (identifier)
             {
                 case 0:
                     intent = new Intent(this, typeof(GroupTaskListActivity));
-                    intent.PutExtra("Type", "Ongoing");
+                    intent.PutExtra("Type", "TASK_CREATION_LIST");
                     // The response object travels to the next screen as a JSON string under
                     // "Message", so the receiving activity has to deserialize it into the same
                     // type used in the request.
@@ -99,12 +97,12 @@ namespace MELROZO
                 case 1:
                     intent = new Intent(this, typeof(GroupTaskListActivity));
                     intent.PutExtra("Message", Newtonsoft.Json.JsonConvert.SerializeObject(message).ToString());
-                    intent.PutExtra("Type", "Complete");
+                    intent.PutExtra("Type", "OBWORKFLOW");
                     this.StartActivity(intent);
                     break;
                 case 2:
                     intent = new Intent(this, typeof(TasksMonitoringActivity));
-                    intent.PutExtra("Message", Newtonsoft.Json.JsonConvert.SerializeObject(message).ToString());
+                    intent.PutExtra("OBTaskListResponse", Newtonsoft.Json.JsonConvert.SerializeObject(message).ToString());
                     this.StartActivity(intent);
                     break;
             }

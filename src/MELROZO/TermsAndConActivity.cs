@@ -46,7 +46,7 @@ namespace MELROZO
 			FindViewById<LinearLayout> (Resource.Id.drawerLeftContent).Visibility = ViewStates.Gone;
 			
 			var tnsLayoutCondtion = Intent.GetBooleanExtra ("TncLayoutCondition", false);
-			var comeFrom = Intent.GetStringExtra ("comeFrom");
+			var comeFrom = Intent.GetStringExtra ("from");
 			var accessToken = CorporateInfo.accessToken;
 
 			// The "loginResponse" extra must be present and hold JSON; without it the parse or the
@@ -116,11 +116,11 @@ namespace MELROZO
 				CorporateInfo.companyName = resp.corporateInfoRequestDTO.corpName;
 
 			}
-			// Login time is stored as local "yyyy-MM-dd HH:mm"; the logout screen later reads this
+			// Login time is stored in MFormatter's format; the logout screen later reads this
 			// value to work out session length.
 			CorporateInfo.LoginTime = DisplayUtil.ConvertUTCToLocalTimeZone (DateTime.UtcNow
 				, "yyyy-MM-dd HH:mm:ss"
-				, "yyyy-MM-dd HH:mm");
+				, MFormatter.FORMAT_DATETIME);
 
 			// The token is stored from the UPDATETNC response, so the dashboard uses the token
 			// issued after acceptance.

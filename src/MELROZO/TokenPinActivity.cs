@@ -37,7 +37,7 @@ namespace MELROZO
             base.OnCreate(savedInstanceState);
 
             View contentView = LayoutInflater.Inflate(Resource.Layout.CorpToken, FindViewById<LinearLayout>(Resource.Id.ll_body),
-                                         false);
+                                         true);
 
             FindViewById<DrawerLayout>(Resource.Id.drawer_layout).SetDrawerLockMode(DrawerLayout.LockModeLockedClosed);
 
@@ -155,7 +155,8 @@ namespace MELROZO
             // Every identifier handled here is requested with OBLogin_Resp, so the cast holds for
             // all three replies.
             OBLogin_Resp corpLoginResp = (OBLogin_Resp)(object)message;
-
+            // A refused reply has had its dialog; it opens no next step.
+            if (corpLoginResp.fault != null) return;
 
             //========================  IDENTIFEER_CORP_LOGIN TERMS AND CONDITION ========================//
             if (identifier == identifier_CorpLogin)
@@ -165,7 +166,7 @@ namespace MELROZO
                 {
                     // Login time is stamped when the token login succeeds, before notifications
                     // are fetched.
-                    CorporateInfo.LoginTime = DisplayUtil.ConvertUTCToLocalTimeZone(DateTime.UtcNow, "dd/MM/yyyy HH:mm:ss", "MMM d, yyyy h:mm:ss tt");
+                    CorporateInfo.LoginTime = DisplayUtil.ConvertUTCToLocalTimeZone(DateTime.UtcNow, "dd/MM/yyyy HH:mm:ss", MFormatter.FORMAT_DATETIME);
                     ServiceHeader headerCorp = new ServiceHeader
                     {
                         serviceDest = "ob.fetch.user.notification",
@@ -184,7 +185,7 @@ namespace MELROZO
                 {
                     // The full login reply is passed on as its ToString() text, not as an object.
                     Intent next = new Intent(this, typeof(TermsAndConActivity));
-                    Intent put = next.PutExtra("corpLoginResp", corpLoginResp.ToString());
+                    Intent put = next.PutExtra("loginResponse", corpLoginResp.ToString());
                     StartActivity(next);
                     Finish();
                 }

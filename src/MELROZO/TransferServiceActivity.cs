@@ -38,7 +38,7 @@ namespace MELROZO
 			FindViewById<TextView> (Resource.Id.description).Text = GetString (Resource.String.var_colon) + GetString (Resource.String.transfer);
 			FindViewById <TextView>(Resource.Id.description).Visibility = ViewStates.Gone;
 			LinearLayout ln = FindViewById<LinearLayout> (Resource.Id.content_frame);
-			var inflatedView = LayoutInflater.Inflate(Resource.Layout.transfer, ln, false);
+			var inflatedView = LayoutInflater.Inflate(Resource.Layout.transfer, ln, true);
 			FindViewById<Android.Support.Design.Widget.NavigationView> (Resource.Id.navigationview).Menu.FindItem (Resource.Id.transfer).SetChecked (true);
 			CardView btnTransferCASA = FindViewById<Android.Support.V7.Widget.CardView> (Resource.Id.transferCASA);
 			CardView btnTransferLn = FindViewById<Android.Support.V7.Widget.CardView> (Resource.Id.transferLn);

@@ -1,6 +1,5 @@
 using Android.App;
 using Android.OS;
-using Android.Widget;
 
 namespace MELROZO
 {
@@ -8,14 +7,12 @@ namespace MELROZO
     /// The Nearby units screen (MainActivity's NearbyUnitsBtn): shows its layout.
     /// </summary>
     [Activity(Label = "", Theme = "@style/MyMaterialTheme")]
-    public class ZAdvanceSettings : BaseActivity
+    public class ZAdvanceSettings : Activity
     {
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-
-            LinearLayout container = FindViewById<LinearLayout>(Resource.Id.fragmentContainer);
-            LayoutInflater.Inflate(Resource.Layout.ZAdvanceSettings, container, true);
+            SetContentView(Resource.Layout.ZAdvanceSettings);
         }
     }
 }

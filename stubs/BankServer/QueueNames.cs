@@ -47,7 +47,7 @@ namespace BankServer
 
         /// <summary>The values of the app's string resources (Resources/values/strings.xml, which the
         /// app's build copies beside its assembly) that have these names.</summary>
-        static IEnumerable<string> AppStrings(params string[] names)
+        internal static IEnumerable<string> AppStrings(params string[] names)
         {
             string appDir = Path.GetDirectoryName(typeof(MELROZO.Constants).Assembly.Location);
             string path = Path.Combine(appDir ?? AppContext.BaseDirectory, "Resources", "values", "strings.xml");

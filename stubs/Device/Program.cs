@@ -8,7 +8,7 @@ using AndroidHost;
 static class Program
 {
     const string Help = @"commands:
-  tap <id>              tap a view (button, image, checkbox…)
+  tap <id>              tap a view (button, image, checkbox…); tap <list>/<n>/<id> taps one in row n
   type <id> <text>      type text into a field (replaces its text)
   pick <id> <n>         pick item n: spinner item, list row, tab, page
   scroll <id>           scroll a list to its end

@@ -20,6 +20,9 @@ namespace MELROZO.Tests
         {
             Phone.Boot(typeof(Start).Assembly);
             CastHelpers.CertificatePaths.ReplyTimeout = 20000;
+            // A fresh phone is a fresh app process: no session left from an earlier test.
+            CorporateInfo.ClearAllData();
+            CastHelpers.CertificatePaths.permission_Detail = null;
             Server = BankServer.Server.Start(Path.Combine(AppContext.BaseDirectory, "bank.json"));
         }
 
@@ -34,6 +37,31 @@ namespace MELROZO.Tests
             Phone.Launch();
             Assert.True(Phone.WaitFor(() => Phone.Top is MainActivity, 8000), "the main screen did not open");
             Phone.Idle(200);
+        }
+
+        /// <summary>
+        /// Logs the bank.json user in through the app (main screen → Personal → LoginActivity →
+        /// LoginPasswordActivity's corporate password, which sets the session), then opens the
+        /// dashboard by name, as the device's `start DashBoardActivityNew` does (the token-PIN step's
+        /// last reply reads hidden data and ends in the app's failure dialog).
+        /// </summary>
+        protected DashBoardActivityNew LoginToDashboard(string userName = "NIMALJAYASURIYA")
+        {
+            var user = Bank.Data.Users.Find(u => u.UserName == userName);
+            LaunchToMain();
+            User.Tap("personalBtn");
+            WaitForScreen<LoginActivity>();
+            User.Type("companyCodeTxtBox", user.CompanyCode);
+            User.Type("userNameTxtBox", user.UserName);
+            User.Type("passwordTxtBox", user.Password);
+            User.Tap("okBtn");
+            WaitForScreen<LoginPasswordActivity>();
+            User.Type("et_corp_password", user.CorporatePassword);
+            User.Tap("btn_corp_pass_submit");
+            Assert.True(Phone.WaitFor(() => Phone.Top is TokenPinActivity), "the corporate password was not taken\n" + User.Screen());
+            Assert.Equal(user.Id, CorporateInfo.userID);
+            User.Start("DashBoardActivityNew");
+            return WaitForScreen<DashBoardActivityNew>();
         }
 
         protected static T WaitForScreen<T>(int ms = 15000) where T : Android.App.Activity

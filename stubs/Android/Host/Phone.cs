@@ -189,6 +189,7 @@ namespace AndroidHost
             activity.Attach(intent, from as Activity, requestCode);
             if (top != null && !top.IsFinishing) top.Pause();
             lock (gate) Stack.Add(activity);
+            Exited = false; // a ClearTask launch empties the stack first: the app goes on with this screen
             activity.Create();
             if (top != null && Stack.Contains(top))
             {

@@ -48,7 +48,22 @@ namespace AndroidHost
 
         static void Do(Action action) { Phone.Post(action); Phone.RunPending(); }
 
-        public static void Tap(string idName) { var v = Need(idName); Do(() => v.PerformClick()); }
+        /// <summary>Taps a view; "list/n/id" taps the view with that id inside row n of a list.</summary>
+        public static void Tap(string idName)
+        {
+            var path = idName.Split('/');
+            var v = path.Length == 3 ? InRow(path[0], int.Parse(path[1]), path[2]) : Need(idName);
+            Do(() => v.PerformClick());
+        }
+
+        /// <summary>The view with this id name inside row n of a list, as the list's adapter renders that row.</summary>
+        static View InRow(string listId, int n, string idName)
+        {
+            var list = (AbsListView)Need(listId);
+            var row = list.Adapter.GetView(n, null, list);
+            return row.FindViewById(IdOf(idName) ?? throw new ArgumentException("no Resource.Id." + idName))
+                ?? throw new InvalidOperationException("no view " + idName + " in row " + n + " of " + listId);
+        }
 
         public static void Type(string idName, string text) { var v = (TextView)Need(idName); Do(() => v.Text = text); }
 

@@ -392,11 +392,21 @@ namespace Android.Widget
     {
         protected AbsSpinner(Context context) : base(context) { }
         protected AbsSpinner(Context context, IAttributeSet attrs) : base(context, attrs) { }
+        bool reportPending;
+
         protected override void AdapterChanged()
         {
-            // Android selects the first item once a spinner gets an adapter and reports it.
-            if (Count > 0) Post(() => { if (SelectedItemPosition < 0 || SelectedItemPosition >= Count) SetSelection(0); });
-            else SelectQuietly(InvalidPosition);
+            // Android selects the first item at once when a spinner gets an adapter, and reports it
+            // after the next layout unless the app has selected an item itself by then.
+            SelectQuietly(Count > 0 ? 0 : InvalidPosition);
+            reportPending = Count > 0;
+            if (reportPending) Post(() => { if (reportPending && SelectedItemPosition >= 0 && SelectedItemPosition < Count) SetSelection(SelectedItemPosition); });
+        }
+
+        public override void SetSelection(int position)
+        {
+            reportPending = false;
+            base.SetSelection(position);
         }
     }
 

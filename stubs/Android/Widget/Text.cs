@@ -171,7 +171,8 @@ namespace Android.Widget
         public void SetButtonDrawable(int resId) { }
         protected internal override void ApplyXmlAttribute(string name, string value)
         {
-            if (name == "checked") isChecked = value == "true"; else base.ApplyXmlAttribute(name, value);
+            // A radio button checked in the layout is its group's checked button, as Android's RadioGroup.addView makes it.
+            if (name == "checked") { isChecked = value == "true"; if (isChecked) (Parent as RadioGroup)?.ChildChecked(this, true); } else base.ApplyXmlAttribute(name, value);
         }
 
         public class CheckedChangeEventArgs : EventArgs

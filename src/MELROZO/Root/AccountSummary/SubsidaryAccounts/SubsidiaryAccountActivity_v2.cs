@@ -660,7 +660,7 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                 corporateInfo = CorporateInfo.jsonCorporateInfo,
                 accountSummaryForType = CommonData.ACCOUNTSummaryForMainATM
         };
-            // Identifier 6 opens CurrentAccountMiniStatement with accountSelected under "Key".
+            // Identifier 6 opens CurrentAccountMiniStatement with accountSelected under "aTypes".
             MNetworkRequest<OBAccountSummaryHistory_Resp>(serviceRequest, 6, true);
         }
 
@@ -841,20 +841,20 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     OBAccountSummaryDetail_Resp dataResponse4 = (OBAccountSummaryDetail_Resp)(object)message;
                     dataResponse4.Tempdata1 = type;
                     // The account number comes from the request header, not from the reply. It is
-                    // passed under "arrflist".
+                    // passed under "accountNumber".
                     string acc_no = headerInfo.accountNumber;
-                    intent.PutExtra("arrflist", acc_no);
+                    intent.PutExtra("accountNumber", acc_no);
                     // groupBalance is passed to FixedDepositGroup as separate JSON under
-                    // "grpBalance", next to the full reply.
+                    // "AccountBalance", next to the full reply.
                     var temp = Newtonsoft.Json.JsonConvert.SerializeObject(dataResponse4.groupBalance);
-                    intent.PutExtra("grpBalance", temp);
+                    intent.PutExtra("AccountBalance", temp);
                     intent.PutExtra("message", dataResponse4.ToString());
                     break;
 
                 case 6:
                     intent = new Intent(this, typeof(CurrentAccountMiniStatementActivity));
                     OBAccountSummaryHistory_Resp dataResponse6 = (OBAccountSummaryHistory_Resp)(object)message;
-                    var temp2 = intent.PutExtra("Key", accountSelected);
+                    var temp2 = intent.PutExtra("aTypes", accountSelected);
                     var intent6=intent.PutExtra("message", dataResponse6.ToString());
 
                     break;

@@ -1,0 +1,17 @@
+using Android.App;
+
+namespace MELROZO
+{
+    /// <summary>
+    /// Step three of an own-account transfer: the bank's acknowledgement. Its Java name has three
+    /// parts, as AccountTransferStepThree reads the third part of LocalClassName.
+    /// </summary>
+    [Activity(Label = "", Theme = "@style/MyMaterialTheme", Name = "melrozo.transfer.OwnAccountTransferStepThreeActivity")]
+    public class OwnAccountTransferStepThreeActivity : AccountTransferStepThree
+    {
+        protected override string getHeaderText()
+        {
+            return GetString(Resource.String.own_account_transfer_step3_header);
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using System.Collections.Generic;
+using AndroidHost;
+using CastHelpers;
+using Corp_RabbitMQ;
+using Xunit;
+
+namespace MELROZO.Tests
+{
+    /// <summary>
+    /// J15 subsidiary accounts, J20 loan repayment, J21 credit card payment. Loan repayment's step one
+    /// can't open (the accounts reply reads hidden data), so its validate request is sent as step
+    /// one builds it, and the rest runs through the app's screens.
+    /// </summary>
+    public class SubsidiaryAndLoanTests : AppRun
+    {
+        const string Savings = "100200300401", Loan = "400500600701";
+
+        /// <summary>LoanRepaymentStepOneActivity's Next request.</summary>
+        static OBLoanRepaymentValidate_Resp Validate(string amount, string from = Savings)
+        {
+            return RpcHelper.SendAndReceive<OBLoanRepaymentValidate_Resp>(new ServiceHeader
+            {
+                serviceDest = "OBLoanRepaymentCorporateValidate",
+                qname = "OBLoanRepaymentValidate",
+                userId = CorporateInfo.userID,
+                userName = CorporateInfo.userName,
+                fromAccountNumber = from,
+                toAccountNumber = Loan,
+                transferCurrencyType = "LKR",
+                transferAmount = amount,
+                transactionDate = "2026 12 14",
+            });
+        }
+
+        /// <summary>Opens step two with the extras step one passes.</summary>
+        static void StepTwo(OBLoanRepaymentValidate_Resp validated, string amount)
+        {
+            User.Start("LoanRepaymentStepTwoActivity", new Dictionary<string, string>
+            {
+                ["debitAccount"] = "LKR 100 200 30 04 01", ["creditAccount"] = "LKR 400 500 60 07 01",
+                ["transferAmount"] = amount, ["transactionDate"] = "2026 12 14",
+                ["loanRepaymentStepTwoDataGSON"] = validated.ToString(),
+            });
+            WaitForScreen<LoanRepaymentStepTwoActivity>();
+        }
+
+        [Fact]
+        public void LoanRepaymentIsConfirmedWithTheBanksOtp()
+        {
+            LoginToDashboard();
+            var (_, from) = Bank.FindAccount(Savings);
+            var (_, loan) = Bank.FindAccount(Loan);
+            decimal balance = from.Balance, owed = loan.Outstanding;
+
+            var validated = Validate("150,000.00");
+            Assert.Null(validated.fault);
+            StepTwo(validated, "150,000.00");
+            Assert.Equal("250.00", Text("chargesText"));
+            Assert.Equal("Amount: 150,000.00", Text("debitText"));
+
+            User.Type("otpText", Bank.Repayments[CorporateInfo.userID].Otp);
+            User.Tap("proceedButton");
+            WaitForScreen<LoanRepaymentAcknowledgementActivity>();
+            Assert.Equal("SUCCESS", Text("serviceText"));
+            Assert.Equal(from.Transactions[^1].Reference, Text("referenceNumber"));
+            Assert.Equal("LKR  150,000.00", Text("debitText"));
+            Assert.Equal(balance - 150250m, from.Balance);
+            Assert.Equal(owed - 150000m, loan.Outstanding);
+        }
+
+        [Fact]
+        public void TheBankRefusesMoreThanTheOutstandingAndAWrongOtp()
+        {
+            LoginToDashboard();
+            var (_, loan) = Bank.FindAccount(Loan);
+            Assert.Equal("The amount is more than the loan's outstanding balance of LKR 3,200,000.00.", Validate("3,200,000.01").fault.message);
+
+            StepTwo(Validate("1,000.00"), "1,000.00");
+            User.Type("otpText", "000000" == Bank.Repayments[CorporateInfo.userID].Otp ? "111111" : "000000");
+            User.Tap("proceedButton");
+            Assert.Equal("The OTP is wrong.", WaitForDialog());
+            Assert.IsType<LoanRepaymentStepTwoActivity>(Phone.Top);
+            Assert.Equal(3200000m, loan.Outstanding);
+        }
+    }
+}
