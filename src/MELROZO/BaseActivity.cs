@@ -559,12 +559,12 @@ namespace MELROZO
 			{
 				if (responseData.fault != null)
 				{
-					// A true result means the fault was handled. The response still counts as
-					// valid, so RequestSuccess runs after the dialog.
+					// A true result means the fault was handled: the dialog shows its message and
+					// the reply goes no further (RequestSuccess does not run).
 					if (GetFaultResponse(responseData, currentIdentifier))
 					{
 						DialogUtil.ActionDialog(this, null, responseData.fault.message);
-						return true;
+						return false;
 					}
 				}
 				else if (responseData.obHeader != null)

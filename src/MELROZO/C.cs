@@ -15,9 +15,10 @@ namespace MELROZO
         /// <summary>The frequency type of a recurring transfer bounded by a number of occurrences.</summary>
         public static string KEY_RADIO_FUTURE_SELECT = "FUTURE_OCCURRENCE";
 
-        // Keys of the recurring option and payment cycle spinners (SystemStaticDataUtil).
-        public static string KEY_FOREVER = OptiuonValue.IsOneTimePayment;
-        public static string KEY_UNTIL = OptiuonValue.FrequencyMode;
+        // Keys of the recurring option and payment cycle spinners (SystemStaticDataUtil): "On Demand"
+        // repeats with no end; "Repeat Frequency", the first option, repeats a number of times.
+        public static string KEY_FOREVER = OptiuonValue.FrequencyMode;
+        public static string KEY_UNTIL = OptiuonValue.IsOneTimePayment;
         public static string KEY_DAY = OptiuonValue.OpRegularPay;
 
         public static string DateFormat_serverTime = "yyyy/MM/dd";

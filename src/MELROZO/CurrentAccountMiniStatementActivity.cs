@@ -27,7 +27,7 @@ namespace MELROZO
 		{
 			base.OnCreate(savedInstanceState);
 
-			View contentView = LayoutInflater.Inflate(Resource.Layout.FragmentAccountMenu, FindViewById<LinearLayout>(Resource.Id.content_frame), false);
+			View contentView = LayoutInflater.Inflate(Resource.Layout.FragmentAccountMenu, FindViewById<LinearLayout>(Resource.Id.content_frame), true);
 
 			FindViewById<NavigationView>(Resource.Id.nav_view).Menu.FindItem(Resource.Id.menu_accounts).SetChecked(true);
 

@@ -20,14 +20,12 @@ namespace MELROZO
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            // The inflated view is never attached or used; the screen relies on the layout already
-            // set up by the base activity.
-            var view = LayoutInflater.Inflate(Resource.Layout.main, FindViewById<LinearLayout>(Resource.Id.ContentFrame), false);
+            var view = LayoutInflater.Inflate(Resource.Layout.main, FindViewById<LinearLayout>(Resource.Id.ContentFrame), true);
             FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nvView).Menu.FindItem(Resource.Id.page_savingconcept).SetChecked(true);
             FindViewById<TextView>(Resource.Id.txtview_header).Text = GetString(Resource.String.accountstatement_header1);
 
 
-            string jsonAccountSummary = Intent.GetStringExtra("accountSummaryDetail");
+            string jsonAccountSummary = Intent.GetStringExtra(Constants.JSON_RESPONSE_DATA);
            string accountNumber = Intent.GetStringExtra("accountNumber");
             string jsonBalance = Intent.GetStringExtra("AccountBalance");
 

@@ -15,7 +15,7 @@ namespace MELROZO
         {
             base.OnCreate(savedInstanceState);
 
-            var view = LayoutInflater.Inflate(Resource.Layout.fixeddepositgroupdetails, FindViewById<LinearLayout>(Resource.Id.ContentFrame), false);
+            var view = LayoutInflater.Inflate(Resource.Layout.fixeddepositgroupdetails, FindViewById<LinearLayout>(Resource.Id.ContentFrame), true);
             FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nvView).Menu.FindItem(Resource.Id.page_savingconcept).SetChecked(true);
             FindViewById<TextView>(Resource.Id.txtview_header).Text = "ACCOUNT DETAILS";
 

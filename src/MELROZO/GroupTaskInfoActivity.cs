@@ -70,6 +70,10 @@ namespace MELROZO
             string TempItem1Data = taskHistoryResp.Tempdata1.ToString();
 
             TextView actionTextView = FindViewById<TextView>(Resource.Id.actionTextView);
+            // The title opens the task's detail screen (identifier 4) and the action text its
+            // history screen (identifier 5), from the back end's task detail and history.
+            titleTextView.Click += delegate { MNetworkRequest<OBTaskDetail_Resp>(new ServiceHeader() { serviceDest = Constants._SVC_OB_INQUIRY_TASK_HISTORY, qname = Constants.DefaultQname, taskAppId = taskHistoryResp.Tempdata2 }, 4, false); };
+            actionTextView.Click += delegate { MNetworkRequest<OBTaskDetail_Resp>(new ServiceHeader() { serviceDest = Constants._SVC_OB_INQUIRY_TASK_HISTORY, qname = Constants.DefaultQname, piid = taskHistoryResp.Tempdata3 }, 5, false); };
             TabLayout tabLayout = FindViewById<TabLayout>(Resource.Id.tabLayout);
 
             adapter = new MyViewPagerAdapter(SupportFragmentManager);
@@ -223,8 +227,8 @@ namespace MELROZO
 
         /// <summary>
         /// This routes each server reply by the identifier given with its request: 0 is release, 1
-        /// is the refreshed group task list, 6 is proceed, and 7 is history. No request in this
-        /// class uses 4 or 5, and 2 and 3 are ignored.
+        /// is the refreshed group task list, 4 is task detail, 5 is task history, 6 is proceed,
+        /// and 7 is history. 2 and 3 are ignored.
         /// </summary>
         public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
         {
@@ -274,14 +278,14 @@ namespace MELROZO
                 case 4: //to task detail activity
                     var taskDetailIntent = new Intent(this, Type.GetTypeFromHandle(TaskDetailActivityHandle.GetTypeHandleOfTaskDetailActivity()));
                     ((OBTaskDetail_Resp)(object)message).Tempdata1 = headerInfo.taskAppId;
-                    taskDetailIntent.PutExtra("taskDetailData", ((OBTaskDetail_Resp)(object)message).ToString());
-                    taskDetailIntent.PutExtra("pageDetail", "TASK_HISTORY_APP_DETAIL");
+                    taskDetailIntent.PutExtra(Constants.JsonResp, ((OBTaskDetail_Resp)(object)message).ToString());
+                    taskDetailIntent.PutExtra(Constants.Title, "TASK_HISTORY_APP_DETAIL");
                     StartActivity(taskDetailIntent);
                     break;
                 case 5: //to task history activity
                     var taskHistoryIntent = new Intent(this, Type.GetTypeFromHandle(TaskHistoryHandle.GetTypeHandleOfTaskHistory()));
                     ((OBTaskDetail_Resp)(object)message).Tempdata1 = headerInfo.piid;
-                    taskHistoryIntent.PutExtra("taskDetailData", ((OBTaskDetail_Resp)(object)message).ToString());
+                    taskHistoryIntent.PutExtra(Const.BUNDLE_KEY_DATA, ((OBTaskDetail_Resp)(object)message).ToString());
                     StartActivity(taskHistoryIntent);
                     break;
                 case 6:

@@ -18,10 +18,6 @@ namespace MELROZO
 	public class LoanAccountsDetailsActivity : BaseActivity
 	{
 		const string JSONRespString = "message";
-		/// <summary>
-		/// This view is inflated but never attached; the detail fields are found in the base
-		/// activity's layout.
-		/// </summary>
 		protected override void OnCreate (Bundle savedInstanceState)
 		{
 
@@ -29,7 +25,7 @@ namespace MELROZO
 
 			View view;
 
-			view = LayoutInflater.Inflate (Resource.Layout.activity_loanaccountsdetails, FindViewById<LinearLayout>(Resource.Id.llayoutactlayout), false);
+			view = LayoutInflater.Inflate (Resource.Layout.activity_loanaccountsdetails, FindViewById<LinearLayout>(Resource.Id.llayoutactlayout), true);
 
 			var navigationView = FindViewById<Android.Support.Design.Widget.NavigationView> (Resource.Id.nav_view);
 

@@ -33,22 +33,20 @@ namespace MELROZO
         {
             base.OnCreate(savedInstanceState);
 
-            // The inflated view is never attached; the screen uses the layout the base activity
-            // already provides.
-            var view = LayoutInflater.Inflate(Resource.Layout.investmenthistory, FindViewById<LinearLayout>(Resource.Id.ContentFrame), false);
+            var view = LayoutInflater.Inflate(Resource.Layout.investmenthistory, FindViewById<LinearLayout>(Resource.Id.ContentFrame), true);
             FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nvView).Menu.FindItem(Resource.Id.page_savingconcept).SetChecked(true);
             FindViewById<TextView>(Resource.Id.txtview_header).Text = GetString(Resource.String.transaction_history);
 
             FindViewById<TextView>(Resource.Id.textView_transactionCurrency).Text = GetString(Resource.String.bafi_transactionCurrency);
 
             List<LoanRepaymentHistoryDto> ItemsList = new List<LoanRepaymentHistoryDto>();
-            string jsonAccountSummary = Intent.GetStringExtra("accountSummaryHistory");
+            string jsonAccountSummary = Intent.GetStringExtra(Constants.MSG_RESP);
 
-            accountSummaryFor = Intent.GetStringExtra("accountSummaryForType");
-            accountNumber = Intent.GetStringExtra("accountNumber");
+            accountSummaryFor = Intent.GetStringExtra(Constants.ACCOUNT_SUMMARY_FOR_TYPE);
+            accountNumber = Intent.GetStringExtra(Constants.ACCOUNT_NUMBER);
 
-            // The extra is not null-checked; an absent "accountSummaryHistory" extra makes this
-            // screen fail on open.
+            // The extra is not null-checked; an absent summary extra makes this screen fail on
+            // open.
             OBAccountSummaryHistory_Resp response = JsonConvert.DeserializeObject<OBAccountSummaryHistory_Resp>(jsonAccountSummary);
 
             //SETUP ADAPTER

@@ -26,9 +26,7 @@ namespace MELROZO
             base.OnCreate(savedInstanceState);
 
             var mainLinearLayout = FindViewById<LinearLayout>(Resource.Id.container_frame);
-            // Inflated with attachToRoot false and never added, so nothing from this layout is
-            // displayed yet.
-            var containerView = this.LayoutInflater.Inflate(Resource.Layout.view_container_my_task_list, mainLinearLayout, false);
+            var containerView = this.LayoutInflater.Inflate(Resource.Layout.view_container_my_task_list, mainLinearLayout, true);
         }
     }
 }

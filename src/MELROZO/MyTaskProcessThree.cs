@@ -186,7 +186,7 @@ namespace MELROZO
             {
                 case 0:
                     Intent returnIntent0 = new Intent(this, typeof(GroupTaskListActivity));
-                    Intent putextra0 = returnIntent0.PutExtra("", "");
+                    Intent putextra0 = returnIntent0.PutExtra("Type", "OBWORKFLOW");
                     // The task list reply goes on as its ToString() text under "Message".
                     Intent putretintent0 = returnIntent0.PutExtra("Message", (message as OBGroupTask_Resp).ToString());
 

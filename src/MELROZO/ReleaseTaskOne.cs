@@ -26,7 +26,7 @@ namespace MELROZO
             base.OnCreate(savedInstanceState);
 
             LinearLayout llMainContent = FindViewById<LinearLayout>(Resource.Id.llMainContent);
-            View childView = LayoutInflater.Inflate(Resource.Layout.layout_BaseData, llMainContent, false);
+            View childView = LayoutInflater.Inflate(Resource.Layout.layout_BaseData, llMainContent, true);
 
             TextView txtTitle = FindViewById<TextView>(Resource.Id.txtTitle);
             // The keyboard stays hidden on entry until the user taps the memo field.

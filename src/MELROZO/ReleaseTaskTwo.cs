@@ -41,7 +41,7 @@ namespace MELROZO
             // Create your application here
             #region Set Layout
             var contentFrame = FindViewById<LinearLayout>(Resource.Id.content_frame);
-            var activityView = LayoutInflater.Inflate(Resource.Layout.ReleaseTaskTwo, contentFrame, false);
+            var activityView = LayoutInflater.Inflate(Resource.Layout.ReleaseTaskTwo, contentFrame, true);
 
             // Task 任务管理
             FindViewById<TextView>(Resource.Id.header_text).Text = Constants.TXT_36481;

@@ -30,6 +30,8 @@ namespace MELROZO
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            var mainLinearLayout = FindViewById<LinearLayout>(Resource.Id.container_frame);
+            var containerView = this.LayoutInflater.Inflate(Resource.Layout.view_container_list, mainLinearLayout, true);
 
             // 공통 >> 제목
             TextView pageTitle = FindViewById<TextView>(Resource.Id.page_title);
@@ -38,8 +40,6 @@ namespace MELROZO
             // 공통 >> 뒤로 가기 버튼.
             FindViewById<TextView>(Resource.Id.click_menu).Visibility = ViewStates.Invisible;
 
-            var mainLinearLayout = FindViewById<LinearLayout>(Resource.Id.container_frame);
-            var containerView = this.LayoutInflater.Inflate(Resource.Layout.view_container_list, mainLinearLayout, false);
             var imageViewMenu4Check = this.FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nav_view_menu);
             var MMMMM = imageViewMenu4Check.Menu.FindItem(Resource.Id.perform_action_4).SetChecked(true);
 

@@ -48,7 +48,7 @@ namespace MELROZO
 
             languageType = Intent.GetStringExtra("lType");
 
-            accessType = Intent.GetStringExtra("accessType");
+            accessType = Intent.GetStringExtra("applicationNo");
 
             accessCode = Intent.GetStringExtra("accessCode");
 
@@ -179,7 +179,7 @@ namespace MELROZO
                 Intent intent = new Intent(this, typeof(MyTaskProcess));
                 var intent1 = intent.PutExtra("Message", JsonConvert.SerializeObject(mainResp));
                 var IsReroute = intent.PutExtra("lType", languageType);
-                var typeOfUser = intent.PutExtra("type_of_reroute", accessType);
+                var typeOfUser = intent.PutExtra("taskAppId", accessType);
                 StartActivity(intent);
             };
 
@@ -219,7 +219,7 @@ namespace MELROZO
                     Intent rerouteUsers = intent.PutExtra("data", ((OBTaskRerouteUserList_Resp)(object)message).ToString());
                     Intent jsonMessage = intent.PutExtra("Message", JsonConvert.SerializeObject(mainResp));
                     Intent language_Type = intent.PutExtra("lType", languageType);
-                    Intent type_Of_Reroute = intent.PutExtra("type_of_reroute", accessType);
+                    Intent type_Of_Reroute = intent.PutExtra("taskAppId", accessType);
 
                     StartActivity(intent);
 

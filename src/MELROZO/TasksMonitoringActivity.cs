@@ -59,12 +59,10 @@ namespace MELROZO
         {
             base.OnCreate(savedInstanceState);
 
+            LinearLayout mainContainer = FindViewById<LinearLayout>(Resource.Id.containerLayout);
+            View child = LayoutInflater.Inflate(Resource.Layout.task_monitoring_activity, mainContainer, true);
             FindViewById<TextView>(Resource.Id.toolbar_title).Text = WindowCloseOnTouchOutside.NewTranslatedString("TASK_MONITORING_TITLE");
             FindViewById<TextView>(Resource.Id.version_code).Visibility = Android.Views.ViewStates.Gone;
-
-            LinearLayout mainContainer = FindViewById<LinearLayout>(Resource.Id.containerLayout);
-            
-            View child = LayoutInflater.Inflate(Resource.Layout.task_monitoring_activity, mainContainer, true);
 
             Window.SetSoftInputMode(SoftInput.StateHidden);
             IMenu item = FindViewById<NavigationView>(Resource.Id.left_navigation_view).Menu;
@@ -157,7 +155,7 @@ namespace MELROZO
                         startIndex = 0,
                         maxPerPage = KEYS.RECORDS_PERPAGE
                     };
-                    MNetworkRequest<OBGroupTask_Resp>(serviceHeader, Resource.String.SHOWLOADER, true);
+                    MNetworkRequest<OBGroupTask_Resp>(serviceHeader, WindowCloseOnTouchOutside.SERVICE_TASK_SUBCATEGORY, true);
                 }
                 else
                 {
@@ -227,7 +225,7 @@ namespace MELROZO
                     startIndex = curruntIndex,
                     maxPerPage = KEYS.RECORDS_PERPAGE
                 };
-                MNetworkRequest<OBGroupTask_Resp>(serviceHeader, Resource.String.SHOWLOADER, true);
+                MNetworkRequest<OBGroupTask_Resp>(serviceHeader, WindowCloseOnTouchOutside.SERVICE_TASK, true);
             };
         }
 
@@ -286,9 +284,9 @@ namespace MELROZO
                     // Any other identifier is treated as the task detail reply. The row fields
                     // saved on item click are passed on to the detail screen.
                     Intent intent = new Intent(this, typeof(MELROZO.TaskMonitoringDetails));
-                    Intent i = intent.PutExtra("OBTaskDetailResponse", PIID);
+                    Intent i = intent.PutExtra("piid", PIID);
                     Intent i1 = intent.PutExtra("applicationNo", applicationNo);
-                    Intent i2 = intent.PutExtra("jsonObgrouptask_Resp", message.ToString());
+                    Intent i2 = intent.PutExtra("Message", message.ToString());
                     Intent i3 = intent.PutExtra("category", category);
                     Intent i4 = intent.PutExtra("subcategory", subCategory);
                     // selectedSpinnerPostion holds the tapped list row position set in ItemClick,
@@ -329,7 +327,7 @@ namespace MELROZO
                             startIndex = 0,
                             maxPerPage = KEYS.RECORDS_PERPAGE
                         };
-                        MNetworkRequest<OBGroupTask_Resp>(serviceHeader, Resource.String.SHOWLOADER, false);
+                        MNetworkRequest<OBGroupTask_Resp>(serviceHeader, WindowCloseOnTouchOutside.SERVICE_TASK, false);
                     }
                 }
             }
@@ -469,7 +467,7 @@ namespace MELROZO
                         // load-more success branch or in RequestOnFailure, so scrolling can fire
                         // again afterwards.
                         isLoadMore = true;
-                        MNetworkRequest<OBGroupTask_Resp>(serviceHeader, Resource.String.SHOWLOADER, false);
+                        MNetworkRequest<OBGroupTask_Resp>(serviceHeader, WindowCloseOnTouchOutside.SERVICE_LOAD_MORE_TASK, false);
                     }
                 }
 

@@ -12,6 +12,7 @@ static class Program
   type <id> <text>      type text into a field (replaces its text)
   pick <id> <n>         pick item n: spinner item, list row, tab, page
   scroll <id>           scroll a list to its end
+  taprow <list> <n> <id>  tap a view (a button) on row n of a list
   menu <title>          choose a drawer / options menu item
   dialog <button>       press a button of the open dialog
   answer <value>        answer the open picker dialog (a date: yyyy-MM-dd)
@@ -53,6 +54,7 @@ static class Program
                     case "type": User.Type(a1, rest ?? ""); break;
                     case "pick": User.Pick(a1, int.Parse(rest)); break;
                     case "scroll": User.Scroll(a1); break;
+                    case "taprow": var r = rest.Split(' ', 2); User.TapInRow(a1, int.Parse(r[0]), r[1].Trim()); break;
                     case "menu": User.Menu(line.Substring(5).Trim()); break;
                     case "dialog": User.Dialog(line.Substring(7).Trim()); break;
                     case "answer": User.Answer(a1); break;

@@ -115,7 +115,7 @@ namespace MELROZO.Tests
             Assert.Equal("Please enter the cheque number.", WaitForDialog());
             Phone.Idle(500);
             Assert.IsType<ChequeStatusInquiryOne>(Phone.Top);
-            Assert.Empty(Bank.Data.Cheques.Books[0].Cheques.Where(c => c.Status == "STOPPED"));
+            Assert.DoesNotContain(Bank.Data.Cheques.Books[0].Cheques, c => c.Status == "STOPPED");
         }
 
         [Fact]

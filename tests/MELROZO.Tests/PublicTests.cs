@@ -31,6 +31,7 @@ namespace MELROZO.Tests
             User.Tap("currenceConverterBtn");
             WaitForScreen<ExchangeRateActivity>();
 
+            Assert.True(User.Find("exRateRecyclerView2").IsShown);
             var rates = Bank.Data.Forex;
             Assert.Equal(rates.Select(r => r.Currency), Rows("exRateRecyclerView1"));
             Assert.Equal(rates.Select(r => string.Join(" | ", r.BuyingTT, r.SellingTT, r.BuyingNotes, r.SellingNotes, r.BuyingDD)),
@@ -64,7 +65,9 @@ namespace MELROZO.Tests
             User.Pick("spinner1", 1);
             var atms = Bank.Data.Locations.Where(l => l.Type == "ATM" && l.Country == "Sri Lanka").ToList();
             var states = atms.Select(l => l.State).Distinct().OrderBy(s => s).ToArray();
-            Assert.True(Phone.WaitFor(() => Items("spinner2").SequenceEqual(states)), string.Join(",", Items("spinner2")));
+            var first = atms.Where(l => l.State == states[0]).Select(l => l.Name);
+            Assert.True(Phone.WaitFor(() => Items("spinner3").SequenceEqual(first)), string.Join(",", Items("spinner3")));
+            Assert.Equal(states, Items("spinner2"));
 
             User.Pick("spinner2", System.Array.IndexOf(states, "Western"));
             var western = atms.Where(l => l.State == "Western").ToList();

@@ -1,15 +1,171 @@
+using System;
 using System.Linq;
 using AndroidHost;
 using Xunit;
 
 namespace MELROZO.Tests
 {
+    /// <summary>Log in (J5), forgot password (J6), log out (J8), dashboard and drawer (J7), settings (J9).</summary>
     public class SessionTests : AppRun
     {
-        [Fact]
-        public void LoginToDashboardOpensTheDashboard()
+        BankServer.User Nimal => Bank.Data.Users.Find(u => u.UserName == "NIMALJAYASURIYA");
+        BankServer.User Sunethra => Bank.Data.Users.Find(u => u.UserName == "SUNETHRAPERERA");
+
+        void TypeLogin(string company, string user, string password)
         {
-            LoginToDashboard();
+            User.Type("companyCodeTxtBox", company);
+            User.Type("userNameTxtBox", user);
+            User.Type("passwordTxtBox", password);
+            User.Tap("okBtn");
+        }
+
+        LoginActivity OpenLogin()
+        {
+            LaunchToMain();
+            User.Tap("personalBtn");
+            return WaitForScreen<LoginActivity>();
+        }
+
+        void TypeAndTap(string field, string text, string button) { User.Type(field, text); User.Tap(button); }
+
+        /// <summary>Presses the top dialog's button and waits for the dialog to go.</summary>
+        void Press(string button = "OK")
+        {
+            int n = Phone.Dialogs.Count;
+            User.Dialog(button);
+            Phone.WaitFor(() => Phone.Dialogs.Count < n);
+        }
+
+        /// <summary>The token PIN's reply: the app then fetches the user's details, whose reply carries
+        /// the session token; reading it reads the hidden resource, so the login ends in the app's own
+        /// failure dialog.</summary>
+        void EnterPinToHiddenDataStop(string pin)
+        {
+            TypeAndTap("et_token_number", pin, "btn_login");
+            Assert.Equal("The service is not available now. Please try again later.", WaitForDialog());
+            Press();
+        }
+
+        [Fact]
+        public void J5_LoginGoesThroughEachStepUpToTheTokenPinsReply()
+        {
+            DateTime before = DateTime.UtcNow.AddSeconds(-1);
+            OpenLogin();
+            TypeLogin("ceylonteaexp", "nimaljayasuriya", "Nimal2024");
+            WaitForScreen<LoginPasswordActivity>();
+            Assert.Equal("Corporate login", Text("tv_title"));
+            TypeAndTap("et_corp_password", "CeylonCorp1", "btn_corp_pass_submit");
+            WaitForScreen<TokenPinActivity>();
+            Assert.Equal("U1001", CorporateInfo.userID);
+            Assert.Equal("Log in", Text("btn_login"));
+
+            EnterPinToHiddenDataStop("12345678");
+            Assert.True(Nimal.LastLoginTime >= before, "the back end completed the login");
+            Assert.NotNull(CorporateInfo.LoginTime);
+            Assert.IsType<TokenPinActivity>(Phone.Top);
+            Assert.Empty(Phone.Crashes);
+        }
+
+        [Fact]
+        public void J5_FirstLoginSetsANewPasswordThenAcceptsTheTerms()
+        {
+            OpenLogin();
+            TypeLogin("CEYLONTEAEXP", "SUNETHRAPERERA", "Welcome123");
+            WaitForScreen<LoginPasswordActivity>();
+            Assert.Equal("First login: complete your registration", Text("tv_title"));
+            TypeAndTap("et_corp_password", "CeylonCorp2", "btn_corp_pass_submit");
+            WaitForScreen<TokenPinActivity>();
+
+            TypeAndTap("et_token_number", "876543", "btn_login");
+            Assert.Equal("The token PIN must have 8 digits.", WaitForDialog());
+            Press();
+            TypeAndTap("et_token_number", "87654321", "btn_login");
+            WaitForScreen<FirstTimeLoginPassword>();
+
+            User.Type("txtOldPass", "Welcome123");
+            TypeAndTap("txtNewPass", "Welcome123", "btnChange");
+            Assert.Equal("New password should not same with last password", WaitForDialog());
+            Press();
+            User.Type("txtOldPass", "Welcome123");
+            TypeAndTap("txtNewPass", "Sunethra2025", "btnChange");
+            Assert.Equal("Login success", WaitForDialog());
+            Press();
+            WaitForScreen<TermsAndConActivity>();
+            Assert.StartsWith("Corporate Internet Banking", Text("tncText"));
+            Assert.Equal("Sunethra2025", Sunethra.Password);
+            Assert.False(Sunethra.TermsAccepted);
+
+            User.Tap("remberMeCheckBox");
+            User.Tap("agreeBtn");
+            Assert.Equal("The service is not available now. Please try again later.", WaitForDialog());
+            Assert.True(Sunethra.TermsAccepted);
+            Assert.Empty(Phone.Crashes);
+        }
+
+        [Fact]
+        public void J5_LoginRefusesWhatTheAppOrTheBankRefuses()
+        {
+            OpenLogin();
+            TypeLogin("CEYLONTEAEXP", "", "Nimal2024");
+            Assert.Equal("Please enter your corporate username.", WaitForDialog());
+            Press();
+            TypeLogin("CEYLONTEAEXP", "NIMALJAYASURIYA", "Wrong2024");
+            Assert.Equal("The company code, user name or password is wrong.", WaitForDialog());
+            Press();
+            Assert.IsType<LoginActivity>(Phone.Top);
+
+            TypeLogin("CEYLONTEAEXP", "NIMALJAYASURIYA", "Nimal2024");
+            WaitForScreen<LoginPasswordActivity>();
+            User.Tap("btn_corp_pass_submit");
+            Assert.Equal("Please enter your corporate password.", WaitForDialog());
+            Press("Close");
+            TypeAndTap("et_corp_password", "CeylonCorp2", "btn_corp_pass_submit");
+            Assert.Equal("The corporate password is wrong.", WaitForDialog());
+            Press();
+            Assert.IsType<LoginPasswordActivity>(Phone.Top);
+
+            TypeAndTap("et_corp_password", "CeylonCorp1", "btn_corp_pass_submit");
+            WaitForScreen<TokenPinActivity>();
+            TypeAndTap("et_token_number", "11112222", "btn_login");
+            Assert.Equal("The token PIN is wrong.", WaitForDialog());
+            Press();
+            WaitForScreen<LoginActivity>();
+            Assert.Null(CorporateInfo.userID);
+            Assert.Empty(Phone.Crashes);
+        }
+
+        [Fact]
+        public void J8_LogoutShowsTheSessionAndClosesIt()
+        {
+            OpenLogin();
+            TypeLogin("CEYLONTEAEXP", "NIMALJAYASURIYA", "Nimal2024");
+            WaitForScreen<LoginPasswordActivity>();
+            TypeAndTap("et_corp_password", "CeylonCorp1", "btn_corp_pass_submit");
+            WaitForScreen<TokenPinActivity>();
+            EnterPinToHiddenDataStop("12345678");
+            User.Start("DashBoardActivityNew");
+            WaitForScreen<DashBoardActivityNew>();
+            System.Threading.Thread.Sleep(1100);
+
+            User.Menu("Logout");
+            Press("Yes");
+            WaitForScreen<LogoutActivity>();
+            Assert.Equal(CorporateInfo.LoginTime, Text("activeDateTime_R"));
+            var loggedIn = DateTime.ParseExact(Text("activeDateTime_R"), Corp_RabbitMQ.MFormatter.FORMAT_DATETIME, null);
+            var loggedOut = DateTime.ParseExact(Text("lastActiveDateTime_R"), Corp_RabbitMQ.MFormatter.FORMAT_DATETIME, null);
+            Assert.Equal((loggedOut - loggedIn).Seconds + "s", Text("sessionDuration_R"));
+            Assert.NotEqual("0s", Text("sessionDuration_R"));
+            Assert.NotNull(Nimal.LastLogoutTime);
+
+            User.Tap("okButton");
+            WaitForScreen<Allactivities>();
+            Assert.Contains("LOGIN | SUCCESS", User.Screen());
+            User.Back();
+            WaitForScreen<LogoutActivity>();
+            User.Tap("logout");
+            WaitForScreen<LoginActivity>();
+            Assert.Null(CorporateInfo.userID);
+            Assert.Single(Phone.Stack);
             Assert.Empty(Phone.Crashes);
         }
     }

@@ -44,6 +44,61 @@ namespace MELROZO.Tests
             WaitForScreen<LoanRepaymentStepTwoActivity>();
         }
 
+        /// <summary>Opens the subsidiary screen the way the account summary's subsidiary button
+        /// (btnTransfer, which the summary keeps hidden) does: with the bank's reply to its request.</summary>
+        static void OpenSubsidiaries()
+        {
+            var tree = RpcHelper.SendAndReceive<OBSubsidiaryAccountSummary_Resp>(new ServiceHeader
+            {
+                serviceDest = Constants.WEBSERVICE_TRANSFER_INIT, qname = Constants.QUEUE_NAME,
+                accountSummaryForType = Constants.CORPORATE_ACCOUNTS, userId = CorporateInfo.userID, userName = CorporateInfo.userName,
+            });
+            User.Start("SubsidiaryAccountActivity_v2", new Dictionary<string, string> { ["message"] = tree.ToString() });
+            WaitForScreen<Root.AccountSummary.SubsidaryAccounts.SubsidiaryAccountActivity_v2>();
+        }
+
+        static string Row(string list, int n)
+        {
+            var l = User.Find<Android.Widget.ListView>(list);
+            return User.Texts(l.Adapter.GetView(n, null, l));
+        }
+
+        [Fact]
+        public void ASubsidiarysAccountsAndOneAccountsDetails()
+        {
+            LoginToDashboard();
+            OpenSubsidiaries();
+            // The first subsidiary is picked on opening: its savings, current and loan accounts.
+            Assert.True(Phone.WaitFor(() => User.Find("fixed_expandabletile_layout").IsShown), User.Screen());
+            Assert.Equal("LKR 100 200 31 04 01 | Ceylon Tea Packaging Savings | LKR  640,000.00", Row("expandabletile_savings_lv", 0));
+            Assert.Equal(1, User.Find<Android.Widget.ListView>("expandabletile_savings_lv").Count);
+            Assert.Contains("Ceylon Tea Packaging Machinery Loan", Row("creditcard_expandabletile_lv", 0));
+            Assert.False(User.Find("loanpay_expandabletile_layout").IsShown);
+
+            User.Pick("caccountGrpList", 2);
+            Assert.True(Phone.WaitFor(() => User.Find("loanpay_expandabletile_layout").IsShown), User.Screen());
+            Assert.Contains("Nuwara Eliya Estates Current", Row("fixed_expandabletile_lv", 0));
+            Assert.False(User.Find("fixed_expandabletile_layout").IsShown);
+
+            User.Pick("fixed_expandabletile_lv", 0);
+            WaitForScreen<CurrentAccountsDetailsActivity>();
+            Assert.Equal("Nuwara Eliya Estates Current", Text("tv_account_name"));
+            Assert.Empty(Phone.Crashes);
+        }
+
+        [Fact]
+        public void ASubsidiaryWithNoAccounts()
+        {
+            LoginToDashboard();
+            OpenSubsidiaries();
+            Assert.True(Phone.WaitFor(() => User.Find("fixed_expandabletile_layout").IsShown), User.Screen());
+            User.Pick("caccountGrpList", 1);
+            Assert.True(Phone.WaitFor(() => User.Find("error_txt").IsShown), User.Screen());
+            Assert.Equal("No data available", Text("error_txt"));
+            foreach (var tile in new[] { "fixed_expandabletile_layout", "expandabletile_savings_layout", "loanpay_expandabletile_layout", "creditcard_expandabletile_layout", "transfer_expandabletile_layout" })
+                Assert.False(User.Find(tile).IsShown, tile);
+        }
+
         [Fact]
         public void LoanRepaymentIsConfirmedWithTheBanksOtp()
         {

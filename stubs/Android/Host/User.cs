@@ -28,11 +28,13 @@ namespace AndroidHost
             return f == null ? (int?)null : (int)f.GetValue(null);
         }
 
-        /// <summary>The visible view with this id name (Resource.Id.NAME), or null.</summary>
+        /// <summary>The visible view with this id name (Resource.Id.NAME), or null; a name that is no
+        /// id finds the visible view reading that text (a button the app made without an id).</summary>
         public static View Find(string idName)
         {
             var id = IdOf(idName);
-            if (id == null) throw new ArgumentException("no Resource.Id." + idName);
+            if (id == null) return Roots().SelectMany(r => r.All()).FirstOrDefault(v => v.IsShown && v is TextView t && t.Text == idName)
+                ?? throw new ArgumentException("no Resource.Id." + idName + " nor a view reading " + idName);
             foreach (var root in Roots())
             {
                 var found = root.All().Where(v => v.Id == id.Value).ToList();
@@ -83,6 +85,15 @@ namespace AndroidHost
                         break;
                 }
             });
+        }
+
+        /// <summary>Taps the view with this id on row n of a list as the list shows it now (a
+        /// button on a list row).</summary>
+        public static void TapInRow(string listId, int row, string idName)
+        {
+            var list = (AbsListView)Need(listId);
+            var id = IdOf(idName) ?? throw new ArgumentException("no Resource.Id." + idName);
+            Do(() => (list.Adapter.GetView(row, null, list).FindViewById(id) ?? throw new InvalidOperationException("row " + row + " of " + listId + " has no " + idName)).PerformClick());
         }
 
         /// <summary>Scrolls a list to its end (lists that load more on scrolling do so).</summary>

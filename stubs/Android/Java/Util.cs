@@ -27,6 +27,7 @@ namespace Java.Util
             {
                 case CalendarField.Year: return time.Year;
                 case CalendarField.Month: return time.Month - 1;
+                case CalendarField.Date: return time.Day;
                 default: throw new ArgumentOutOfRangeException(nameof(field));
             }
         }

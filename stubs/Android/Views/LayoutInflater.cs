@@ -58,7 +58,23 @@ namespace Android.Views
             if (name == "requestFocus") return;
             var view = Create(element);
             parent.AddView(view);
+            view.LayoutParameters = ParamsFor(parent, element);
             Fill(view, element);
+        }
+
+        /// <summary>The layout params a parent gives a child from its XML (its layout_width and
+        /// layout_height), of the parent's kind, as Android's generateLayoutParams does.</summary>
+        static ViewGroup.LayoutParams ParamsFor(ViewGroup parent, XElement element)
+        {
+            int Size(string name) => (string)element.Attribute(AndroidNs + name) == "wrap_content" ? ViewGroup.LayoutParams.WrapContent : ViewGroup.LayoutParams.MatchParent;
+            int w = Size("layout_width"), h = Size("layout_height");
+            switch (parent)
+            {
+                case Android.Widget.LinearLayout _: return new Android.Widget.LinearLayout.LayoutParams(w, h);
+                case Android.Widget.FrameLayout _: return new Android.Widget.FrameLayout.LayoutParams(w, h);
+                case Android.Widget.RelativeLayout _: return new Android.Widget.RelativeLayout.LayoutParams(w, h);
+                default: return new ViewGroup.LayoutParams(w, h);
+            }
         }
 
         void Fill(View view, XElement element)

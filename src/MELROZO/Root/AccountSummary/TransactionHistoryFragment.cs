@@ -58,8 +58,7 @@ namespace MELROZO.Root.AccountSummary
                     {
                         return;
                     }
-                    // This handler never clears the flag, so after the first load-more no further
-                    // request is made from scrolling.
+                    // Cleared when the reply reaches UpdateFragment.
                     _loading = true;
                     ((CurrentAccountMiniStatementActivity)Activity).OnLoadMore();
                 }
@@ -70,6 +69,7 @@ namespace MELROZO.Root.AccountSummary
         {
             // Runs on the UI thread because the list data and the views are changed here.
             Activity.RunOnUiThread(() => {
+            _loading = false;
             _textView.Visibility = ViewStates.Invisible;
                 // An empty batch with hasData true still runs NotifyDataSetChanged, and with clear
                 // true it also empties the list.

@@ -47,6 +47,8 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
 
         string accountSelected = "";
 
+        EventHandler<AdapterView.ItemClickEventArgs> savingsRowClick, currentRowClick, fixedRowClick, loanRowClick;
+
         protected override void OnCreate(Bundle savedInstanceState)
 		{
 			base.OnCreate(savedInstanceState);
@@ -256,9 +258,10 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     fixed_expandabletile_layout_card.Visibility = Android.Views.ViewStates.Visible;
                     ListView expanableListView = FindViewById<ListView>(Resource.Id.expandabletile_savings_lv);
                     List<AccountSavingDto> listOfSavingsAccount = new List<AccountSavingDto>();
-                    // Each handler attached in this method is added on every summary response. A
-                    // row tap therefore looks up the row in the list captured by that call.
-                    expanableListView.ItemClick += ((sender, args) =>
+                    // Each summary response replaces the row handler of the company shown before,
+                    // so a row tap looks up the row in the list of the company shown now.
+                    expanableListView.ItemClick -= savingsRowClick;
+                    expanableListView.ItemClick += savingsRowClick = ((sender, args) =>
                     {
                         AccountSavingDto accountDto = listOfSavingsAccount[args.Position];
                         string accNo = accountDto.accountnumber;
@@ -352,7 +355,8 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     expandabletile_savings_layout_card.Visibility = Android.Views.ViewStates.Visible;
                     ListView fixed_expanableListView = FindViewById<ListView>(Resource.Id.fixed_expandabletile_lv);
                     List<AccountSavingDto> currentAccountList = new List<AccountSavingDto>();
-                    fixed_expanableListView.ItemClick += ((sender, args) =>
+                    fixed_expanableListView.ItemClick -= currentRowClick;
+                    fixed_expanableListView.ItemClick += currentRowClick = ((sender, args) =>
                     {
                         AccountSavingDto accountDto = currentAccountList[args.Position];
                         string accNo = accountDto.accountnumber;
@@ -439,7 +443,8 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     loanpay_expandabletile_layout_card.Visibility = Android.Views.ViewStates.Visible;
                     ListView fixed_expanableListView = FindViewById<ListView>(Resource.Id.loanpay_expandabletile_lv);
                     List<AccountFixedDto> fixedAccountList = new List<AccountFixedDto>();
-                    fixed_expanableListView.ItemClick += ((sender, args) =>
+                    fixed_expanableListView.ItemClick -= fixedRowClick;
+                    fixed_expanableListView.ItemClick += fixedRowClick = ((sender, args) =>
                     {
                         AccountFixedDto accountDto = fixedAccountList[args.Position];
                         string accNo = accountDto.accountnumber;
@@ -512,7 +517,8 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     creditcard_expandabletile_layout.Visibility = Android.Views.ViewStates.Visible;
                     creditcard_expandabletile_layout_card.Visibility = Android.Views.ViewStates.Visible;
 
-                    expanableListView.ItemClick += ((sender, args) =>
+                    expanableListView.ItemClick -= loanRowClick;
+                    expanableListView.ItemClick += loanRowClick = ((sender, args) =>
                     {
                         string accNo = loanList[args.Position].accountnumber;
                         performLoanAccountDetailSummary(accNo);
