@@ -132,6 +132,12 @@ namespace Corp_RabbitMQ
 		public TimeDepositData obFixedDepositAccountDetail { get; set; }
 
 		/// <summary>
+		/// A card's details as CreditCardDetailsActivity reads them (creditCardName,
+		/// creditCardNumber, cardLimit…).
+		/// </summary>
+		public Dictionary<string, string> CreditCardDetails { get; set; }
+
+		/// <summary>
 		/// A public parameterless constructor lets the deserializer create the instance.
 		/// </summary>
 		public OBAccountSummaryDetail_Resp()

@@ -166,11 +166,11 @@ namespace Corp_RabbitMQ
         {
             List<Boolean> perList = new List<bool>();
 
-            // Index 0 is individual, 1 is group and 2 is monitoring. True means the page is not
+            // Index 0 is individual, 1 is group and 2 is monitoring. True means the page is
             // allowed.
-            perList.Add((CertificatePaths.userPermission.Contains(Permission.TaskList)) ? false : true);
-            perList.Add((CertificatePaths.userPermission.Contains(Permission.TaskList_group)) ? false : true);
-            perList.Add((CertificatePaths.userPermission.Contains(Permission.TaskList_monitor)) ? false : true);
+            perList.Add((CertificatePaths.userPermission.Contains(Permission.TaskList)) ? true : false);
+            perList.Add((CertificatePaths.userPermission.Contains(Permission.TaskList_group)) ? true : false);
+            perList.Add((CertificatePaths.userPermission.Contains(Permission.TaskList_monitor)) ? true : false);
             return perList;
         }
     }

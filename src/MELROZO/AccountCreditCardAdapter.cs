@@ -50,8 +50,8 @@ namespace MELROZO
                 v = Context.LayoutInflater.Inflate(Resource.Layout.AccountCreditCardItemLayout, null);
             v.FindViewById<TextView>(Resource.Id.CardNumber).Text = item.cardNumber;
             v.FindViewById<TextView>(Resource.Id.CardName).Text = item.ownerName;
-            v.FindViewById<TextView>(Resource.Id.CardExpiry_Value).Text = item.outstandingBalance;
-            v.FindViewById<TextView>(Resource.Id.CardOutstandingBalance_Value).Text = item.paymentDueDate;
+            v.FindViewById<TextView>(Resource.Id.CardExpiry_Value).Text = item.paymentDueDate;
+            v.FindViewById<TextView>(Resource.Id.CardOutstandingBalance_Value).Text = item.outstandingBalance;
             return v;
         }
     }

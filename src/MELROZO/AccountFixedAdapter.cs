@@ -66,8 +66,8 @@ namespace MELROZO
             TextView lblAmount = view.FindViewById<TextView>(Resource.Id.lblAmount);
 
             // The tags carry the row's account values to the click handler built in GenerateView.
-            view.FindViewById<ImageView>(Resource.Id.buttonDetail).Tag = item.accountnumber;
-            cugType.Tag = item.accountTypeDescription;
+            view.FindViewById<ImageView>(Resource.Id.btnImage).Tag = item.accountnumber;
+            view.FindViewById<TextView>(Resource.Id.txtShowSwipeLayout).Tag = item.accountTypeDescription;
 
             SwipeLayout swipeLayout = view.FindViewById<SwipeLayout>(Resource.Id.swipe);
             // A recycled view can still be swiped open from its previous row; closing it stops a

@@ -56,7 +56,7 @@ namespace MELROZO
             TextView totalDeposit = view.FindViewById<TextView>(Resource.Id.txtTotalDeposit);
 
             // The tag is the transfer id, not the account number, and both buttons pass it on.
-            view.FindViewById<ImageView>(Resource.Id.buttonDetail).Tag = item.transferid;
+            view.FindViewById<ImageView>(Resource.Id.btnImage).Tag = item.transferid;
 
             SwipeLayout swipeLayout = view.FindViewById<SwipeLayout>(Resource.Id.swipe);
             // Closes a swipe left open on a recycled view so the new row starts closed.

@@ -18,7 +18,7 @@ namespace MELROZO
     public class CorporateAccountSummaryActivityNew : BaseActivity
     {
         // Request identifiers, matching the cases of RequestSuccess, and the account type codes.
-        const int SELECT_ACCOUNT_API = 0, CURR_ACCOUNT_API = 1, DETAIL_ACCOUNT_API = 2, HIST_ACCOUNT_API = 3, GROUP_ACCOUNT_API = 4, FIXED_ACCOUNT_API = 5, ALL_API = 6;
+        const int SELECT_ACCOUNT_API = 0, CURR_ACCOUNT_API = 1, DETAIL_ACCOUNT_API = 2, HIST_ACCOUNT_API = 3, GROUP_ACCOUNT_API = 4, FIXED_ACCOUNT_API = 5, ALL_API = 6, CARD_ACCOUNT_API = 7;
         const string TYPE_ACCOUNTSAVING = "SAVINGS", TYPE_ACCOUNTCURRENT = "CA";
         string acctype = Constant.SER_CUR;
         string strtransferrecid = string.Empty;
@@ -80,17 +80,16 @@ namespace MELROZO
             // versus non-zero result is used below. Zero means every type has accounts, so the
             // hint line is hidden.
             int count = 0;
-            // The savings count controls the current-section header and icon, and the current
-            // count controls the savings-section header. The lists below are filled the same
-            // crossed way: list_sav gets current accounts and list_curr gets savings accounts.
-            // Keep the checks, the lists and the click guards matched to each other.
-            if (aSumm.obSavingsAccountDetails.Count == 0)
+            // Each count controls its own section's header and icon: list_sav gets savings
+            // accounts and list_curr gets current accounts. Keep the checks, the lists and the
+            // click guards matched to each other.
+            if (aSumm.obCurrentAccountDetails.Count == 0)
             {
                 imgcurr.Visibility = ViewStates.Gone;
                 lbcurr.Visibility = ViewStates.Gone;
                 count += 100;
             }
-            if (aSumm.obCurrentAccountDetails.Count == 0)
+            if (aSumm.obSavingsAccountDetails.Count == 0)
             {
                 imgsav.Visibility = ViewStates.Gone;
                 lbsav.Visibility = ViewStates.Gone;
@@ -143,7 +142,7 @@ namespace MELROZO
                 else
                     this.OnCallSavAccountDetails(str);
             };
-            foreach (Corp_RabbitMQ.OBAccountSummaryData item in aSumm.obCurrentAccountDetails)
+            foreach (Corp_RabbitMQ.OBAccountSummaryData item in aSumm.obSavingsAccountDetails)
             {
                 aSum.Add(new AccountSavingDto
                 {
@@ -183,7 +182,7 @@ namespace MELROZO
             // when the matching list is empty.
             lbsav.Click += (arg1, arg2) =>
             {
-                if (aSumm.obCurrentAccountDetails.Count == 0)
+                if (aSumm.obSavingsAccountDetails.Count == 0)
                     return;
                 if (actsav.Visibility.Equals(ViewStates.Visible))
                 {
@@ -213,7 +212,7 @@ namespace MELROZO
                 else
                     this.OnCallSavAccountDetails(str);
             };
-            foreach (Corp_RabbitMQ.OBAccountSummaryData item in aSumm.obSavingsAccountDetails)
+            foreach (Corp_RabbitMQ.OBAccountSummaryData item in aSumm.obCurrentAccountDetails)
             {
                 aSum1.Add(new AccountSavingDto
                 {
@@ -234,7 +233,7 @@ namespace MELROZO
             currare.Adapter = accountSavingsAdapter1;
             lbcurr.Click += (arg1, arg2) =>
             {
-                if (aSumm.obSavingsAccountDetails.Count == 0)
+                if (aSumm.obCurrentAccountDetails.Count == 0)
                     return;
                 if (actcurr.Visibility.Equals(ViewStates.Visible))
                 {
@@ -376,25 +375,27 @@ namespace MELROZO
             {
                 credit.Add(new AccountCreditCardDto
                 {
+                    accountnumber = item.accountNumber,
                     cardNumber = MFormatter.AccountFormat14digit(item.accountNumber),
                     cardtype = item.accountType,
-                    availablebalance = MFormatter.CurrencyFormatLabel(item.outstandingBalance.currency, item.outstandingBalance.amount.ToString())
+                    outstandingBalance = MFormatter.CurrencyFormatLabel(item.outstandingBalance.currency, item.outstandingBalance.amount.ToString())
                 });
             }
             creditre.Adapter = new AccountCreditCardAdapter(this, credit);
+            Services.cardDetails = credit;
             creditre.ItemClick += (object sender, Android.Widget.AdapterView.ItemClickEventArgs e) =>
             {
-                // The row is read back from the adapter rather than from the list. The request
-                // sends the formatted cardNumber, not the raw account number.
+                // The row is read back from the adapter rather than from the list.
                 AccountCreditCardDto items = (AccountCreditCardDto)creditre.GetItemAtPosition(e.Position);
+                CreditCardTransactionHistory.RadioID = e.Position;
                 Corp_RabbitMQ.ServiceHeader serviceInfo = new Corp_RabbitMQ.ServiceHeader();
                 serviceInfo.serviceDest = Constant.CORP_SERVERMES;
                 serviceInfo.qname = Constant.CORP_QUEUENAME;
                 serviceInfo.userId = CorporateInfo.userID;
                 serviceInfo.userName = CorporateInfo.userName;
-                serviceInfo.accountNumber = items.cardNumber;
+                serviceInfo.accountNumber = items.accountnumber;
                 serviceInfo.corporateInfo = CorporateInfo.jsonCorporateInfo;
-                this.MNetworkRequest<OBAccountSummaryDetail_Resp>(serviceInfo, DETAIL_ACCOUNT_API, silentMode: false);
+                this.MNetworkRequest<OBAccountSummaryDetail_Resp>(serviceInfo, CARD_ACCOUNT_API, silentMode: false);
             };
             // This check cannot be true after the early return above. It only repeats that guard.
             if (aSumm.obCreditCardAccountDetails.Count == 0)
@@ -621,8 +622,8 @@ namespace MELROZO
                     resp4.Tempdata1 = accType;
                     // This case takes the account number from headerInfo. The history cases use
                     // the stored strtransferrecid instead.
-                    intent.PutExtra("aNumber", headerInfo.accountNumber);
-                    intent.PutExtra("aType", JsonConvert.SerializeObject(resp4.groupBalance));
+                    intent.PutExtra("accountNumber", headerInfo.accountNumber);
+                    intent.PutExtra("AccountBalance", JsonConvert.SerializeObject(resp4.groupBalance));
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp4.ToString());
                     break;
                 case 5:
@@ -634,8 +635,12 @@ namespace MELROZO
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp5.ToString());
                     break;
                 case 6:
-                    intent = new Intent(this, typeof(SubsidiaryAccountActivity));
+                    intent = new Intent(this, typeof(Root.AccountSummary.SubsidaryAccounts.SubsidiaryAccountActivity_v2));
                     intent.PutExtra(Constant.PARAM_TEMPLATE, ((OBSubsidiaryAccountSummary_Resp)(object)message).ToString());
+                    break;
+                case 7:
+                    intent = new Intent(this, typeof(CreditCardDetailsActivity));
+                    intent.PutExtra("json", ((Corp_RabbitMQ.OBAccountSummaryDetail_Resp)(object)message).ToString());
                     break;
             }
             // An identifier with no case leaves intent null, so no screen is started.

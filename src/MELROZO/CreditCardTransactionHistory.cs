@@ -31,16 +31,16 @@ namespace MELROZO
 		{
 			base.OnCreate(savedInstanceState);
 
-                FindViewById<NavigationView>(Resource.Id.nav_view1).Menu.FindItem(Resource.Id.nav_accounts).SetChecked(true);
-			FindViewById<TextView>(Resource.Id.header_transh).Text = CommonDL.LanguageFile("cards");
-			// RadioID picks which card in Services.cardDetails is shown; an index outside the list
-			// throws here.
-			FindViewById<TextView>(Resource.Id.header_transs).Text = Corp_RabbitMQ.MaskFormatter.MaskFormatCard(Services.cardDetails[RadioID].cardNumber);
 			LinearLayout body_MenuLayout = (LinearLayout)FindViewById<LinearLayout>(Resource.Id.ActivityOne);
 
 			// With attachToRoot set to true, the tab layout is added to ActivityOne, so the
 			// FindViewById calls below can reach its views.
 			View MenuLayout = this.LayoutInflater.Inflate(Resource.Layout.ViewPagerTabLayout, body_MenuLayout, true);
+                FindViewById<NavigationView>(Resource.Id.nav_view1).Menu.FindItem(Resource.Id.nav_accounts).SetChecked(true);
+			FindViewById<TextView>(Resource.Id.header_transh).Text = CommonDL.LanguageFile("cards");
+			// RadioID picks which card in Services.cardDetails is shown; an index outside the list
+			// throws here.
+			FindViewById<TextView>(Resource.Id.header_transs).Text = Corp_RabbitMQ.MaskFormatter.MaskFormatCard(Services.cardDetails[RadioID].cardNumber);
 			TabLayout tabLayout = FindViewById<TabLayout>(Resource.Id.sliding_tabs);
 
 			tabLayout.AddTab(tabLayout.NewTab().SetText(CommonDL.LanguageFile("Card_Unbilled_Purchase")));

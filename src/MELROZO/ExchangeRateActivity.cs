@@ -62,7 +62,6 @@ namespace MELROZO
                 tvTitle.Text = "";
                 FindViewById<DrawerLayout>(Resource.Id.drawer_layout)
                                   .SetDrawerLockMode(DrawerLayout.LockModeLockedClosed);
-				FindViewById<LinearLayout>(Resource.Id.container_layout).Visibility = ViewStates.Gone;
 
 			}
 			// Parsed before the ServiceEnabled check, so a missing extra is handled by the

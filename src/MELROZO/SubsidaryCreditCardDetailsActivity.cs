@@ -38,7 +38,7 @@ namespace MELROZO
 			// hidden behind it.
 			Window.SetSoftInputMode(Android.Views.SoftInput.AdjustResize);
 			LinearLayout activityContainer = FindViewById <LinearLayout>(Resource.Id.activityContainer);
-			View child = LayoutInflater.Inflate(Resource.Layout.subsidary_creditcard_detailslayout, activityContainer, false);
+			View child = LayoutInflater.Inflate(Resource.Layout.subsidary_creditcard_detailslayout, activityContainer, true);
 			// Checking the first side-menu entry marks this screen as the current one in the
 			// drawer.
 			var item = FindViewById<NavigationView>(Resource.Id.nav_view).Menu.FindItem(Resource.Id.nav_menuitem1).SetChecked(true);

@@ -34,14 +34,14 @@ namespace MELROZO
 
 			//---------------------------------SETUP ACTION BAR------------------------------
 
+			LinearLayout activityContainer = FindViewById <LinearLayout>(Resource.Id.activityContainer);
+			View child = LayoutInflater.Inflate(Resource.Layout.subsidary_creditcard_transactions_screen, activityContainer, true);
 
 			var item = FindViewById<NavigationView>(Resource.Id.nav_view).Menu.FindItem(Resource.Id.nav_menuitem1).SetChecked(true);
 			FindViewById<TextView>(Resource.Id.txtactionbartitle).Text = "Creditcards";
 			// A fixed sample card number in four groups of four digits, shown only for
 			// demonstration.
 			FindViewById<TextView>(Resource.Id.txtaccountnumber).Text = "1000 0000 0000 4028";
-			LinearLayout activityContainer = FindViewById <LinearLayout>(Resource.Id.activityContainer);
-			View child = LayoutInflater.Inflate(Resource.Layout.subsidary_creditcard_transactions_screen, activityContainer, false);
 
             // FindViewById already returns an ExpandableListView, so the cast changes nothing.
             ExpandableListView expandableListview = (ExpandableListView) this.FindViewById<ExpandableListView>(Resource.Id.expandable_listview);

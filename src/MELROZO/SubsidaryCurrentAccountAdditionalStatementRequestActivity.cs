@@ -37,7 +37,7 @@ namespace MELROZO
 			base.OnCreate (savedInstanceState);
 
 			LinearLayout activityContainer = FindViewById <LinearLayout>(Resource.Id.activityContainer);
-			View child = LayoutInflater.Inflate(Resource.Layout.subsidary_statement_request_layout, activityContainer, false);
+			View child = LayoutInflater.Inflate(Resource.Layout.subsidary_statement_request_layout, activityContainer, true);
 			var item = FindViewById<NavigationView>(Resource.Id.nav_view).Menu.FindItem(Resource.Id.nav_menuitem2).SetChecked(true);
 			FindViewById<TextView>(Resource.Id.txtactionbartitle).Text = "Additionl Statement Request";	
 			// AdjustResize shrinks the layout so a focused text field stays visible above the

@@ -42,7 +42,7 @@ namespace MELROZO
 
 			this.Window.SetSoftInputMode(Android.Views.SoftInput.AdjustResize); //To show keyboard when adding the event on edittext
 			LinearLayout activityContainer = FindViewById <LinearLayout>(Resource.Id.activityContainer);
-			View child = LayoutInflater.Inflate(Resource.Layout.subsidary_fixeddeposit_details, activityContainer, false);
+			View child = LayoutInflater.Inflate(Resource.Layout.subsidary_fixeddeposit_details, activityContainer, true);
 			// This screen reuses the first side-menu entry, the same one the credit card screens
 			// check.
 			var item = FindViewById<NavigationView>(Resource.Id.nav_view).Menu.FindItem(Resource.Id.nav_menuitem1).SetChecked(true);

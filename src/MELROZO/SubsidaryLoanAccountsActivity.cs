@@ -110,16 +110,14 @@ namespace MELROZO
         {
             base.OnCreate(savedInstanceState);
 
-            // These lookups run before content_frame is filled, so the views must come from the
-            // shell layout set up by BaseActivity.
+            LinearLayout contentView = FindViewById<LinearLayout>(Resource.Id.content_frame);
+            View view = LayoutInflater.Inflate(Resource.Layout.AccountStatement, contentView, true);
+
             TextView step1View = FindViewById<TextView>(Resource.Id.tv_header_lbl);
             step1View.Text = "Subsidiary Loan Accounts";
 
             TextView toolbar = FindViewById<TextView>(Resource.Id.tv_screen_label);
             toolbar.Text = "Repayment History";
-
-            LinearLayout contentView = FindViewById<LinearLayout>(Resource.Id.content_frame);
-            View view = LayoutInflater.Inflate(Resource.Layout.AccountStatement, contentView, true);
 
             NavigationView navigationView = FindViewById<NavigationView>(Resource.Id.nav_view);
             IMenuItem nav_dashboard = navigationView.Menu.FindItem(Resource.Id.nav_dashboard).SetChecked(true);

@@ -17,24 +17,20 @@ namespace MELROZO
     {
 		
 		/// <summary>
-		/// The layout is not set here; the toolbar, navigation view and list are looked up right
-		/// after the base call, so they must come from whatever the base activity inflates.
+		/// The header layout (toolbar texts, navigation view and list) is inflated into the base
+		/// activity's llayoutactlayout before its views are looked up.
 		/// </summary>
 		protected override void OnCreate(Bundle savedInstanceState)
 		{
 
 			base.OnCreate(savedInstanceState);
 
+			LinearLayout linear = FindViewById<LinearLayout> (Resource.Id.llayoutactlayout);
 
+			View view = LayoutInflater.Inflate (Resource.Layout.activity_mini_statement_header, linear, true);
 
 			FindViewById<TextView> (Resource.Id.accoutNumbertoolbar).Text = "019910120010001";
 			FindViewById<TextView> (Resource.Id.amttoolbar).Text = "1 SIBBCrmts";
-
-			LinearLayout linear = FindViewById<LinearLayout> (Resource.Id.llayoutactlayout);
-
-			// This header view is inflated without attaching to its parent and is never added, so
-			// it does not appear on screen.
-			View view = LayoutInflater.Inflate (Resource.Layout.activity_mini_statement_header, linear, false);
 		
 			var navigationView = FindViewById<Android.Support.Design.Widget.NavigationView> (Resource.Id.nav_view);
 

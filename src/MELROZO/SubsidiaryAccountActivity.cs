@@ -795,7 +795,7 @@ namespace MELROZO
 		/// <summary>
 		/// identifier is the request code passed to MNetworkRequest, and it selects how the
 		/// response is used. Only the summary inquiry updates this screen. Every other case opens
-		/// another activity with the response serialized as "account_summary_respond_text".
+		/// another activity with the response serialized under the key that screen reads.
 		/// </summary>
 		public override void RequestSuccess <T>(T message, Corp_RabbitMQ.ServiceHeader headerInfo, int identifier){
 
@@ -828,7 +828,7 @@ namespace MELROZO
 				accTypeName = "SAVINGS";
 				OBAccountSummaryDetail_Resp deserialized2 = message as OBAccountSummaryDetail_Resp;
 				deserialized2.Tempdata1 = accTypeName;
-				intent.PutExtra ("account_summary_respond_text", deserialized2.ToString ());
+				intent.PutExtra ("message", deserialized2.ToString ());
 				break;
 
 			case _REQINFO_CURRENT_LIST:
@@ -837,7 +837,7 @@ namespace MELROZO
 				accTypeName = "CURRENT";
 				OBAccountSummaryDetail_Resp deserialized3 = message as OBAccountSummaryDetail_Resp;
 				deserialized3.Tempdata1 = accTypeName;
-				intent.PutExtra ("account_summary_respond_text", deserialized3.ToString ());
+				intent.PutExtra ("message", deserialized3.ToString ());
 
 				break;
 
@@ -860,7 +860,7 @@ namespace MELROZO
 				// accTypeName is still the empty string set at the top of this method in this
 				// case, so loan details receive an empty Tempdata1.
 				deserialized5.Tempdata1 = accTypeName;
-				intent.PutExtra ("account_summary_respond_text", deserialized5.ToString ());
+				intent.PutExtra ("message", deserialized5.ToString ());
 				break;
 
 			case _REQINFO_FIXED_LIST:
@@ -873,21 +873,21 @@ namespace MELROZO
 
 				// headerInfo is the header sent by getGroupDepositDetail, so its accountNumber is
 				// the fixed deposit group that was tapped.
-				intent.PutExtra ("incomingaccnum", headerInfo.accountNumber);
-				intent.PutExtra ("incominggroupbalance", JsonConvert.SerializeObject (deserialized6.groupBalance));
+				intent.PutExtra ("accountNumber", headerInfo.accountNumber);
+				intent.PutExtra ("AccountBalance", JsonConvert.SerializeObject (deserialized6.groupBalance));
 				intent.PutExtra ("account_summary_respond_text", deserialized6.ToString ());
 				break;
 
 			case _REQINFO_HIST_FIXED_LOAN:
 				intent = new Intent (this, Type.GetTypeFromHandle(CurrentAccountMiniStatementHandle.GetCurrentAccountMiniStatementHandle()));
 				var deserialized7 = message as OBAccountSummaryHistory_Resp;
-				intent.PutExtra ("accstmtno", accountNo);
-				intent.PutExtra ("acctypedesc", "SAVINGS");
+				intent.PutExtra ("aNumber", accountNo);
+				intent.PutExtra ("tTransfer", "SAVINGS");
 				// accTypeDesc holds the account type stored by getaccountHistoryFixedLoan just
 				// before this request. Until the first such call it keeps its initial value,
 				// "Savings Account".
-				intent.PutExtra ("accttype", accTypeDesc);
-				intent.PutExtra ("account_summary_respond_text", deserialized7.ToString ());
+				intent.PutExtra ("aTypes", accTypeDesc);
+				intent.PutExtra ("message", deserialized7.ToString ());
 				break;
 
 			}

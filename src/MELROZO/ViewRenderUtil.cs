@@ -105,9 +105,10 @@ namespace MELROZO
         {
             if (a != null)
             {
-                // Keeps only digits and dots. Grouping commas and currency signs are dropped
-                // before parsing.
-                return Regex.Replace(a, "[^0-9.]", "");
+                // Keeps only digits: the amount fields count typed digits as cents, so the dot,
+                // grouping commas and currency signs are dropped before parsing ("48,500.00" and a
+                // digit typed after it stay on the cents scale).
+                return Regex.Replace(a, "[^0-9]", "");
             }
             return "";
         }

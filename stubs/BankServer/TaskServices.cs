@@ -189,7 +189,7 @@ namespace BankServer
                     return new OBTaskDetailData
                     {
                         action = h.Action, processedBy = by, submittedTo = to, updtDtTime = when, remark = h.Remark ?? "",
-                        dtAssigned = when, category = t.CategoryName, taskName = h.Action, assignmentType = by, assigneeOrGroup = to,
+                        dtAssigned = when, category = t.CategoryName, taskName = h.Action, assignmentType = h.SubmittedTo == null ? "-" : h.SubmittedTo == t.Maker ? "Maker" : "Approver", assigneeOrGroup = to,
                     };
                 }).ToList(),
             };

@@ -40,9 +40,9 @@ namespace MELROZO.Tests
             output.WriteLine(User.Screen());
             User.Back();
             User.Pick("listView", 6);
-            User.Pick("listView", 7);
-            output.WriteLine(User.Screen());
             User.Pick("listView", 8);
+            output.WriteLine(User.Screen());
+            User.Pick("listView", 9);
             WaitForScreen<FixedDepositGroupActivity>();
             output.WriteLine(User.Screen());
             User.Pick("listView_pageNumber", 1);

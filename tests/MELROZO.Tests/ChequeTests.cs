@@ -15,9 +15,9 @@ namespace MELROZO.Tests
 
         /// <summary>Logs in, loads the user's permissions the way the login's last step (TokenPinActivity,
         /// which stops at hidden data) would, and opens cheque services from the drawer.</summary>
-        void OpenChequeServices()
+        void OpenChequeServices(string userName = "NIMALJAYASURIYA")
         {
-            LoginToDashboard();
+            LoginToDashboard(userName);
             CastHelpers.CertificatePaths.permission_Detail = Bank.PermissionsOf(Bank.FindUser(CorporateInfo.userID));
             User.Menu("Cheque Management");
             WaitForScreen<ChequeServicesActivity>();
@@ -91,6 +91,13 @@ namespace MELROZO.Tests
             Assert.Equal(new[] { "PAID", "PAID", "UNPAID", "STOPPED", "STOPPED", "STOPPED", "UNPAID" },
                 Rows("che_status_list").Select(r => r.Split(" | ").Last()));
             Assert.All(Bank.Data.Cheques.Books[0].Cheques.Where(c => c.Status == "STOPPED"), c => Assert.Equal("STOLEN", c.Reason));
+        }
+
+        [Fact]
+        public void TilesFollowTheUsersPermissions()
+        {
+            OpenChequeServices("SUNETHRAPERERA"); // no cheque permission; no permission guards stopping a cheque
+            Assert.Equal(new[] { false, true, false }, new[] { "stopChequeBookRequest", "chequeRequest", "chequeStatusService" }.Select(t => User.Find(t).IsShown));
         }
 
         [Fact]

@@ -28,12 +28,17 @@ namespace MELROZO.Tests
 
         void TypeAndTap(string field, string text, string button) { User.Type(field, text); User.Tap(button); }
 
-        /// <summary>Presses the top dialog's button and waits for the dialog to go.</summary>
+        /// <summary>Presses the button of the dialogs on screen (a refusal shows its message twice:
+        /// GetFaultResponse's dialog and ValidateResponse's).</summary>
         void Press(string button = "OK")
         {
-            int n = Phone.Dialogs.Count;
-            User.Dialog(button);
-            Phone.WaitFor(() => Phone.Dialogs.Count < n);
+            while (Phone.Dialogs.Count > 0)
+            {
+                int n = Phone.Dialogs.Count;
+                User.Dialog(button);
+                Phone.WaitFor(() => Phone.Dialogs.Count < n);
+                Phone.Idle(100);
+            }
         }
 
         /// <summary>The token PIN's reply: the app then fetches the user's details, whose reply carries

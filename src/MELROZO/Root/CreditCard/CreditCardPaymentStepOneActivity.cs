@@ -24,8 +24,7 @@ namespace MELROZO.Root.CreditCard
             #region Views
 
             var mainLayout = FindViewById<LinearLayout>(Resource.Id.linearLayoutMain);
-            // Inflated with attachToRoot false, so this view is never added to the main layout.
-            var listItemView = LayoutInflater.Inflate(Resource.Layout.CardSchemeChoiceLayout, mainLayout, false);
+            var listItemView = LayoutInflater.Inflate(Resource.Layout.CardSchemeChoiceLayout, mainLayout, true);
             var navigationView = FindViewById<NavigationView>(Resource.Id.navigation_view);
             // Marks the credit card payment entry as the current item in the navigation drawer.
             var CCParam = navigationView.Menu.FindItem(Resource.Id.nav_pay_credit_card);

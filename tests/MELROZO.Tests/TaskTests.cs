@@ -1,0 +1,240 @@
+using System.Linq;
+using AndroidHost;
+using Android.Widget;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace MELROZO.Tests
+{
+    /// <summary>J25 approve / reject, J26 release, J27 task detail and history, J28 monitoring and
+    /// reroute, J29 the detail tabs: drawer "Tasks" → TaskListActivity's cards, against the tasks of
+    /// bank.json (NIMALJAYASURIYA approves, Sunethra made them, Roshan is the second approver).</summary>
+    public class TaskTests : AppRun
+    {
+        const string Code = "135790"; // NIMALJAYASURIYA's activation code
+
+        BankServer.WorkTask Task(string id) => Bank.Data.Tasks.Single(t => t.Id == id);
+
+        /// <summary>Logs in, loads the permissions the way the login's last step (which stops at hidden
+        /// data) would, and opens a card of the task list.</summary>
+        void OpenCard(string card)
+        {
+            LoginToDashboard();
+            CastHelpers.CertificatePaths.permission_Detail = Bank.PermissionsOf(Bank.FindUser(CorporateInfo.userID));
+            User.Menu("Tasks");
+            WaitForScreen<TaskListActivity>();
+            User.Tap(card);
+        }
+
+        static string[] Rows(string id)
+        {
+            var list = User.Find<ListView>(id);
+            return Enumerable.Range(0, list.Count).Select(i => User.Texts(list.Adapter.GetView(i, null, list))).ToArray();
+        }
+
+        /// <summary>Opens the task with this reference from the approval list.</summary>
+        void OpenTask(string refId)
+        {
+            OpenCard("task_list_need_approval");
+            WaitForScreen<GroupTaskListActivity>();
+            User.Pick("lvNotifications", System.Array.FindIndex(Rows("lvNotifications"), r => r.StartsWith(refId)));
+            WaitForScreen<GroupTaskInfoActivity>();
+        }
+
+        /// <summary>Opens the task and proceeds to its action screen.</summary>
+        void ProceedWith(string refId)
+        {
+            OpenTask(refId);
+            User.Tap("btnRelease");
+            WaitForScreen<MyTaskProcess>();
+        }
+
+        void Submit(string remark, string code)
+        {
+            User.Type("etRemarks", remark);
+            User.Type("etToken", code);
+            User.Tap("btnsubmit");
+        }
+
+        [Fact]
+        public void ApprovalChangesTheTaskOnTheBankAndTakesItOffTheApprovalList()
+        {
+            ProceedWith("FT2026120001");
+            Assert.Equal("FT2026120001", Text("tvAppNum"));
+            Submit("Checked against invoice", Code);
+            Assert.Equal(Task("70001").WarningMessage, WaitForDialog());
+            User.Dialog("OK");
+            WaitForScreen<MyTaskProcessTwo>();
+            Assert.Equal(BankServer.WorkStatus.PendingApproval, Task("70001").Status);
+            User.Tap("btnTransmit");
+            WaitForScreen<MyTaskProcessThree>();
+            Assert.Contains("Status | Approved", User.Texts(User.Find("llMainBaseData")));
+
+            var t = Task("70001");
+            Assert.Equal((BankServer.WorkStatus.Approved, (string)null), (t.Status, t.Assignee));
+            Assert.Equal(("Approve", "U1001", "Checked against invoice"), (t.History.Last().Action, t.History.Last().ProcessedBy, t.History.Last().Remark));
+            User.Tap("btnTransmit");
+            Assert.True(Phone.WaitFor(() => Phone.Top is GroupTaskListActivity && User.Find<ListView>("lvNotifications").Count == 2));
+            Assert.DoesNotContain(Rows("lvNotifications"), r => r.StartsWith("FT2026120001"));
+        }
+
+        [Fact]
+        public void RejectNeedsRemarksAndEndsTheTask()
+        {
+            ProceedWith("BP2026120002");
+            User.Pick("sp_action", 1);
+            Submit("", Code);
+            Assert.Equal("Please enter remarks for reject.", WaitForDialog());
+            Assert.Empty(Bank.TaskDecisions);
+            while (Phone.Dialogs.Count > 0) User.Dialog("OK");
+            Submit("Wrong account billed", Code);
+            WaitForScreen<MyTaskProcessTwo>();
+            User.Tap("btnTransmit");
+            WaitForScreen<MyTaskProcessThree>();
+            var t = Task("70002");
+            Assert.Equal(BankServer.WorkStatus.Rejected, t.Status);
+            Assert.Equal(("Reject", "Wrong account billed"), (t.History.Last().Action, t.History.Last().Remark));
+        }
+
+        [Theory]
+        [InlineData("12345", "Please enter 6-digit numeric only and try again")]
+        [InlineData(" ", "Please enter 6-digit activation code and try again.")]
+        [InlineData("111111", "The activation code is wrong.")]
+        public void TheActivationCodeIsChecked(string code, string message)
+        {
+            ProceedWith("FT2026120001");
+            Submit("ok", code);
+            Assert.Equal(message, WaitForDialog());
+            Phone.Idle(300);
+            Assert.IsType<MyTaskProcess>(Phone.Top);
+            Assert.Equal(BankServer.WorkStatus.PendingApproval, Task("70001").Status);
+            Assert.Empty(Bank.TaskDecisions);
+        }
+
+        [Fact]
+        public void ReleaseFromTheCreationListSendsTheTaskToItsFirstApprover()
+        {
+            OpenCard("task_list_ongoing");
+            WaitForScreen<GroupTaskListActivity>();
+            Assert.Equal(new[] { "PR2026120004", "CB2026120005" }, Rows("lvNotifications").Select(r => r.Split(' ')[0]));
+            User.Pick("lvNotifications", 0);
+            WaitForScreen<GroupTaskInfoActivity>();
+            User.Tap("Release");
+            Assert.Equal("Task released successfully", WaitForDialog());
+            User.Dialog("OK");
+            Assert.True(Phone.WaitFor(() => Phone.Top is GroupTaskListActivity && User.Find<ListView>("lvNotifications").Count == 1));
+            var t = Task("70004");
+            Assert.Equal((BankServer.WorkStatus.PendingApproval, "U1003", "Release"), (t.Status, t.Assignee, t.History.Last().Action));
+        }
+
+        [Fact]
+        public void ReleaseStepsReleaseWithTheMemo()
+        {
+            LoginToDashboard();
+            var t = Task("70005");
+            User.Start("ReleaseTaskOne", new System.Collections.Generic.Dictionary<string, string>
+            {
+                ["jsonresult"] = JsonConvert.SerializeObject(new { appName = t.AppName, tranxType = t.TransactionType, taskStatus = "Pending Release", appNum = 70005, Tempdata1 = t.Piid }),
+            });
+            WaitForScreen<ReleaseTaskOne>();
+            User.Type("edTranxMemo", "Books for the Kandy office");
+            User.Tap("btnTransmit");
+            WaitForScreen<ReleaseTaskTwo>();
+            User.Tap("btnUnsubscribe");
+            WaitForScreen<ReleaseTaskThree>();
+            Assert.Equal(("Pending Approval", "Books for the Kandy office"), (Text("txtTaskStatus"), Text("txtTaskNote")));
+            User.Tap("btnUnsubscribe");
+            WaitForScreen<ReleaseSuccessActivity>();
+            Assert.Equal(("U1003", "Books for the Kandy office"), (t.Assignee, t.History.Last().Remark));
+        }
+
+        [Fact]
+        public void HistoryComesFromTheBank()
+        {
+            var t = Task("70003");
+            t.History.Add(new BankServer.TaskHistoryEntry { Action = "Rework", ProcessedBy = "U1001", SubmittedTo = "U1002", Time = System.DateTime.UtcNow, Remark = "Add the invoice" });
+            OpenTask("TT2026120003");
+            User.Pick("tabLayout", 5);
+            Assert.True(Phone.WaitFor(() => User.Find<ListView>("TaskDetailFrag1_list_view").Count == 2));
+            Assert.StartsWith("Action | Rework | ProcessedBy | NIMALJAYASURIYA", Rows("TaskDetailFrag1_list_view")[1]);
+
+            User.Tap("actionTextView");
+            WaitForScreen<TaskHistory>();
+            Assert.Equal(2, Rows("my_task_detail_list").Length);
+            Assert.Contains("Remark | Add the invoice", Rows("my_task_detail_list")[1]);
+            User.Back();
+            WaitForScreen<GroupTaskInfoActivity>();
+            User.Tap("titleTextView");
+            WaitForScreen<TaskDetailActivity>();
+            Assert.Contains("Assignee / Group | NIMALJAYASURIYA", Rows("TaskDetailFrag1_list_view").Single());
+            User.Pick("tabLayout", 1);
+            Assert.True(Phone.WaitFor(() => Rows("TaskDetailFrag1_list_view").Length == 2));
+            Assert.Contains("Task Name | Rework", Rows("TaskDetailFrag1_list_view")[1]);
+        }
+
+        /// <summary>Filters task monitoring by category and opens the loan repayment Roshan holds.</summary>
+        void MonitorLoanTask()
+        {
+            OpenCard("task_list_completed");
+            WaitForScreen<TasksMonitoringActivity>();
+            Assert.Equal(Bank.Data.Tasks.Count, Rows("task_list_view").Length);
+            User.Tap("closableMessageHeader");
+            User.Pick("taskCategorySpinner", 1 + Bank.Data.Tasks.Select(t => t.Category).Distinct().ToList().IndexOf("LOAN"));
+            User.Tap("button1");
+            Assert.True(Phone.WaitFor(() => Rows("task_list_view").Length == 1));
+            Assert.EndsWith("ROSHANFERNANDO", Rows("task_list_view")[0]);
+            User.Pick("task_list_view", 0);
+            WaitForScreen<TaskMonitoringDetails>();
+        }
+
+        [Fact]
+        public void RerouteGivesTheTaskToTheUserChosen()
+        {
+            MonitorLoanTask();
+            User.Tap("btn_reroute");
+            WaitForScreen<MyTaskProcess>();
+            User.Pick("sp_reroute", 0);
+            User.Type("etRemarks", "Roshan is on leave");
+            User.Tap("btnsubmit");
+            WaitForScreen<MyTaskProcessThree>();
+            Assert.Contains("Assigned to | NIMALJAYASURIYA", User.Texts(User.Find("llMainBaseData")));
+            var t = Task("70006");
+            Assert.Equal(("U1001", "Reroute", "Roshan is on leave"), (t.Assignee, t.History.Last().Action, t.History.Last().Remark));
+            User.Tap("btnTransmit");
+            WaitForScreen<TasksMonitoringActivity>();
+            Assert.Contains(Rows("task_list_view"), r => r.StartsWith("LR2026120006") && r.EndsWith("NIMALJAYASURIYA"));
+
+            User.Pick("task_list_view", System.Array.FindIndex(Rows("task_list_view"), r => r.StartsWith("LR2026120006")));
+            WaitForScreen<TaskMonitoringDetails>();
+            User.Tap("btn_reroute");
+            WaitForScreen<MyTaskProcess>();
+            User.Tap("btnsubmit");
+            Assert.Equal("Task LR2026120006 is already assigned to NIMALJAYASURIYA.", WaitForDialog());
+        }
+
+        [Fact]
+        public void PerformApprovesTheStepPending()
+        {
+            MonitorLoanTask();
+            User.Tap("btn_action");
+            WaitForScreen<MyTaskProcess>();
+            Submit("Approved for Roshan", Code);
+            WaitForScreen<MyTaskProcessThree>();
+            var t = Task("70006");
+            Assert.Equal((BankServer.WorkStatus.Approved, "Approve", "U1001"), (t.Status, t.History.Last().Action, t.History.Last().ProcessedBy));
+        }
+
+        [Fact]
+        public void AFilterWithNoMatchShowsNoTasks()
+        {
+            OpenCard("task_list_need_approval");
+            WaitForScreen<GroupTaskListActivity>();
+            Assert.False(User.Find("filter_textview").IsShown);
+            User.Tap("filterLL");
+            User.Type("searchrefno", "ZZ999");
+            User.Tap("searchBtn");
+            Assert.True(Phone.WaitFor(() => User.Find("filter_textview").IsShown));
+            Assert.Empty(Rows("lvNotifications"));
+        }
+    }
+}
