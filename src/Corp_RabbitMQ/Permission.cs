@@ -133,9 +133,10 @@ namespace Corp_RabbitMQ
         {
             List<Boolean> perList = new List<bool>();
 
-            // Both entries test the same Transfer URL, so the two flags are always equal.
-            perList.Add((CertificatePaths.userPermission.Contains(Permission.Transfer)) ? false : true);
-            perList.Add((CertificatePaths.userPermission.Contains(Permission.Transfer)) ? false : true);
+            // Both entries test the same Transfer URL, so the two flags are always equal. True means
+            // the page is allowed.
+            perList.Add((CertificatePaths.userPermission.Contains(Permission.Transfer)) ? true : false);
+            perList.Add((CertificatePaths.userPermission.Contains(Permission.Transfer)) ? true : false);
             return perList;
         }
 

@@ -21,7 +21,7 @@ namespace MELROZO
             base.OnCreate(savedInstanceState);
 
             LinearLayout footerLayout = FindViewById<LinearLayout>(Resource.Id.footerLayout);
-            View footerView = LayoutInflater.Inflate(Resource.Layout.LayoutFooter, footerLayout, false);
+            View footerView = LayoutInflater.Inflate(Resource.Layout.LayoutFooter, footerLayout, true);
 
             FindViewById<TextView>(Resource.Id.textToolbarTitle).Text = GetString(Resource.String.console_desc_accounts_credit_card_statements);
             // With AdjustResize the window shrinks when the soft keyboard opens, so the content is

@@ -57,6 +57,8 @@ namespace MELROZO
             
             private void OnBackCliked(Object sender, EventArgs e)
             {
+                // The session has ended: the next login starts without its data.
+                CorporateInfo.ClearAllData();
                 StartActivity(typeof(LoginActivity));
                 
             }

@@ -98,7 +98,7 @@ namespace MELROZO
             if (data != null)
             {
                 var tempData = data.obTaskDetail.Auto_Bill_Payment_Details;
-                if (tempData.ContainsKey(Const.ACC_NO)) { acc_no = tempData[Const.ACC_NO]; }
+                if (tempData.ContainsKey("From Acc No")) { acc_no = tempData["From Acc No"]; }
                 if (tempData.ContainsKey(Const.ACC_NAME)) { acc_name = tempData[Const.ACC_NAME]; }
                 if (tempData.ContainsKey(Const.ACC_BAL)) { acc_bal = tempData[Const.ACC_BAL]; }
                 if (tempData.ContainsKey(Const.MERCHANT_NAME)) { merchant_name = tempData[Const.MERCHANT_NAME]; }

@@ -372,13 +372,13 @@ namespace MELROZO
           // after the dialog. Otherwise the caller gets an empty string.
           if (returning)
           {
-            return expiryByDays.ToString("ddMMyyyy");
+            return expiryByDays.ToString("yyyy/MM/dd", AppConstants.SERVER_LOCALE);
           }
 
           return string.Empty;
         }
 
-        return expiryByDays.ToString("ddMMyyyy");
+        return expiryByDays.ToString("yyyy/MM/dd", AppConstants.SERVER_LOCALE);
       }
 
       // Month arithmetic clamps to the end of shorter months. For example, starting on 31 January,
@@ -393,13 +393,13 @@ namespace MELROZO
 
         if (returning)
         {
-          return expiryByMonths.ToString("ddMMyyyy");
+          return expiryByMonths.ToString("yyyy/MM/dd", AppConstants.SERVER_LOCALE);
         }
 
         return string.Empty;
       }
 
-      return expiryByMonths.ToString("ddMMyyyy");
+      return expiryByMonths.ToString("yyyy/MM/dd", AppConstants.SERVER_LOCALE);
     }
 
     /// <summary>

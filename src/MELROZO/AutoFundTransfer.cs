@@ -31,9 +31,9 @@ namespace MELROZO
 
         }
 
-        public static AutoBillPaymentDetail newInstance(OBGroupTaskCell_Resp data)
+        public static AutoFundTransfer newInstance(OBGroupTaskCell_Resp data)
         {
-            AutoBillPaymentDetail fragment = new AutoBillPaymentDetail();
+            AutoFundTransfer fragment = new AutoFundTransfer();
             Bundle bundle = new Bundle();
             bundle.PutString("TaskPendingList", data.ToString());
             fragment.Arguments = bundle;
@@ -76,12 +76,12 @@ namespace MELROZO
         {
             base.OnViewCreated(view, savedInstanceState);
 
-            view.FindViewById<TextView>(Resource.Id.tv_from_account).Text = no_of_mand.ToString();
-            view.FindViewById<TextView>(Resource.Id.tv_to_account).Text = status.ToString();
+            view.FindViewById<TextView>(Resource.Id.tv_from_account).Text = from_account.ToString();
+            view.FindViewById<TextView>(Resource.Id.tv_to_account).Text = to_A_C_number.ToString();
             view.FindViewById<TextView>(Resource.Id.tv_amount).Text = trigger_amount.ToString();
-            view.FindViewById<TextView>(Resource.Id.tv_transfer_type).Text = from_account.ToString();
+            view.FindViewById<TextView>(Resource.Id.tv_transfer_type).Text = no_of_mand.ToString();
             view.FindViewById<TextView>(Resource.Id.tv_remarks).Text = remarks.ToString();
-            view.FindViewById<TextView>(Resource.Id.tv_recipient_address).Text = to_A_C_number.ToString();
+            view.FindViewById<TextView>(Resource.Id.tv_recipient_address).Text = status.ToString();
 
         }
 
@@ -95,7 +95,7 @@ namespace MELROZO
                 var detail = respData.obTaskDetail.Auto_Fund_Transfer;
 
                 // Key names are case-sensitive and must match the payload exactly, including the
-                // mixed case of "From_account" and "To_A_C_number".
+                // spaces of "From Acc No" and "To Acc No".
                 if (detail.ContainsKey("No_of_Mand"))
                 {
                     no_of_mand = detail["No_of_Mand"];
@@ -112,14 +112,14 @@ namespace MELROZO
                 }
 
 
-                if (detail.ContainsKey("From_account"))
+                if (detail.ContainsKey("From Acc No"))
                 {
-                    from_account = detail["From_account"];
+                    from_account = detail["From Acc No"];
                 }
 
-                if (detail.ContainsKey("To_A_C_number"))
+                if (detail.ContainsKey("To Acc No"))
                 {
-                    to_A_C_number = detail["To_A_C_number"];
+                    to_A_C_number = detail["To Acc No"];
                 }
 
                 if (detail.ContainsKey("Remarks"))

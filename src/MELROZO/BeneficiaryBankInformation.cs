@@ -71,13 +71,13 @@ namespace MELROZO
             if (obj != null)
             {
                 Dictionary<String, String> v = obj.obTaskDetail.Beneficiary_Bank_Info;
-                if (v.ContainsKey("Benebank_Inf_Name"))
+                if (v.ContainsKey("Name"))
                 {
-                    this.bankname = v["Benebank_Inf_Name"];
+                    this.bankname = v["Name"];
                 }
-                if (v.ContainsKey("Benebank_Inf_Swiftbic"))
+                if (v.ContainsKey("SWIFT/BIC"))
                 {
-                    this.swiftbic = v["Benebank_Inf_Swiftbic"];
+                    this.swiftbic = v["SWIFT/BIC"];
                 }
             }
         }

@@ -81,40 +81,40 @@ namespace MELROZO
             if(obj != null)
             {
                 Dictionary<String, String> v = obj.obTaskDetail.Bill_Payment_Details;
-                if (v.ContainsKey("epi_biller_name"))
+                if (v.ContainsKey("Payee Name"))
                 {
-                    this.transactionname = v["epi_biller_name"];
+                    this.transactionname = v["Payee Name"];
                 }
-                if (v.ContainsKey("Type"))
+                if (v.ContainsKey("Payee Service Code"))
                 {
-                    this.type = v["Type"];
+                    this.type = v["Payee Service Code"];
                 }
                 if (v.ContainsKey("Transaction_Status"))
                 {
                     this.status = v["Transaction_Status"];
                 }
                 // A present Transaction_Date must be non-null, because ToString() is called on it.
-                if (v.ContainsKey("Transaction_Date"))
+                if (v.ContainsKey("Transfer On"))
                 {
                     // A value that matches Constants.NumberAndPoint is shown as stored. Anything
                     // else is passed to MFormatter.ConvertEpochTime for display.
-                    if (new System.Text.RegularExpressions.Regex(Constants.NumberAndPoint).IsMatch(v["Transaction_Date"].ToString()))
+                    if (new System.Text.RegularExpressions.Regex(Constants.NumberAndPoint).IsMatch(v["Transfer On"].ToString()))
                     {
-                        this.createtime = v["Transaction_Date"].ToString();
+                        this.createtime = v["Transfer On"].ToString();
                     }
                     else
                     {
-                        this.createtime = Corp_RabbitMQ.MFormatter.ConvertEpochTime(v["Transaction_Date"].ToString());
+                        this.createtime = Corp_RabbitMQ.MFormatter.ConvertEpochTime(v["Transfer On"].ToString());
                     }
                 }
-                if (v.ContainsKey("Remark"))
+                if (v.ContainsKey("Reference 1"))
                 {
-                    this.remark = v["Remark"];
+                    this.remark = v["Reference 1"];
                 }
-                // The key "1401" is used exactly as it appears in Bill_Payment_Details.
-                if (v.ContainsKey("1401"))
+                // The key "Amount" is used exactly as it appears in Bill_Payment_Details.
+                if (v.ContainsKey("Amount"))
                 {
-                    this.messgaetype = v["1401"];
+                    this.messgaetype = v["Amount"];
                 }
                 // timepoint_time fills the pendingseq view. The field name and the key differ, so
                 // keep this pairing if either one is renamed.

@@ -26,7 +26,7 @@ namespace MELROZO
            this.Window.SetSoftInputMode(SoftInput.StateAlwaysVisible);
 
             LinearLayout container = FindViewById<LinearLayout>(Resource.Id.newContainer);
-            Android.Views.View contentView = LayoutInflater.Inflate(Resource.Layout.Change_Email_Acknoledgement, container, false);
+            Android.Views.View contentView = LayoutInflater.Inflate(Resource.Layout.Change_Email_Acknoledgement, container, true);
 
             ImageView button_name = FindViewById<ImageView>(Resource.Id.progress_ck_check);
             // The green check marks the flow as complete. It is disabled so it works only as a

@@ -31,9 +31,7 @@ namespace MELROZO
             // address.
             this.Window.SetSoftInputMode (SoftInput.StateAlwaysVisible);
 			LinearLayout container = FindViewById<LinearLayout>(Resource.Id.newContainer);
-			// Not attached (attachToRoot false), so the lookups below depend on the activity's own
-			// layout holding these ids.
-			Android.Views.View contentView = LayoutInflater.Inflate(Resource.Layout.Change_Email_License, container, false);
+			Android.Views.View contentView = LayoutInflater.Inflate(Resource.Layout.Change_Email_License, container, true);
             
 			FindViewById<TextView>(Resource.Id.Email_ID).Text = "Email";
 			FindViewById<TextView>(Resource.Id.ValidMsg).Text = "Enter Valid Email ID";
@@ -51,10 +49,10 @@ namespace MELROZO
             confirm.Click += delegate
             {
                 // Android's built-in email pattern gates the flow. Step two opens only for a
-                // matching address, and the entered text is not passed on.
+                // matching address, which it is given.
                 if (Android.Util.Patterns.EmailAddress.Matcher(Email.Text).Matches())
                 {
-                    StartActivity(typeof(ChangeEmailStepTwoActivity));
+                    StartActivity(new Intent(this, typeof(ChangeEmailStepTwoActivity)).PutExtra("email", Email.Text));
                 }
                 else {
                     builder1.SetMessage("Please Enter valid Email ID");

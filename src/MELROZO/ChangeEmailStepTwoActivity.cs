@@ -26,21 +26,36 @@ namespace MELROZO
             // The keyboard is kept visible for the identity details entered on this step.
             this.Window.SetSoftInputMode(SoftInput.StateAlwaysVisible);
             LinearLayout container = FindViewById<LinearLayout>(Resource.Id.newContainer);
-            Android.Views.View contentView = LayoutInflater.Inflate(Resource.Layout.Change_Email_Authentication, container, false);
+            Android.Views.View contentView = LayoutInflater.Inflate(Resource.Layout.Change_Email_Authentication, container, true);
          
             FindViewById<TextView>(Resource.Id.Email_ID).Text = "Email";
             FindViewById<TextView>(Resource.Id.textView).Text = "Enter the required information to verify your identity";
 
             Button confirm = FindViewById<Button>(Resource.Id.confirm);
-            // Confirm always moves on to the acknowledgement screen. Nothing entered here is
-            // checked or passed along.
+            // Confirm sends the new address; the acknowledgement opens on the reply.
             confirm.Click += delegate
             {
-                StartActivity(typeof(ChangeEmailAcknowledgement));
-
+                ServiceHeader header = new ServiceHeader
+                {
+                    serviceDest = Services.PrivateService,
+                    qname = Services.qChangeEmail,
+                    email = Intent.GetStringExtra("email"),
+                    userId = CorporateInfo.userID,
+                    userName = CorporateInfo.userName,
+                };
+                MNetworkRequest<OBLogin_Resp>(header, 0, false);
             };
 
 
+        }
+
+        public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
+        {
+            base.RequestSuccess(message, headerInfo, identifier);
+            if (message.fault == null)
+            {
+                StartActivity(typeof(ChangeEmailAcknowledgement));
+            }
         }
     }
 }

@@ -105,7 +105,7 @@ namespace MELROZO
 							userName = CorporateInfo.userName,
 							corporateInfo = CorporateInfo.jsonCorporateInfo,
 						};
-						MNetworkRequest<OBLogout_Resp>(serviceHeader, (int)Resource.Id.confirmLogout, true);
+						MNetworkRequest<OBLogout_Resp>(serviceHeader, ConstantValues.REQUEST_USER_LOGOUT, true);
 					}
 				}),null,null, false);
 		}
@@ -158,9 +158,7 @@ namespace MELROZO
 						}
 						else
 						{
-							// A confirmation that differs from the new password gets identifier 1,
-							// not 2.
-							CheckPassword(1, GetString(Resource.String.login_general_error));
+							CheckPassword(2, GetString(Resource.String.login_general_error));
 						}
 
 					}

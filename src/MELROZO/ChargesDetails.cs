@@ -71,19 +71,17 @@ namespace MELROZO
             items = new List<ChargesDto>();
             if (data != null)
             {
-                // The indexer throws KeyNotFoundException if "Additional_Fee_Charges" is absent.
-                var obTaskMaps = data.obTaskDetailList["Additional_Fee_Charges"];
+                // The indexer throws KeyNotFoundException if "chargesDetailList" is absent.
+                var obTaskMaps = data.obTaskDetailList["chargesDetailList"];
                 List<string> chargesType = new List<string>();
                 List<string> currency = new List<string>();
                 List<string> chargesAmount = new List<string>();
                 List<string> localEqAmount = new List<string>();
-                // Only every fourth map is read: indices 0, 4, 8 and so on. With 12 maps this
-                // reads 0, 4 and 8, giving three entries.
-                for (int i = 0; i < obTaskMaps.Count; i = i + 4)
+                for (int i = 0; i < obTaskMaps.Count; i = i + 1)
                 {
-                    if (obTaskMaps[i].ContainsKey("applnChargeType"))
+                    if (obTaskMaps[i].ContainsKey("chargeCode"))
                     {
-                        chargesType.Add(((object)obTaskMaps[i]["applnChargeType"]).ToString()); //applnChargeType
+                        chargesType.Add(((object)obTaskMaps[i]["chargeCode"]).ToString()); //applnChargeType
                     }
                     else
                     {
@@ -91,34 +89,32 @@ namespace MELROZO
                         // and can be indexed together.
                         chargesType.Add("");
                     }
-                    if (obTaskMaps[i].ContainsKey("chargesCurr"))
+                    if (obTaskMaps[i].ContainsKey("convertedCur"))
                     {
-                        currency.Add(((object)obTaskMaps[i]["chargesCurr"]).ToString()); //chargesCurr
+                        currency.Add(((object)obTaskMaps[i]["convertedCur"]).ToString()); //chargesCurr
                     }
                     else
                     {
                         currency.Add("");
                     }
-                    if (obTaskMaps[i].ContainsKey("chargesAmt"))
+                    if (obTaskMaps[i].ContainsKey("convertedAmt"))
                     {
-                        chargesAmount.Add(((object)obTaskMaps[i]["chargesAmt"]).ToString()); //chargesAmt
+                        chargesAmount.Add(((object)obTaskMaps[i]["convertedAmt"]).ToString()); //chargesAmt
                     }
                     else
                     {
                         chargesAmount.Add("");
                     }
-                    if (obTaskMaps[i].ContainsKey("localEqAmt"))
+                    if (obTaskMaps[i].ContainsKey("lcyConvertedAmt"))
                     {
-                        localEqAmount.Add(((object)obTaskMaps[i]["localEqAmt"]).ToString()); //localEqAmt
+                        localEqAmount.Add(((object)obTaskMaps[i]["lcyConvertedAmt"]).ToString()); //localEqAmt
                     }
                     else
                     {
                         localEqAmount.Add("");
                     }
                 }
-                // Starting at 1 skips the first entry collected, so the three entries from 12 maps
-                // give two rows.
-                for (int i = 1; i < chargesType.Count; i++)
+                for (int i = 0; i < chargesType.Count; i++)
                 {
                     items.Add(new ChargesDto { chargesType = chargesType[i], currency = currency[i], chargesAmount = chargesAmount[i], localEqAmount = localEqAmount[i] });
                 }

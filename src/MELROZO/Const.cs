@@ -17,18 +17,18 @@ namespace MELROZO
         public static string LAST_UPDATE_DT_TIME = "Last Updated";
         public static string REMARK = "Remark";
 
-        // Task data fields: the key in the task's data and the row label.
-        public static string ACC_NO = "Account Number";
+        // Task data fields: the key in the task's detail section (OBGroupTaskCellData) and the row label.
+        public static string ACC_NO = "From";
         public static string ACC_NAME = "Account Name";
         public static string ACC_BAL = "Account Balance";
-        public static string BRANCH = "Branch";
-        public static string NO_OF_CHEQUE_BOOK = "No. of Cheque Books";
+        public static string BRANCH = "Collection Branch";
+        public static string NO_OF_CHEQUE_BOOK = "Cheque Number";
         public static string CHEQUE_NUMBER_RANGE = "Cheque Number Range";
-        public static string COMMENTS = "Comments";
+        public static string COMMENTS = "Remarks";
         public static string IMAGE_ATTACHED_STATUS = "Image Attached";
-        public static string MERCHANT_NAME = "Merchant Name";
-        public static string STOP_DT = "Stop Date";
-        public static string UPD_DATE = "Update Date";
-        public static string DAPE_TYPE = "Type";
+        public static string MERCHANT_NAME = "Payee Name";
+        public static string STOP_DT = "End Date";
+        public static string UPD_DATE = "Next Payment Date";
+        public static string DAPE_TYPE = "Bill Payment Tranx Type";
     }
 }

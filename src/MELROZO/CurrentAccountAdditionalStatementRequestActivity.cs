@@ -29,7 +29,7 @@ namespace MELROZO
             base.OnCreate(savedInstanceState);
 
             var Layout = FindViewById<LinearLayout>(Resource.Id.containerBody);
-            View activityView = LayoutInflater.Inflate(Resource.Layout.specialFileRequestLayout, Layout, false);
+            View activityView = LayoutInflater.Inflate(Resource.Layout.specialFileRequestLayout, Layout, true);
 
             // Marks this screen's entry in the navigation drawer as the current one.
             IMenuItem defaultMenuCheckedItem = FindViewById<NavigationView>(Resource.Id.nav_viewbar).Menu.FindItem(Resource.Id.obAccountAdditionalStatementRequest);

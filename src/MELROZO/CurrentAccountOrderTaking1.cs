@@ -32,9 +32,7 @@ namespace MELROZO
             this.Window.SetSoftInputMode(SoftInput.AdjustPan);
 
             LinearLayout _layout = FindViewById<LinearLayout>(Resource.Id.linear_fragment_content);
-            // This view is inflated but never attached, so the views found below come from the
-            // frame the base set up.
-            View contentView = this.LayoutInflater.Inflate(Resource.Layout.CurrentAccountOrderTaking1, _layout, false);
+            View contentView = this.LayoutInflater.Inflate(Resource.Layout.CurrentAccountOrderTaking1, _layout, true);
         
             // Marks the side-menu entry for this wizard as the current page.
             IMenuItem item = FindViewById<NavigationView>(Resource.Id.leftsidemenu).Menu.FindItem(Resource.Id.Page3); item.SetChecked(true);

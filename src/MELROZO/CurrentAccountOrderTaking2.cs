@@ -26,9 +26,8 @@ namespace MELROZO
             base.OnCreate(savedInstanceState);
             
             LinearLayout _layout = FindViewById<LinearLayout>(Resource.Id.linear_fragment_content);
-            // Inflated but never attached; the title and label below reuse the step-one ids from
-            // the layout the base set up.
-            View contentView = this.LayoutInflater.Inflate(Resource.Layout.CurrentAccountOrderTaking2, _layout, false);
+            // The title and label below reuse the step-one ids.
+            View contentView = this.LayoutInflater.Inflate(Resource.Layout.CurrentAccountOrderTaking2, _layout, true);
 
             IMenuItem item = FindViewById<NavigationView>(Resource.Id.leftsidemenu).Menu.FindItem(Resource.Id.Page3); item.SetChecked(true);
 

@@ -26,9 +26,7 @@ namespace MELROZO
             base.OnCreate(savedInstanceState);
             
             LinearLayout _layout = FindViewById<LinearLayout>(Resource.Id.linear_fragment_content);
-            // Inflated but never attached; the views below are looked up in the layout the base
-            // set up.
-            View contentView = this.LayoutInflater.Inflate(Resource.Layout.CurrentAccountOrderTaking3, _layout, false);
+            View contentView = this.LayoutInflater.Inflate(Resource.Layout.CurrentAccountOrderTaking3, _layout, true);
 
             IMenuItem item = FindViewById<NavigationView>(Resource.Id.leftsidemenu).Menu.FindItem(Resource.Id.Page3); item.SetChecked(true);
 
@@ -45,9 +43,9 @@ namespace MELROZO
             // Looks up the same button enabled above.
             Button button = FindViewById<Button>(Resource.Id.CurrentAccountOrderTaking3_ProceedBtn);
             button.Click += delegate (object sender, EventArgs e) {
-                // Clears the back stack down to the account summary, so Back cannot reopen the
-                // wizard steps.
-                DeleteHistoryStack(typeof(CorporateAccountSummaryActivityNew_v2));
+                // Clears the back stack down to the dashboard (the account summary opens only with
+                // the summary it is sent), so Back cannot reopen the wizard steps.
+                DeleteHistoryStack(typeof(DashBoardActivityNew));
             };
 
         }

@@ -79,25 +79,25 @@ namespace MELROZO
             {            
                 Dictionary<string, string> dic = data.obTaskDetail.Beneficiary_Info;              
                 // Keys must match exactly, spaces and case included, or the default stays.
-                if(dic.ContainsKey("Beneficiary Name"))
+                if(dic.ContainsKey("Beneficiary Account Name"))
                 {
-                    Beneficiary_Name = dic["Beneficiary Name"];
+                    Beneficiary_Name = dic["Beneficiary Account Name"];
                 }
                 if (dic.ContainsKey("Parent Name"))
                 {
                     Parent_Name = dic["Parent Name"];
                 }
-                if (dic.ContainsKey("Village/Town"))
+                if (dic.ContainsKey("Address 1"))
                 {
-                    Village_Town = dic["Village/Town"];
+                    Village_Town = dic["Address 1"];
                 }
                 if (dic.ContainsKey("Mobile"))
                 {
                     Mobile = dic["Mobile"];
                 }
-                if (dic.ContainsKey("Aadhaar"))
+                if (dic.ContainsKey("ID No"))
                 {
-                    Aadhaar = dic["Aadhaar"];
+                    Aadhaar = dic["ID No"];
                 }
                 if (dic.ContainsKey("Pin"))
                 {

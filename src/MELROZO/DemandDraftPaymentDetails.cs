@@ -83,9 +83,9 @@ namespace MELROZO
             if (data != null)
             {
                 Dictionary<string, string> dic = data.obTaskDetail.Payment_Details;
-                if (dic.ContainsKey("Payment Type"))
+                if (dic.ContainsKey("Purpose"))
                 {
-                    Payment_Type = dic["Payment Type"];
+                    Payment_Type = dic["Purpose"];
                 }
                 else
                 {
@@ -99,9 +99,9 @@ namespace MELROZO
                 {
                     _Beneficiary_Name = "NotAvailable";
                 }
-                if (dic.ContainsKey("Payment Instrument"))
+                if (dic.ContainsKey("Payment Details"))
                 {
-                    Payment_Instrument = dic["Payment Instrument"];
+                    Payment_Instrument = dic["Payment Details"];
                 }
                 else
                 {

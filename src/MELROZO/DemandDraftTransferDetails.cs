@@ -82,15 +82,15 @@ namespace MELROZO
             if (data != null)
             {
                 Dictionary<string, string> dic = data.obTaskDetail.Transfer_Details;
-                if (dic.ContainsKey("Transaction Type"))
+                if (dic.ContainsKey("Collection Method"))
                 {
-                    Transaction_Type = dic["Transaction Type"];
+                    Transaction_Type = dic["Collection Method"];
                 }               
-                // The Transaction_Date_Time label is filled from the "Last Verified Date Time"
+                // The Transaction_Date_Time label is filled from the "Transfer On"
                 // key, not a key named after the field.
-                if (dic.ContainsKey("Last Verified Date Time"))
+                if (dic.ContainsKey("Transfer On"))
                 {
-                    Transaction_Date_Time = dic["Last Verified Date Time"];
+                    Transaction_Date_Time = dic["Transfer On"];
                 }
                 if (dic.ContainsKey("Transaction Branch"))
                 {

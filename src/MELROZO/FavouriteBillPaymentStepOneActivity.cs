@@ -244,9 +244,9 @@ namespace MELROZO
                             return;
 
                         // When counted by occurrences, the end date sent replaces the picked end
-                        // date and is counted from today. An empty result means it passed the
-                        // maximum date and the dialog is already showing.
-                        transferEndOn = calcEndDate((occurenceValue- 1), DateTime.Now, true);
+                        // date and is counted from the start date. An empty result means it passed
+                        // the maximum date and the dialog is already showing.
+                        transferEndOn = calcEndDate((occurenceValue- 1), TransferOn.GetCurrentSelectedDate(), true);
 
                         if (string.IsNullOrWhiteSpace(transferEndOn))
                         {
@@ -586,8 +586,8 @@ namespace MELROZO
             if (occurenceValue < 1)
                 return;
 
-            // The end date here is counted from today rather than from the selected start date.
-            string transDateTill = calcEndDate(occurenceValue-1, DateTime.Now, true);
+            // The end date here is counted from the selected start date.
+            string transDateTill = calcEndDate(occurenceValue-1, TransferOn.GetCurrentSelectedDate(), true);
 
             TransferTill.UpdateTransferDate(DateUtil.ParseServerDate(transDateTill, "yyyyMMdd"));
         }

@@ -71,9 +71,9 @@ namespace MELROZO
 		{
 			if (objReport != null)
 			{
-				// Each entry is expected to carry "key" for the line and "value" for the message;
-				// a missing "Fail_Detail" entry makes the indexer throw.
-				List<Dictionary<string, string>> data= objReport.obTaskDetailList["Fail_Detail"];
+				// Each entry is expected to carry "line" for the line and "errorMessage" for the message;
+				// a missing "obUploadFileDetailErrorList" entry makes the indexer throw.
+				List<Dictionary<string, string>> data= objReport.obTaskDetailList["obUploadFileDetailErrorList"];
 				List<string> dataerror = new List<string>();
 				List<string> datanumber = new List<string>();
 
@@ -83,18 +83,18 @@ namespace MELROZO
 
 					// A missing field becomes "Unknown" so that both lists always gain one item
 					// per entry and stay aligned by index.
-					if (data[i].ContainsKey("key"))
+					if (data[i].ContainsKey("line"))
 					{
-						dataerror.Add(data[i]["key"]);
+						dataerror.Add(data[i]["line"]);
 					}
 					else
 					{
 						dataerror.Add("Unknown");
 					}
 
-					if (data[i].ContainsKey("value"))
+					if (data[i].ContainsKey("errorMessage"))
 					{
-						datanumber.Add(data[i]["value"]);
+						datanumber.Add(data[i]["errorMessage"]);
 					}
 					else
 					{

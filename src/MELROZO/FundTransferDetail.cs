@@ -82,10 +82,10 @@ namespace MELROZO
                         // for both.
                         dataList.Add(new LabelText("Type", ZENREBEXStringUtil.TryToGetValue(v, "Type")));
                         dataList.Add(new LabelText("Status", ZENREBEXStringUtil.TryToGetValue(v, "Status")));
-                        dataList.Add(new LabelText("Remark", ZENREBEXStringUtil.TryToGetValue(v, "Remark")));
-                        dataList.Add(new LabelText("Method", ZENREBEXStringUtil.TryToGetValue(v, "Method")));
+                        dataList.Add(new LabelText("Remark", ZENREBEXStringUtil.TryToGetValue(v, "Remarks")));
+                        dataList.Add(new LabelText("Method", ZENREBEXStringUtil.TryToGetValue(v, "Transfer Option")));
                         dataList.Add(new LabelText("Currency", ZENREBEXStringUtil.TryToGetValue(v, "Currency")));
-                        dataList.Add(new LabelText("Requested Amount", ZENREBEXStringUtil.TryToGetValue(v, "Requested Amount")));
+                        dataList.Add(new LabelText("Requested Amount", ZENREBEXStringUtil.TryToGetValue(v, "Conversion Amount")));
                         dataList.Add(new LabelText("Purpose of Payment", ZENREBEXStringUtil.TryToGetValue(v, "Purpose of Payment")));
                     }
                 }

@@ -109,6 +109,10 @@ namespace MELROZO
                             {
                                 adapter.AddFragment(LabelTextManager.CreateVerticalFragment(data.charges), data.tabTitle);
                             }
+                            else if (LabelTextManager.CreateSectionFragment(data.tabTitle, taskHistoryResp) is Android.Support.V4.App.Fragment section)
+                            {
+                                adapter.AddFragment(section, data.tabTitle);
+                            }
                             else
                             {
                                 adapter.AddFragment(LabelTextManager.CreateVerticalFragment(data.referenceList), data.tabTitle);

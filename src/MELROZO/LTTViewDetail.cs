@@ -67,8 +67,8 @@ namespace MELROZO
             if(data != null)
             {
                 taskList = new List<LTTViewDetailsDto>();
-                // Throws KeyNotFoundException if the response has no "obTaskDetail" entry.
-                var lis = data.obTaskDetailList["obTaskDetail"];
+                // Throws KeyNotFoundException if the response has no "obUploadFileDetailList" entry.
+                var lis = data.obTaskDetailList["obUploadFileDetailList"];
                 // The list names do not match their contents; the mapping into the DTO below swaps
                 // them back. Each list grows by exactly one entry per detail, so all six stay the
                 // same length.
@@ -77,66 +77,66 @@ namespace MELROZO
                 {
                         // A key that is missing is shown as a dash, so every row still has all six
                         // values.
-                        if (lis[i].ContainsKey("benIBANNo"))
+                        if (lis[i].ContainsKey("iban"))
                         {
-                            name.Add(lis[i]["benIBANNo"]);
+                            name.Add(lis[i]["iban"]);
                         }
                         else
                         {
                             name.Add(MELROZO_Contstants.dash);
                         }
-                        if (lis[i].ContainsKey("benfullname"))
+                        if (lis[i].ContainsKey("beneficiaryName"))
                         {
-                            bankshortname.Add(lis[i]["benfullname"]);
+                            bankshortname.Add(lis[i]["beneficiaryName"]);
                         }
                         else {
                             bankshortname.Add(MELROZO_Contstants.dash);
                         }
-                        if (lis[i].ContainsKey("transferamount"))
+                        if (lis[i].ContainsKey("transferAmount"))
                         {
-                            ibanno.Add(lis[i]["transferamount"]);
+                            ibanno.Add(lis[i]["transferAmount"]);
                         }
                         else
                         {
                             ibanno.Add(MELROZO_Contstants.dash);
                         }
-                        if (lis[i].ContainsKey("benbankname"))
+                        if (lis[i].ContainsKey("bankName"))
                         {
-                            transferamount.Add(lis[i]["benbankname"]);
+                            transferamount.Add(lis[i]["bankName"]);
                         }
                         else
                         {
                             transferamount.Add(MELROZO_Contstants.dash);
                         }
-                        if (lis[i].ContainsKey("bensearchcode"))
+                        if (lis[i].ContainsKey("beneficiaryBankCode"))
                         {
-                            bankfullname.Add(lis[i]["bensearchcode"]);
+                            bankfullname.Add(lis[i]["beneficiaryBankCode"]);
                         }
                         else
                         {
                             bankfullname.Add(MELROZO_Contstants.dash);
                         }
-                        if (lis[i].ContainsKey("swiftcode"))
+                        if (lis[i].ContainsKey("swiftCode"))
                         {
-                            swiftcode.Add(lis[i]["swiftcode"]);
+                            swiftcode.Add(lis[i]["swiftCode"]);
                         }
                         else
                         {
                             swiftcode.Add(MELROZO_Contstants.dash);
                         }
                     }
-                // Name, IBAN and the bank short name are each read from another list to undo the
-                // mislabelling above. For example, the name list holds benIBANNo and ends up in
-                // IBANno, while ibanno holds transferamount and ends up in bankshortname.
+                // Each field is read from the list that holds its key, to undo the mislabelling
+                // above. For example, the name list holds iban and ends up in IBANno, while ibanno
+                // holds transferAmount and ends up in transferamount.
                 for (int i = 0; i < name.Count; i++) {
                     taskList.Add(new LTTViewDetailsDto
                                 {
                         name = bankshortname[i].ToString(),
-                        bankshortname = ibanno[i].ToString(),
+                        bankshortname = bankfullname[i].ToString(),
                         IBANno = name[i].ToString(),
-                        transferamount = transferamount[i].ToString(),
+                        transferamount = ibanno[i].ToString(),
                         transfercurrency = "AED",
-                        bankfullname = bankfullname[i].ToString(),
+                        bankfullname = transferamount[i].ToString(),
                         SWIFTcode = swiftcode[i].ToString(),
                     });
                 }

@@ -262,6 +262,42 @@ namespace MELROZO
             return fragment;
         }
 
+        /// <summary>
+        /// The page of a task's tab whose title names a detail section of the task, or null when the
+        /// title names none (the tab then shows its own references).
+        /// </summary>
+        public static Android.Support.V4.App.Fragment CreateSectionFragment(string tabTitle, Corp_RabbitMQ.OBGroupTaskCell_Resp task)
+        {
+            switch (tabTitle)
+            {
+                case "View Upload File": return ViewUploadFile.newInstance(task);
+                case "Upload File Limit": return UploadFileLimit.newInstance(task);
+                case "Upload File Records": return CreateHorizontalFragment(task.obTaskDetailList["obUploadFileDetailList"]);
+                case "File Error Detail": return FileErrorDetail.newInstance(task);
+                case "LTT View Detail": return LTTViewDetail.newInstance(task);
+                case "Placement Detail": return PlamentDetail.newInstance(task);
+                case "Cheque Book Request": return ChequeBookDetail.newInstance(task);
+                case "Stop Cheque Payment": return ChequeStopDetail.newInstance(task);
+                case "Time Deposit Details": return TimeDepositDetails.newInstance(task);
+                case "Time Deposit Product Detail": return TimeDepositProductDetail.newInstance(task);
+                case "Time Deposit Disposition": return TimeDiposition.newInstance(task);
+                case "Beneficiary Information": return BeneficiaryInformation.newInstance(task);
+                case "Beneficiary Bank Information": return BeneficiaryBankInformation.newInstance(task);
+                case "Demand Draft Beneficiary": return DemandDraftBeneInfo.newInstance(task);
+                case "Demand Draft Payment Details": return DemandDraftPaymentDetails.newInstance(task);
+                case "Demand Draft Transfer Details": return DemandDraftTransferDetails.newInstance(task);
+                case "Manager Cheque Transfer Details": return ManagerChequeTransferDetails.newInstance(task);
+                case "Transfer Details": return TransferDetail.newInstance(task);
+                case "Fund Transfer Details": return FundTransferDetail.newInstance(task);
+                case "Auto Fund Transfer": return AutoFundTransfer.newInstance(task);
+                case "Auto Bill Payment Details": return AutoBillPaymentDetail.newInstance(task);
+                case "Bill Payment Details": return BillPaymentDetail.newInstance(task);
+                case "Loan Repayment Details": return LoanRepaymentDetails.newInstance(task);
+                case "Charges Details": return ChargesDetails.newInstance(task);
+            }
+            return null;
+        }
+
         public static HorizontalLabelTextFragment CreateHorizontalFragment(List<Dictionary<string, string>> dataList)
         {
             var fragment = CreateBase(new HorizontalLabelTextFragment(), JsonConvert.SerializeObject(GenerateList(dataList)));

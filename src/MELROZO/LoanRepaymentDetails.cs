@@ -80,25 +80,25 @@ namespace MELROZO
 
 				// Each value is copied only when its key is present, so a partial response leaves
 				// the other fields empty rather than throwing.
-				if (dataReport.ContainsKey("loanaccNo"))
+				if (dataReport.ContainsKey("To Acc No"))
 				{
-					msgaccNumber = dataReport["loanaccNo"];
+					msgaccNumber = dataReport["To Acc No"];
 				}
-				if (dataReport.ContainsKey("dueinstallment"))
+				if (dataReport.ContainsKey("Amount"))
 				{
-					msgdueinstallment = dataReport["dueinstallment"];
+					msgdueinstallment = dataReport["Amount"];
 				}
-				if (dataReport.ContainsKey("preclosureamt"))
+				if (dataReport.ContainsKey("Total Amount"))
 				{
-					msgpreclosureval = dataReport["preclosureamt"];
+					msgpreclosureval = dataReport["Total Amount"];
 				}
 				if (dataReport.ContainsKey("principaloutstanding"))
 				{
 					msgprincipaloutstanding = dataReport["principaloutstanding"];
 				}
-				if (dataReport.ContainsKey("debitacct"))
+				if (dataReport.ContainsKey("From Acc No"))
 				{
-					msgoperativeaccNumber = dataReport["debitacct"];
+					msgoperativeaccNumber = dataReport["From Acc No"];
 				}
 				if (dataReport.ContainsKey("loaname"))
 				{

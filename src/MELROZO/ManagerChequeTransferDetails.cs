@@ -128,14 +128,14 @@ namespace MELROZO
 					CreditAccountNumber = transferDetails["CreditAccountNumber"];
 				}
 
-				if (transferDetails.ContainsKey("CreditAccountName"))
+				if (transferDetails.ContainsKey("Collector Name"))
 				{
-					CreditAccountName = transferDetails["CreditAccountName"];
+					CreditAccountName = transferDetails["Collector Name"];
 				}
 
-				if (transferDetails.ContainsKey("DebitAccNum"))
+				if (transferDetails.ContainsKey("From"))
 				{
-					DebitAccNum = transferDetails["DebitAccNum"];
+					DebitAccNum = transferDetails["From"];
 				}
 
 				if (transferDetails.ContainsKey("DebitAcctCurrency"))
@@ -148,9 +148,9 @@ namespace MELROZO
 					DebitCurrencyCode = transferDetails["DebitCurrencyCode"];
 				}
 
-				if (transferDetails.ContainsKey("DebitCurrencyAmount"))
+				if (transferDetails.ContainsKey("Cashier Order"))
 				{
-					DebitCurrencyAmount = transferDetails["DebitCurrencyAmount"];
+					DebitCurrencyAmount = transferDetails["Cashier Order"];
 				}
 			}
 		}

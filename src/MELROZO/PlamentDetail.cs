@@ -77,45 +77,43 @@ namespace MELROZO
         }
 
         /// <summary>
-        /// Requires obj.obTaskDetail and Placement_Details to be non-null. Every key read with the
-        /// indexer must also be present, because Dictionary throws KeyNotFoundException for a
-        /// missing key. The null checks only cover keys that are present but hold null values, and
-        /// those fields stay null.
+        /// Requires obj.obTaskDetail and Placement_Details to be non-null. A field whose key is
+        /// missing keeps its value.
         /// </summary>
         void FillData(Corp_RabbitMQ.OBGroupTaskCell_Resp obj)
         {
             if (obj != null)
             {
                 Dictionary<String, String> v = obj.obTaskDetail.Placement_Details;
-                if (v["Type"] != null)
+                if (v.ContainsKey("Type"))
                 {
                     this.type = v["Type"];
                 }
-                if (v["Transaction_Status"] != null)
+                if (v.ContainsKey("Transaction_Status"))
                 {
                     this.status = v["Transaction_Status"];
                 }
-                if (v["Remark"] != null)
+                if (v.ContainsKey("Profit Disposition"))
                 {
-                    this.remark = v["Remark"];
+                    this.remark = v["Profit Disposition"];
                 }
-                if (v["Deposit_Type"] != null)
+                if (v.ContainsKey("Principal Amount"))
                 {
-                    this.depositType = v["Deposit_Type"];
+                    this.depositType = v["Principal Amount"];
                 }
-                if (v["Tenor"] != null)
+                if (v.ContainsKey("Tenor"))
                 {
                     this.tenor = v["Tenor"];
                 }
-                if (v["Deposit_CCY"] != null)
+                if (v.ContainsKey("Deposit_CCY"))
                 {
                     this.depositCCY = v["Deposit_CCY"];
                 }
                 // Transaction_Date is the one optional key. When it is absent, the maturity view
                 // shows "N/A" instead of failing.
-                if (v.ContainsKey("Transaction_Date"))
+                if (v.ContainsKey("Instruction Upon Maturity"))
                 {
-                    this.maturityInstruction = v["Transaction_Date"];
+                    this.maturityInstruction = v["Instruction Upon Maturity"];
                     System.Console.WriteLine(String.Format("XXXXXXXXXXXXXXXXXXXXXXXXXXX{0}", this.maturityInstruction));
                 }
                 else

@@ -23,7 +23,7 @@ namespace MELROZO
 			base.OnCreate(savedInstanceState);
 
 			LinearLayout activityContainer = FindViewById<LinearLayout>(Resource.Id.activityContainer);
-			View contentView = LayoutInflater.Inflate(Resource.Layout.savingacc_additional_statement_request, activityContainer, false);
+			View contentView = LayoutInflater.Inflate(Resource.Layout.savingacc_additional_statement_request, activityContainer, true);
 
 			FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.navigationView).Menu.FindItem(Resource.Id.nav_service_request).SetChecked(true);
 
@@ -58,17 +58,17 @@ namespace MELROZO
 			RadioButton rb_hold = FindViewById<RadioButton>(Resource.Id.rb_hold);
 
 			// Captured by the radio button handlers below; if neither button is clicked, the
-			// request goes out with "H".
+			// request goes out with "H" (hold).
 			string holdMailCode = "H";
 			rb_forward.Click += (o, s) =>
 			{
 				var rb = (RadioButton)o;
-				holdMailCode = "H";
+				holdMailCode = "F";
 			};
 			rb_hold.Click += (o, s) =>
 			{
 				var rb = (RadioButton)o;
-				holdMailCode = "F";
+				holdMailCode = "H";
 			};
 
 

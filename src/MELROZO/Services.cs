@@ -13,6 +13,7 @@ namespace MELROZO
         public static string PrivateService = "OB_PRIVATE_SERVICE";
         public static string qLogout = "OB_LOGOUT_QUEUE";
         public static string qChangePW = "OB_CHANGE_PASSWORD_QUEUE";
+        public static string qChangeEmail = "OB_CHANGE_EMAIL_QUEUE";
         public static List<AccountCreditCardDto> cardDetails = new List<AccountCreditCardDto>();
     }
 }

@@ -21,17 +21,17 @@ namespace MELROZO
             FindViewById<TextView>(Resource.Id.textViewHeaderTitle).Visibility = ViewStates.Visible;
 
             LinearLayout contentLayout = FindViewById<LinearLayout>(Resource.Id.content);
-            View contentView = LayoutInflater.Inflate(Resource.Layout.view_setting, contentLayout, false);
+            View contentView = LayoutInflater.Inflate(Resource.Layout.view_setting, contentLayout, true);
 
             Android.Support.Design.Widget.NavigationView NavView = FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.ViewNavigation);
             // Marks the Settings entry as checked in the navigation drawer.
             IMenuItem item = NavView.Menu.FindItem(Resource.Id.nav_settings);
             item.SetChecked(true);
 
-            // Tapping this card opens the preference screen on top of this one.
+            // Tapping this card opens the password setting on top of this one.
             FindViewById<Android.Support.V7.Widget.CardView>(Resource.Id.androidView).Click += (object sender, EventArgs e) =>
             {
-                StartActivity(typeof(MELROZO_AndroidPreferenceActivity));
+                StartActivity(typeof(ChangePasswordActivity));
             };
         }
 

@@ -43,11 +43,11 @@ namespace MELROZO
 
             // Five identical sample rows, so any row opens the same details screen.
             List<AccountFixedDepositGroupDto> accountFixedDepositGroupDtos = new List<AccountFixedDepositGroupDto>();
-            accountFixedDepositGroupDtos.Add(new AccountFixedDepositGroupDto() { accountnumber = "23456789", currency = "LKR", effictivedate = "28-04-2017", maturitydate = "28-02-2018", accountType = "loan Product", accountbalance = "250 000.00" });
-            accountFixedDepositGroupDtos.Add(new AccountFixedDepositGroupDto() { accountnumber = "23456789", currency = "LKR", effictivedate = "28-04-2017", maturitydate = "28-02-2018", accountType = "loan Product", accountbalance = "250 000.00" });
-            accountFixedDepositGroupDtos.Add(new AccountFixedDepositGroupDto() { accountnumber = "23456789", currency = "LKR", effictivedate = "28-04-2017", maturitydate = "28-02-2018", accountType = "loan Product", accountbalance = "250 000.00" });
-            accountFixedDepositGroupDtos.Add(new AccountFixedDepositGroupDto() { accountnumber = "23456789", currency = "LKR", effictivedate = "28-04-2017", maturitydate = "28-02-2018", accountType = "loan Product", accountbalance = "250 000.00" });
-            accountFixedDepositGroupDtos.Add(new AccountFixedDepositGroupDto() { accountnumber = "23456789", currency = "LKR", effictivedate = "28-04-2017", maturitydate = "28-02-2018", accountType = "loan Product", accountbalance = "250 000.00" });
+            accountFixedDepositGroupDtos.Add(new AccountFixedDepositGroupDto() { accountnumber = "23456789", currency = "LKR", effictivedate = "28-04-2017", maturitydate = "28-02-2018", accountType = "loan Product", accountbalance = "250000.00" });
+            accountFixedDepositGroupDtos.Add(new AccountFixedDepositGroupDto() { accountnumber = "23456789", currency = "LKR", effictivedate = "28-04-2017", maturitydate = "28-02-2018", accountType = "loan Product", accountbalance = "250000.00" });
+            accountFixedDepositGroupDtos.Add(new AccountFixedDepositGroupDto() { accountnumber = "23456789", currency = "LKR", effictivedate = "28-04-2017", maturitydate = "28-02-2018", accountType = "loan Product", accountbalance = "250000.00" });
+            accountFixedDepositGroupDtos.Add(new AccountFixedDepositGroupDto() { accountnumber = "23456789", currency = "LKR", effictivedate = "28-04-2017", maturitydate = "28-02-2018", accountType = "loan Product", accountbalance = "250000.00" });
+            accountFixedDepositGroupDtos.Add(new AccountFixedDepositGroupDto() { accountnumber = "23456789", currency = "LKR", effictivedate = "28-04-2017", maturitydate = "28-02-2018", accountType = "loan Product", accountbalance = "250000.00" });
             listView.Adapter = new AccountFixedDepositGroupAdapter(this,accountFixedDepositGroupDtos);
             // The click ignores the position, so no account is passed to the details screen; pass
             // the tapped item as an extra if the details must differ.

@@ -65,6 +65,8 @@ namespace MELROZO
 
 		List<AccountSavingDto> mList2;
 
+		EventHandler<AdapterView.ItemClickEventArgs> savingsRowClick, fixedRowClick, loanRowClick;
+
 		protected override void OnCreate(Bundle savedInstanceState)
 		{
 			base.OnCreate(savedInstanceState);
@@ -86,8 +88,9 @@ namespace MELROZO
 		}
 
 		/// <summary>
-		/// Looks up the section views and resets them so that no empty header or message shows. It
-		/// is called again before every rebuild, so each response starts from the same state.
+		/// Looks up the section views and resets them so that no empty header, list or message
+		/// shows. It is called again before every rebuild, so each response starts from the same
+		/// state.
 		/// </summary>
 		protected void initComponents(){
 
@@ -121,6 +124,11 @@ namespace MELROZO
 			noItemsLayout3.Visibility = ViewStates.Gone;
 			noItemsLayout4.Visibility = ViewStates.Gone;
 			noItemsLayout5.Visibility = ViewStates.Gone;
+			cardviewlinear1.Visibility = ViewStates.Gone;
+			cardviewlinear2.Visibility = ViewStates.Gone;
+			cardviewlinear3.Visibility = ViewStates.Gone;
+			cardviewlinear4.Visibility = ViewStates.Gone;
+			cardviewlinear5.Visibility = ViewStates.Gone;
 
 			mNoItemTxt.Visibility = ViewStates.Gone;
 		}
@@ -261,8 +269,10 @@ namespace MELROZO
 
 				// This handler captures this call's mList1, so e.Position must index the same list
 				// that the adapter below is built from. Both come from obSavingsAccountDetails in
-				// the same order.
-				lvSaving.ItemClick += (sender, e) => {
+				// the same order. It replaces the handler of the company shown before, as the
+				// current accounts' does.
+				lvSaving.ItemClick -= savingsRowClick;
+				lvSaving.ItemClick += savingsRowClick = (sender, e) => {
 					AccountSavingDto dto= mList1[e.Position];
 					String accSelectedSaving = dto.accountnumber;
 					if(dto.accountType.Equals("SAVINGS") ){
@@ -427,7 +437,8 @@ namespace MELROZO
 				ListView lvFDeposit = FindViewById<ListView>(Resource.Id.lvfixeddeposit);
 				List<AccountFixedDto> mList3 = new List<AccountFixedDto>();
 
-				lvFDeposit.ItemClick += (sender, e) => {
+				lvFDeposit.ItemClick -= fixedRowClick;
+				lvFDeposit.ItemClick += fixedRowClick = (sender, e) => {
 					AccountFixedDto dto= mList3[e.Position];
 					String accSelected = dto.accountnumber;
 					// The fixed deposit request carries the account type description from the
@@ -501,7 +512,8 @@ namespace MELROZO
 				ListView lvLoan = FindViewById<ListView>(Resource.Id.lvloan);
 				List<AccountLoanDto> mList4 = new List<AccountLoanDto>();
 
-				lvLoan.ItemClick += (sender, e) => {
+				lvLoan.ItemClick -= loanRowClick;
+				lvLoan.ItemClick += loanRowClick = (sender, e) => {
 					AccountLoanDto dto= mList4[e.Position];
 					String accSelectedLoan = dto.accountnumber;
 					getaccountDetail_Loan(accSelectedLoan);

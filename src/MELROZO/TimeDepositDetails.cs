@@ -115,9 +115,9 @@ namespace MELROZO
 					TdrAccountId = tdDetails["TdrAccountId"];
 				}
 
-				if (tdDetails.ContainsKey("TdrRecuringNumOfDays"))
+				if (tdDetails.ContainsKey("Tenure(Month)"))
 				{
-					TdrRecuringNumOfDays = tdDetails["TdrRecuringNumOfDays"];
+					TdrRecuringNumOfDays = tdDetails["Tenure(Month)"];
 				}
 
 				if (tdDetails.ContainsKey("OSCurrencyCode"))
@@ -125,9 +125,9 @@ namespace MELROZO
 					OSCurrencyCode = tdDetails["OSCurrencyCode"];
 				}
 
-				if (tdDetails.ContainsKey("OSAmount"))
+				if (tdDetails.ContainsKey("Time Deposit Amount"))
 				{
-					OSAmount = tdDetails["OSAmount"];
+					OSAmount = tdDetails["Time Deposit Amount"];
 				}
 
 				if (tdDetails.ContainsKey("CreditCurrencyCode"))
@@ -135,26 +135,26 @@ namespace MELROZO
 					CreditCurrencyCode = tdDetails["CreditCurrencyCode"];
 				}
 
-				if (tdDetails.ContainsKey("CreditCurrencyAmount"))
+				if (tdDetails.ContainsKey("Total Withdraw Amount"))
 				{
-					CreditCurrencyAmount = tdDetails["CreditCurrencyAmount"];
+					CreditCurrencyAmount = tdDetails["Total Withdraw Amount"];
 				}
 
-				if (tdDetails.ContainsKey("TdrPrincipleAmount"))
+				if (tdDetails.ContainsKey("Principal Amount"))
 				{
-					TdrPrincipleAmount = tdDetails["TdrPrincipleAmount"];
+					TdrPrincipleAmount = tdDetails["Principal Amount"];
 				}
 
-				if (tdDetails.ContainsKey("TdrPrincipleCurrency"))
+				if (tdDetails.ContainsKey("Principal Amount Currency"))
 				{
-					TdrPrincipleCurrency = tdDetails["TdrPrincipleCurrency"];
+					TdrPrincipleCurrency = tdDetails["Principal Amount Currency"];
 				}
 
 				// The key name differs from the field name, so search by key when tracing server
 				// data.
-				if (tdDetails.ContainsKey("TdrMaturityInstructions"))
+				if (tdDetails.ContainsKey("Instruction Upon Maturity"))
 				{
-					MaturityInstruction = tdDetails["TdrMaturityInstructions"];
+					MaturityInstruction = tdDetails["Instruction Upon Maturity"];
 				}
 
 				if (tdDetails.ContainsKey("CheckMaturityAccount"))

@@ -64,9 +64,9 @@ namespace MELROZO
 			// A null message leaves all three fields null, so the views show empty text.
 			if (message != null) {
 				var dict = message.obTaskDetail.TD_Product_Details;
-				txtViewTDProduct = dict ["productName"];
-				txtViewTDRate = dict ["rate"];
-				txtViewTDAmount = dict ["maturityAmount"];
+				txtViewTDProduct = dict ["Product Name"];
+				txtViewTDRate = ZENREBEXStringUtil.TryToGetValue(dict, "rate");
+				txtViewTDAmount = ZENREBEXStringUtil.TryToGetValue(dict, "maturityAmount");
 			}
 		}
 	}

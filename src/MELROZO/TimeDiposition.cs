@@ -111,23 +111,23 @@ namespace MELROZO
                 {
                     contractNo = dict["contractNo"];//contractNo
                 }
-                if (dict.ContainsKey("maturityDate"))
+                if (dict.ContainsKey("Date of Instruction Upon Maturity"))
                 {
-                    maturityDate = dict["maturityDate"];//maturityDate
+                    maturityDate = dict["Date of Instruction Upon Maturity"];//maturityDate
                 }
-                if (dict.ContainsKey("depoType"))
+                if (dict.ContainsKey("Withdraw Type"))
                 {
-                    depoType = dict["depoType"];//depoType
+                    depoType = dict["Withdraw Type"];//depoType
                 }
                 // The key contains a space and differs from the field name, so it must match the
                 // sender's key exactly.
-                if (dict.ContainsKey("Non Callabledetailsmaturity"))
+                if (dict.ContainsKey("Instruction Upon Maturity"))
                 {
-                    maturityDetails = dict["Non Callabledetailsmaturity"];//maturityDetails
+                    maturityDetails = dict["Instruction Upon Maturity"];//maturityDetails
                 }
-                if (dict.ContainsKey("interestRate"))
+                if (dict.ContainsKey("Indicative Nett Profit Rate"))
                 {
-                    interestRate = dict["interestRate"];//interestRate
+                    interestRate = dict["Indicative Nett Profit Rate"];//interestRate
                 }
                 if (dict.ContainsKey("depositedDate"))
                 {
@@ -136,9 +136,9 @@ namespace MELROZO
                 // The remarks value is stored in depositFlag and shown in the depositFlag view;
                 // depositremarks and depositeAmount are never set, and currency is shown but never
                 // filled.
-                if (dict.ContainsKey("depositremarks"))
+                if (dict.ContainsKey("Withdraw Reason"))
                 {
-                    depositFlag = dict["depositremarks"];//depositFlag
+                    depositFlag = dict["Withdraw Reason"];//depositFlag
                 }
             }
       }

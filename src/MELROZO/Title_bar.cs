@@ -2,7 +2,7 @@ namespace MELROZO
 {
     public static class Title_bar
     {
-        // The language whose texts the screens show.
-        public static string Default_Language = "en";
+        // The key of a task's uploaded-file rows in OBGroupTaskCell_Resp.obTaskDetailList.
+        public static string Default_Language = "obUploadFileDetailList";
     }
 }

@@ -97,9 +97,9 @@ namespace MELROZO
 					FromAccountName = transferDetails["FromAccountName"];
 				}
 
-				if (transferDetails.ContainsKey("FromAccountCode"))
+				if (transferDetails.ContainsKey("From"))
 				{
-					FromAccountCode = transferDetails["FromAccountCode"];
+					FromAccountCode = transferDetails["From"];
 				}
 
 				if (transferDetails.ContainsKey("DebitAccountNickName"))
@@ -126,9 +126,9 @@ namespace MELROZO
 				{
 					DebitAccountNumber = transferDetails["DebitAccountNumber"];
 				}
-				if (transferDetails.ContainsKey("CreditCurrencyAmount"))
+				if (transferDetails.ContainsKey("Total Remittance"))
 				{
-					CreditCurrencyAmount = transferDetails["CreditCurrencyAmount"];
+					CreditCurrencyAmount = transferDetails["Total Remittance"];
 				}
 			}
 		}

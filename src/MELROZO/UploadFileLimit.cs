@@ -89,8 +89,8 @@ namespace MELROZO
         {
             if (respData != null)
             {
-                // The detail rows are looked up under the current default language. The indexer
-                // throws if the task has no entry for that language.
+                // The detail rows are looked up under the upload list's key. The indexer throws if
+                // the task has no upload list.
                 List<Dictionary<string, string>> list = respData.obTaskDetailList[Title_bar.Default_Language];
                 managementList = new List<FileLimitDto>();
 
@@ -103,79 +103,77 @@ namespace MELROZO
                 List<string> account = new List<string>();
                 List<string> status = new List<string>();
 
-                // The step is two, so only entries 0, 2, 4 and so on are read. For example, a list
-                // of 6 entries gives 3 rows.
-                for (int i = 0; i < list.Count; i = i + 2)
+                for (int i = 0; i < list.Count; i = i + 1)
                 {
                     // A missing key adds an empty string instead of being skipped. This keeps all
                     // eight lists the same length, so index i points at the same source entry in
                     // each of them.
-                    if (list[i].ContainsKey("Mol_person_ID"))
+                    if (list[i].ContainsKey("employeeUniqueId"))
                     {
-                        mol_person_id.Add(list[i]["Mol_person_ID"].ToString());
+                        mol_person_id.Add(list[i]["employeeUniqueId"].ToString());
                     }
                     else
                     {
                         mol_person_id.Add("");
                     }
 
-                    if (list[i].ContainsKey("Total_Salary"))
+                    if (list[i].ContainsKey("totalFixedSalary"))
                     {
-                        total_salary.Add(list[i]["Total_Salary"].ToString());
+                        total_salary.Add(list[i]["totalFixedSalary"].ToString());
                     }
                     else
                     {
                         total_salary.Add("");
                     }
 
-                    if (list[i].ContainsKey("Salary_Variable_Component"))
+                    if (list[i].ContainsKey("totalVariableSalary"))
                     {
-                        salary_variable_component.Add(list[i]["Salary_Variable_Component"].ToString());
+                        salary_variable_component.Add(list[i]["totalVariableSalary"].ToString());
                     }
                     else
                     {
                         salary_variable_component.Add("");
                     }
 
-                    if (list[i].ContainsKey("Range_From"))
+                    if (list[i].ContainsKey("fromDate"))
                     {
-                        rangeFrom.Add(list[i]["Range_From"].ToString());
+                        rangeFrom.Add(list[i]["fromDate"].ToString());
                     }
                     else
                     {
                         rangeFrom.Add("");
                     }
 
-                    if (list[i].ContainsKey("Range_To"))
+                    if (list[i].ContainsKey("toDate"))
                     {
-                        rangeTo.Add(list[i]["Range_To"].ToString());
+                        rangeTo.Add(list[i]["toDate"].ToString());
                     }
                     else
                     {
                         rangeTo.Add("");
                     }
 
-                    if (list[i].ContainsKey("Agent_Bank"))
+                    if (list[i].ContainsKey("bankOfEmployeeCode"))
                     {
-                        name.Add(list[i]["Agent_Bank"].ToString());
+                        name.Add(list[i]["bankOfEmployeeCode"].ToString());
                     }
                     else
                     {
                         name.Add("");
                     }
 
-                    if (list[i].ContainsKey("Routing_Code"))
+                    if (list[i].ContainsKey("iban"))
                     {
-                        account.Add(list[i]["Routing_Code"].ToString());
+                        account.Add(list[i]["iban"].ToString());
                     }
                     else
                     {
                         account.Add("");
                     }
 
-                    if (list[i].ContainsKey("Status"))
+                    if (list[i].ContainsKey("status"))
                     {
-                        status.Add(list[i]["Status"].ToString());
+                        status.Add(list[i]["status"].ToString());
                     }
                     else
                     {

@@ -110,9 +110,9 @@ namespace MELROZO
 
                 // Each field is overwritten only when its key exists. Otherwise it keeps its empty
                 // default.
-                if (detail.ContainsKey("File_Name"))
+                if (detail.ContainsKey("File Name"))
                 {
-                    file_name = detail["File_Name"];
+                    file_name = detail["File Name"];
                 }
 
                 if (detail.ContainsKey("File_Status"))
@@ -140,9 +140,9 @@ namespace MELROZO
                     cutoff_time = detail["Cutoff_Time"];
                 }
 
-                if (detail.ContainsKey("Number_of_Instructions"))
+                if (detail.ContainsKey("Total Record"))
                 {
-                    number_of_instructions = detail["Number_of_Instructions"];
+                    number_of_instructions = detail["Total Record"];
                 }
 
                 if (detail.ContainsKey("Status"))
@@ -150,9 +150,9 @@ namespace MELROZO
                     status = detail["Status"];
                 }
 
-                if (detail.ContainsKey("Total_Transaction_Amount"))
+                if (detail.ContainsKey("Total Amount"))
                 {
-                    total_transaction_amount = detail["Total_Transaction_Amount"];
+                    total_transaction_amount = detail["Total Amount"];
                 }
 
             }

@@ -153,6 +153,21 @@ namespace BankServer
                     d.outstandingBalance = Balance(a.Currency, a.Outstanding);
                     d.paymentAmount = Balance(a.Currency, a.MinimumPayment);
                     d.nextPaymentDueDate = Date(a.PaymentDueDate);
+                    d.CreditCardDetails = new Dictionary<string, string>
+                    {
+                        ["creditCardName"] = a.Name,
+                        ["creditCardNumber"] = a.Number,
+                        ["cardLimit"] = Money(a.Currency, a.CreditLimit),
+                        ["availableCreditLimit"] = Money(a.Currency, a.Available),
+                        ["paymentDueAmount"] = Money(a.Currency, a.Outstanding),
+                        ["minimumPaymentDueAmount"] = Money(a.Currency, a.MinimumPayment),
+                        ["lastPaymentAmount"] = Money(a.Currency, a.LastPaymentAmount),
+                        ["lastPaymentDate"] = Date(a.LastPaymentDate),
+                        ["nextStatementDate"] = Date(a.NextStatementDate),
+                        ["paymentDueDate"] = Date(a.PaymentDueDate),
+                        ["cardStartDate"] = Date(a.CardStartDate),
+                        ["cardExpiryDate"] = Date(a.ExpiryDate),
+                    };
                     break;
             }
             return d;
@@ -346,6 +361,8 @@ namespace BankServer
         }
 
         static string Amount(decimal value) => value.ToString("0.00", Inv);
+
+        static string Money(string currency, decimal value) => currency + " " + value.ToString("#,##0.00", Inv);
 
         static OBBalance Balance(string currency, decimal value) => new OBBalance { amount = Amount(value), currency = currency };
 

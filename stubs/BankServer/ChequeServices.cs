@@ -110,7 +110,7 @@ namespace BankServer
                 var book = books.FirstOrDefault(b => b.Holds(n));
                 if (book == null)
                 {
-                    throw new BankFault(Faults.Refused, "Cheque " + n + " is not in the cheque books of account " + account.Number + ".");
+                    throw new BankFault(Faults.Refused, "Cheque " + (books.FirstOrDefault()?.Leaf(n) ?? n.ToString()) + " is not in the cheque books of account " + account.Number + ".");
                 }
                 var cheque = book.Find(n);
                 if (cheque?.Status == Cheque.Paid)

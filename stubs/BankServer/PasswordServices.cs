@@ -1,7 +1,9 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): forgot
-// password (J6). ForgetPasswordStepOneActivity sends the company code (companyCode), the company
-// code and user name joined (userName) and the token PIN; ForgetPasswordStepTwoActivity then sends
-// the user named in step one's reply and the new login password.
+// password (J6), change password and e-mail (J9). ForgetPasswordStepOneActivity sends the company code
+// (companyCode), the company code and user name joined (userName) and the token PIN;
+// ForgetPasswordStepTwoActivity then sends the user named in step one's reply and the new login
+// password. ChangePasswordActivity sends the current and the new password of the logged-in user,
+// ChangeEmailStepTwoActivity the user's new e-mail address.
 using System.Linq;
 using Corp_RabbitMQ;
 
@@ -70,6 +72,40 @@ namespace BankServer
                     + reply.obHeader.referenceNumber + "). Please log in with the new password.",
             };
             return reply;
+        }
+
+        /// <summary>ChangePasswordActivity (Services.PrivateService on Services.qChangePW): the
+        /// logged-in user changes the login password, giving the current one.</summary>
+        public static object ChangePassword(Bank bank, Request request)
+        {
+            Session session = bank.SessionOf(request, Stage.CorporatePassword);
+            if (session.User.Password != request.Require("oldPassword", "your current password"))
+            {
+                throw new BankFault(Faults.Refused, "The current password is wrong.");
+            }
+            string password = request.Require("newPassword", "a new password");
+            if (password == session.User.Password)
+            {
+                throw new BankFault(Faults.Refused, "The new password must differ from the last one.");
+            }
+            session.User.Password = password;
+            session.Record("PASSWORD_CHANGE", "SUCCESS", bank.NextReference());
+            return new OBLogin_Resp { obHeader = bank.Header(request, session.User) };
+        }
+
+        /// <summary>ChangeEmailStepTwoActivity (Services.PrivateService on Services.qChangeEmail):
+        /// the logged-in user's new e-mail address.</summary>
+        public static object ChangeEmail(Bank bank, Request request)
+        {
+            Session session = bank.SessionOf(request, Stage.CorporatePassword);
+            string email = request.Require("email", "your new e-mail address");
+            if (!email.Contains("@"))
+            {
+                throw new BankFault(Faults.Refused, "That is not an e-mail address.");
+            }
+            session.User.Email = email;
+            session.Record("EMAIL_CHANGE", "SUCCESS", bank.NextReference());
+            return new OBLogin_Resp { obHeader = bank.Header(request, session.User), obCorpUserDetail = bank.UserDetail(session.User) };
         }
 
         static OBForgetPassword_Resp Reply(Bank bank, Request request, User user)

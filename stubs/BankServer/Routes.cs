@@ -38,6 +38,10 @@ namespace BankServer
                 new Route("OBQueue", "OBService", r => !r.Has("accountSummaryForType"), SessionServices.Logout),
                 new Route(Services.qLogout, Services.PrivateService, SessionServices.Logout),
 
+                // J9 settings: ChangePasswordActivity, ChangeEmailStepTwoActivity.
+                new Route(Services.qChangePW, Services.PrivateService, PasswordServices.ChangePassword),
+                new Route(Services.qChangeEmail, Services.PrivateService, PasswordServices.ChangeEmail),
+
                 // J10-J14 accounts (h9): the summary (the drawer's overview and the dashboard's
                 // tile), CorporateAccountSummaryActivityNew_v2's detail and history requests, the
                 // statement's last tab and load-more, the fixed-deposit group's rows and the loan

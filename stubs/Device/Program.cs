@@ -12,12 +12,11 @@ static class Program
   type <id> <text>      type text into a field (replaces its text)
   pick <id> <n>         pick item n: spinner item, list row, tab, page
   scroll <id>           scroll a list to its end
-  taprow <list> <n> <id>  tap a view (a button) on row n of a list
   menu <title>          choose a drawer / options menu item
   dialog <button>       press a button of the open dialog
   answer <value>        answer the open picker dialog (a date: yyyy-MM-dd)
   back                  the Back key
-  start <Activity> [key=value…]   open a screen by name, as the activity manager can
+  start <Activity> [key=value…]   open a screen by name, as the activity manager can (a key may hold spaces)
   wait [ms]             let the app work (default 2000 ms)
   screen                print the screen again
   quit";
@@ -54,14 +53,22 @@ static class Program
                     case "type": User.Type(a1, rest ?? ""); break;
                     case "pick": User.Pick(a1, int.Parse(rest)); break;
                     case "scroll": User.Scroll(a1); break;
-                    case "taprow": var r = rest.Split(' ', 2); User.TapInRow(a1, int.Parse(r[0]), r[1].Trim()); break;
                     case "menu": User.Menu(line.Substring(5).Trim()); break;
                     case "dialog": User.Dialog(line.Substring(7).Trim()); break;
                     case "answer": User.Answer(a1); break;
                     case "back": User.Back(); break;
                     case "start":
-                        var extras = line.Split(' ', StringSplitOptions.RemoveEmptyEntries).Skip(2)
-                            .Select(p => p.Split('=', 2)).ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : "");
+                        // A key may hold spaces ("Account Number=…"): words before a word with '='
+                        // belong to its key.
+                        var extras = new Dictionary<string, string>();
+                        string key = null;
+                        foreach (var w in line.Split(' ', StringSplitOptions.RemoveEmptyEntries).Skip(2))
+                        {
+                            var kv = ((key == null ? "" : key + " ") + w).Split('=', 2);
+                            if (kv.Length == 1) { key = kv[0]; continue; }
+                            extras[kv[0]] = kv[1];
+                            key = null;
+                        }
                         User.Start(a1, extras);
                         break;
                     case "wait": Phone.Idle(500, a1 == null ? 2000 : int.Parse(a1)); Phone.Advance(0); break;

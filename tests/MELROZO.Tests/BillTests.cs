@@ -37,10 +37,16 @@ namespace MELROZO.Tests
 
         static int Rows(string list) => User.Find<Android.Widget.ListView>(list).Count;
 
+        /// <summary>Dismisses the message (a refusal from the bank shows it twice: BaseActivity's fault
+        /// dialog and its generic one).</summary>
         static void Dismiss(string message)
         {
             Assert.Equal(message, WaitForDialog());
-            User.Dialog("OK");
+            while (Phone.Dialogs.Count > 0)
+            {
+                Assert.Equal(message, WaitForDialog());
+                User.Dialog("OK");
+            }
         }
 
         [Fact]
@@ -49,7 +55,8 @@ namespace MELROZO.Tests
             OpenTelephoneBill();
             decimal before = Account.Available;
             User.Tap("mBackOrRefresh");
-            Dismiss(before.ToString("#,##0.00"));
+            Assert.EndsWith(before.ToString("#,##0.00"), WaitForDialog());
+            User.Dialog("OK");
 
             User.Type("mTotalValue", "1275050");
             User.Type("mRemark", "December lines");
@@ -62,6 +69,7 @@ namespace MELROZO.Tests
             string screen = User.Screen();
             Assert.Contains("Successful", screen);
             Assert.Contains(Account.Transactions.Last().Reference, screen);
+            Assert.Empty(Phone.Crashes);
         }
 
         [Fact]
@@ -91,6 +99,7 @@ namespace MELROZO.Tests
             var plan = Bank.Data.Bills.AutoPayments.Last();
             Assert.Equal(("RECURRING", 5000m, "3"), (plan.Mode, plan.Amount, plan.Occurrence));
             Assert.Equal(BankServer.Bank.ParseDate(plan.StartDate).Value.AddDays(2), BankServer.Bank.ParseDate(plan.EndDate));
+            Assert.Empty(Phone.Crashes);
         }
 
         [Fact]
@@ -138,6 +147,7 @@ namespace MELROZO.Tests
             Assert.Equal("Paid", bill.Status);
             Assert.Equal(before - bill.Amount, Account.Available);
             Assert.Contains("Payment successful, reference " + Account.Transactions.Last().Reference, User.Screen());
+            Assert.Empty(Phone.Crashes);
         }
 
         /// <summary>The auto payment tile: the first page of the company's auto bill payments.</summary>
@@ -171,6 +181,7 @@ namespace MELROZO.Tests
             User.Dialog("Yes");
             WaitForScreen<AutoBillPaymentEditAcknowledgement>();
             Assert.Equal("CANCELLED", Bank.Data.Bills.AutoPayments.Single(p => p.Id == "AP1003").Status);
+            Assert.Empty(Phone.Crashes);
         }
 
         [Fact]
@@ -189,6 +200,7 @@ namespace MELROZO.Tests
             WaitForScreen<AutoBillPaymentEditAcknowledgement>();
             Assert.Contains("LKR  51,250.00", User.Screen());
             Assert.Equal(51250m, Bank.Data.Bills.AutoPayments.Single(p => p.Id == "AP1001").Amount);
+            Assert.Empty(Phone.Crashes);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Android.Views;
 using AndroidHost;
 using Xunit;
 
@@ -171,6 +172,102 @@ namespace MELROZO.Tests
             WaitForScreen<LoginActivity>();
             Assert.Null(CorporateInfo.userID);
             Assert.Single(Phone.Stack);
+            Assert.Empty(Phone.Crashes);
+        }
+
+        [Fact]
+        public void J6_ForgotPasswordSetsANewOneAndTheOldIsRefused()
+        {
+            OpenLogin();
+            User.Tap("termsAndConditionsTextView");
+            WaitForScreen<ForgetPasswordStepOneActivity>();
+            User.Type("sdk_et_email1", "ceylonteaexp");
+            User.Type("sdk_et_email2", "nimaljayasuriya");
+            TypeAndTap("sdk_et_token", "12345678", "sdk_btn_confirm");
+            WaitForScreen<ForgetPasswordStepTwoActivity>();
+            User.Type("sdk_et_token", "Tea2025pass");
+            TypeAndTap("sdk_et_confirm_token", "Tea2025pas", "sdk_btn_confirm");
+            Assert.Equal("Sdk_too_many_num_Error", WaitForDialog());
+            Press();
+            User.Type("sdk_et_token", "Nimal2024");
+            TypeAndTap("sdk_et_confirm_token", "Nimal2024", "sdk_btn_confirm");
+            Assert.Equal("The new password must differ from the last one.", WaitForDialog());
+            Press();
+            User.Type("sdk_et_token", "Tea2025pass");
+            TypeAndTap("sdk_et_confirm_token", "Tea2025pass", "sdk_btn_confirm");
+            WaitForScreen<ForgetPasswordAcknowledgement>();
+            Assert.Equal(Nimal.Email, Text("tv_email"));
+            Assert.StartsWith("The password of NIMALJAYASURIYA has been reset", Text("sdk_tv_pwdSetMessage"));
+            Assert.Equal("Tea2025pass", Nimal.Password);
+
+            User.Tap("sdk_btn_done");
+            WaitForScreen<LoginActivity>();
+            TypeLogin("CEYLONTEAEXP", "NIMALJAYASURIYA", "Nimal2024");
+            Assert.Equal("The company code, user name or password is wrong.", WaitForDialog());
+            Press();
+            TypeLogin("CEYLONTEAEXP", "NIMALJAYASURIYA", "Tea2025pass");
+            WaitForScreen<LoginPasswordActivity>();
+            Assert.Empty(Phone.Crashes);
+        }
+
+        [Fact]
+        public void J7_ATileAndADrawerItemOpenTheirScreensWithTheBanksData()
+        {
+            // What TokenPinActivity stores from the notification fetch's reply, which the hidden-data
+            // stop keeps from it: the user's permissions, as the back end gives them.
+            CastHelpers.CertificatePaths.permission_Detail = Bank.PermissionsOf(Sunethra);
+            var dashboard = LoginToDashboard("SUNETHRAPERERA");
+            // Account summary, bill payment, always the inquiries, tasks, always the settings.
+            Assert.Equal(new[] { 0, 2, 4, 5, 6 }, Corp_RabbitMQ.Permission.PermissionList());
+            Assert.Contains("gridView GridView: 5 rows", User.Screen());
+
+            User.Pick("gridView", 0);
+            WaitForScreen<CorporateAccountSummaryActivityNew_v2>();
+            Assert.Equal(ViewStates.Gone, dashboard.FindViewById(Resource.Id.bank_frameLayout1).Visibility);
+            string summary = User.Screen();
+            Assert.Contains("Savings Accounts", summary);
+            Assert.Contains("Current Accounts", summary);
+
+            User.Back();
+            WaitForScreen<DashBoardActivityNew>();
+            User.Menu("Account Overview");
+            WaitForScreen<CorporateAccountSummaryActivityNew_v2>();
+            Assert.Equal(summary, User.Screen());
+            Assert.Empty(Phone.Crashes);
+        }
+
+        [Fact]
+        public void J9_ChangePasswordThenTheNewOneLogsIn()
+        {
+            LoginToDashboard();
+            User.Menu("Setup");
+            WaitForScreen<SettingsActivity>();
+            User.Tap("androidView");
+            WaitForScreen<ChangePasswordActivity>();
+            User.Type("et_settings_current_password", "Nimal2024");
+            User.Type("et_settings_new_password", "Ceylon2025x");
+            TypeAndTap("et_settings_confirm_password", "Ceylon2025y", "btn_settings_change_password");
+            Assert.Equal("The new password and its confirmation are not the same.", WaitForDialog());
+            Press("Back");
+            User.Type("et_settings_current_password", "Nimal2025");
+            TypeAndTap("et_settings_confirm_password", "Ceylon2025x", "btn_settings_change_password");
+            Assert.Equal("The current password is wrong.", WaitForDialog());
+            Press();
+            User.Type("et_settings_current_password", "Nimal2024");
+            TypeAndTap("et_settings_confirm_password", "Ceylon2025x", "btn_settings_change_password");
+            Assert.Equal("Your password has been changed. Please log in again.", WaitForDialog());
+            Assert.Equal("Ceylon2025x", Nimal.Password);
+            Press("Back");
+            WaitForScreen<LogoutActivity>();
+            Assert.NotNull(Nimal.LastLogoutTime);
+
+            User.Tap("logout");
+            WaitForScreen<LoginActivity>();
+            TypeLogin("CEYLONTEAEXP", "NIMALJAYASURIYA", "Nimal2024");
+            Assert.Equal("The company code, user name or password is wrong.", WaitForDialog());
+            Press();
+            TypeLogin("CEYLONTEAEXP", "NIMALJAYASURIYA", "Ceylon2025x");
+            WaitForScreen<LoginPasswordActivity>();
             Assert.Empty(Phone.Crashes);
         }
     }

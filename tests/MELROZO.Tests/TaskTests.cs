@@ -102,12 +102,12 @@ namespace MELROZO.Tests
         [InlineData("111111", "The activation code is wrong.")]
         public void TheActivationCodeIsChecked(string code, string message)
         {
-            ProceedWith("FT2026120001");
+            ProceedWith("BP2026120002");
             Submit("ok", code);
             Assert.Equal(message, WaitForDialog());
             Phone.Idle(300);
             Assert.IsType<MyTaskProcess>(Phone.Top);
-            Assert.Equal(BankServer.WorkStatus.PendingApproval, Task("70001").Status);
+            Assert.Equal(BankServer.WorkStatus.PendingApproval, Task("70002").Status);
             Assert.Empty(Bank.TaskDecisions);
         }
 
@@ -180,6 +180,7 @@ namespace MELROZO.Tests
             Assert.Equal(Bank.Data.Tasks.Count, Rows("task_list_view").Length);
             User.Tap("closableMessageHeader");
             User.Pick("taskCategorySpinner", 1 + Bank.Data.Tasks.Select(t => t.Category).Distinct().ToList().IndexOf("LOAN"));
+            Assert.True(Phone.WaitFor(() => User.Find<Spinner>("taskSubCategorySpinner").Count == 2));
             User.Tap("button1");
             Assert.True(Phone.WaitFor(() => Rows("task_list_view").Length == 1));
             Assert.EndsWith("ROSHANFERNANDO", Rows("task_list_view")[0]);

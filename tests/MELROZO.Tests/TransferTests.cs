@@ -15,9 +15,12 @@ namespace MELROZO.Tests
 
         BankServer.Account Account(string number) => Bank.FindAccount(number).account;
 
+        /// <summary>Logs in, loads the user's permissions the way the login's last step (TokenPinActivity,
+        /// which stops at hidden data) would, and opens a transfer card from the drawer's Transfer.</summary>
         T OpenStepOne<T>(string card) where T : Android.App.Activity
         {
             LoginToDashboard();
+            CastHelpers.CertificatePaths.permission_Detail = Bank.PermissionsOf(Bank.FindUser(CorporateInfo.userID));
             User.Menu("Transfer");
             WaitForScreen<TransferServiceActivity>();
             User.Tap(card);

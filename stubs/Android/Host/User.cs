@@ -87,15 +87,6 @@ namespace AndroidHost
             });
         }
 
-        /// <summary>Taps the view with this id on row n of a list as the list shows it now (a
-        /// button on a list row).</summary>
-        public static void TapInRow(string listId, int row, string idName)
-        {
-            var list = (AbsListView)Need(listId);
-            var id = IdOf(idName) ?? throw new ArgumentException("no Resource.Id." + idName);
-            Do(() => (list.Adapter.GetView(row, null, list).FindViewById(id) ?? throw new InvalidOperationException("row " + row + " of " + listId + " has no " + idName)).PerformClick());
-        }
-
         /// <summary>Scrolls a list to its end (lists that load more on scrolling do so).</summary>
         public static void Scroll(string idName)
         {
