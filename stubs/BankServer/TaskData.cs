@@ -63,7 +63,11 @@ namespace BankServer
         public string TaskNote { get; set; }
         public string WarningMessage { get; set; }
         public List<TaskHistoryEntry> History { get; set; } = new List<TaskHistoryEntry>();
-        /// <summary>The titles of the tabs that show a detail section (LabelTextManager joins each to its fragment).</summary>
+        /// <summary>Tabs as the app's layout has them (payment advices, charges).</summary>
+        public List<Corp_RabbitMQ.ObTaskLayout.ObTabInfo> LayoutTabs { get; set; } = new List<Corp_RabbitMQ.ObTaskLayout.ObTabInfo>();
+        /// <summary>The tabs that show a detail section, "title|section": the title names the section
+        /// to the app (LabelTextManager joins it to its fragment); the section (an OBGroupTaskCellData
+        /// section or an obTaskDetailList key) gives the tab's references.</summary>
         public List<string> Tabs { get; set; } = new List<string>();
         /// <summary>The detail sections as the app's OBGroupTaskCell_Resp reads them (obTaskDetail, obUploadFileDetailList…).</summary>
         public JObject Detail { get; set; }

@@ -135,8 +135,10 @@ namespace BankServer
         /// titled as its section (the app shows the section's own view).</summary>
         static ObTaskLayout Layout(Bank bank, WorkTask t)
         {
-            var tabs = new List<ObTaskLayout.ObTabInfo> { new ObTaskLayout.ObTabInfo { tabTitle = "Summary", referenceList = Summary(bank, t).Select(p => new ObTaskLayout.ObTabReference { key = p.refKey, value = p.refValue }).ToList() } };
-            tabs.AddRange(t.Tabs.Select(title => new ObTaskLayout.ObTabInfo { tabTitle = title, referenceList = new List<ObTaskLayout.ObTabReference>() }));
+            var cell = (t.Detail ?? new JObject()).ToObject<OBGroupTaskCell_Resp>();
+            var tabs = new List<ObTaskLayout.ObTabInfo> { Tab("Summary", Summary(bank, t).Select(p => new KeyValuePair<string, string>(p.refKey, p.refValue))) };
+            tabs.AddRange(t.LayoutTabs);
+            tabs.AddRange(t.Tabs.Select(tab => tab.Split('|')).Select(p => Tab(p[0], Section(cell, p[1]))));
             return new ObTaskLayout
             {
                 tabList = tabs,
@@ -148,6 +150,20 @@ namespace BankServer
                     isReroute = t.Status == WorkStatus.PendingApproval,
                 },
             };
+        }
+
+        static ObTaskLayout.ObTabInfo Tab(string title, IEnumerable<KeyValuePair<string, string>> references) => new ObTaskLayout.ObTabInfo
+        {
+            tabTitle = title, referenceList = references.Select(p => new ObTaskLayout.ObTabReference { key = p.Key, value = p.Value }).ToList(),
+        };
+
+        /// <summary>A detail section as the app's model computes it: a section of obTaskDetail, or the
+        /// rows of a list of obTaskDetailList (numbered).</summary>
+        static IEnumerable<KeyValuePair<string, string>> Section(OBGroupTaskCell_Resp cell, string name)
+        {
+            if (cell.obTaskDetailList.TryGetValue(name, out var rows))
+                return rows.SelectMany((row, i) => row.Select(p => new KeyValuePair<string, string>((i + 1) + ". " + p.Key, p.Value)));
+            return typeof(OBGroupTaskCellData).GetProperty(name).GetValue(cell.obTaskDetail) as Dictionary<string, string> ?? new Dictionary<string, string>();
         }
 
         static List<OBReference> Summary(Bank bank, WorkTask t) => new List<OBReference>

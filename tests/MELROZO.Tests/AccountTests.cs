@@ -65,11 +65,11 @@ namespace MELROZO.Tests
         public void J12_HistoryShowsDebitsThenCreditsPageByPage()
         {
             OpenOverview();
-            User.Pick("listView", 3);
-            User.Tap("listView/4/buttonLayoutAccountHistory");
+            User.Pick("listView", 1);
+            User.Tap("listView/2/buttonLayoutAccountHistory");
             WaitForScreen<CurrentAccountMiniStatementActivity>();
             var current = Acc("200300400501");
-            Assert.True(Phone.WaitFor(() => User.Find<Android.Widget.ListView>("lstMiniStatementHistory").Count == current.Transactions.Count(t => t.Amount < 0)), User.Screen() + string.Join("\n", Phone.Crashes));
+            Assert.True(Phone.WaitFor(() => User.Find<Android.Widget.ListView>("lstMiniStatementHistory").Count == current.Transactions.Count(t => t.Amount < 0)));
             Assert.Equal("26/11/2026 | Tea auction purchase | LKR  760,000.00 | LKR 4,902,250.25", Row("lstMiniStatementHistory", 0));
             User.Pick("tabs", 1);
             Assert.True(Phone.WaitFor(() => User.Find<Android.Widget.ListView>("lstMiniStatementHistory").Count == BankServer.AccountServices.PageSize));
@@ -153,8 +153,8 @@ namespace MELROZO.Tests
         public void LoadMoreWithNoMoreRowsKeepsTheRowsAndSaysSo()
         {
             OpenOverview();
-            User.Pick("listView", 6);
-            User.Tap("listView/7/buttonLayoutAccountHistory");
+            User.Pick("listView", 2);
+            User.Tap("listView/3/buttonLayoutAccountHistory");
             WaitForScreen<LoanRepaymentHistory>();
             Assert.True(Phone.WaitFor(() => User.Find<Android.Widget.ListView>("listView").Count == 2));
             User.Pick("tabs", 1);

@@ -83,6 +83,7 @@ namespace MELROZO.Tests
             User.Pick("fixed_expandabletile_lv", 0);
             WaitForScreen<CurrentAccountsDetailsActivity>();
             Assert.Equal("Nuwara Eliya Estates Current", Text("tv_account_name"));
+            Assert.StartsWith("CURRENT", Text("tv_tempdata1"));
             Assert.Empty(Phone.Crashes);
         }
 

@@ -265,10 +265,10 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     {
                         AccountSavingDto accountDto = listOfSavingsAccount[args.Position];
                         string accNo = accountDto.accountnumber;
-                        // The accountType "AC" is sent to the current-account detail request
+                        // The accountType "CA" is sent to the current-account detail request
                         // (identifier 2). Any other type goes to the savings detail request
                         // (identifier 1). Both use the same service but open different screens.
-                        if (accountDto.accountType.Equals("AC"))
+                        if (accountDto.accountType.Equals("CA"))
                         {
                             runAccountCurrentDetailsAPI(accNo);
                         }
@@ -296,7 +296,7 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     listener.onDetailClick += (o, e) =>
                     {
                         String name = ((AccountSavingsAdapter.AccountButtonClickArgs)e).name;
-                        if (((AccountSavingsAdapter.AccountButtonClickArgs)e).accountType.Equals("AC"))
+                        if (((AccountSavingsAdapter.AccountButtonClickArgs)e).accountType.Equals("CA"))
                         {
                             runAccountCurrentDetailsAPI(name);
                         }
@@ -360,7 +360,7 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     {
                         AccountSavingDto accountDto = currentAccountList[args.Position];
                         string accNo = accountDto.accountnumber;
-                        if (accountDto.accountType.Equals("AC"))
+                        if (accountDto.accountType.Equals("CA"))
                         {
                             runAccountCurrentDetailsAPI(accNo);
                         }
@@ -388,7 +388,7 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     listener.onDetailClick += (o, e) =>
                     {
                         String name = ((AccountSavingsAdapter.AccountButtonClickArgs)e).name;
-                        if (((AccountSavingsAdapter.AccountButtonClickArgs)e).accountType.Equals("AC"))
+                        if (((AccountSavingsAdapter.AccountButtonClickArgs)e).accountType.Equals("CA"))
                         {
                             runAccountCurrentDetailsAPI(name);
                         }
