@@ -25,7 +25,7 @@ namespace MELROZO{
             base.OnCreate(savedInstanceState);
             Window.SetSoftInputMode(Android.Views.SoftInput.AdjustPan);
             var frameLayout = FindViewById<LinearLayout>(Resource.Id.content_frame);
-            View View = this.LayoutInflater.Inflate(Resource.Layout.savingaccountdetails, frameLayout, false);
+            View View = this.LayoutInflater.Inflate(Resource.Layout.savingaccountdetails, frameLayout, true);
             var AccountNumber = FindViewById<TextView>(Resource.Id.AccountNumber);
             // Marks the Requests entry as the current screen in the navigation drawer.
             var item = FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nav_view).Menu.FindItem(Resource.Id.mnuRequests).SetChecked(true);
@@ -110,10 +110,7 @@ namespace MELROZO{
 
                 try
                 {
-                // Unlike the ledger and overdraft lines, this passes the amount first and the
-                // currency second, matching how the response splits collectedBalance and
-                // collectedBalanceCCY.
-                FindViewById<TextView>(Resource.Id.eCollectedBalance).Text = (Corp_RabbitMQ.MFormatter.CurrencyFormatLabel(selectedItem.collectedBalance, (selectedItem.collectedBalanceCCY)));
+                FindViewById<TextView>(Resource.Id.eCollectedBalance).Text = (Corp_RabbitMQ.MFormatter.CurrencyFormatLabel(selectedItem.collectedBalanceCCY, (selectedItem.collectedBalance)));
                 }
                 catch (Exception ex)
                 {

@@ -859,9 +859,9 @@ namespace MELROZO
 				// accountNo was stored by getaccountHistory when the request was sent. The
 				// response handler relies on this field because the account number is not read
 				// back from the response here.
-				intent.PutExtra ("accstmtno", accountNo);
-				intent.PutExtra ("acctypedesc", "SAVINGS");
-				intent.PutExtra ("account_summary_respond_text", deserialized4.ToString ());
+				intent.PutExtra ("aNumber", accountNo);
+				intent.PutExtra ("tTransfer", "SAVINGS");
+				intent.PutExtra ("message", deserialized4.ToString ());
 				break;
 
 
@@ -887,7 +887,7 @@ namespace MELROZO
 				// the fixed deposit group that was tapped.
 				intent.PutExtra ("accountNumber", headerInfo.accountNumber);
 				intent.PutExtra ("AccountBalance", JsonConvert.SerializeObject (deserialized6.groupBalance));
-				intent.PutExtra ("account_summary_respond_text", deserialized6.ToString ());
+				intent.PutExtra ("message", deserialized6.ToString ());
 				break;
 
 			case _REQINFO_HIST_FIXED_LOAN:

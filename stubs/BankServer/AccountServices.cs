@@ -44,6 +44,7 @@ namespace BankServer
                 obFixedDepositGroupDetails = Of("FIXED"),
                 obLoanAccountDetails = Of("LOAN"),
                 obCreditCardAccountDetails = Of("CREDITCARD"),
+                hasSubsidiaryAccounts = bank.SubsidiariesOf(company).Any(),
             };
         }
 

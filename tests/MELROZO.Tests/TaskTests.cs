@@ -225,6 +225,59 @@ namespace MELROZO.Tests
             Assert.Equal((BankServer.WorkStatus.Approved, "Approve", "U1001"), (t.Status, t.History.Last().Action, t.History.Last().ProcessedBy));
         }
 
+        string V(string id, string field) => (string)Task(id).Detail["obTaskDetail"][field];
+        string Row(string id, string list, int n, string field) => (string)Task(id).Detail[list][n][field];
+
+        /// <summary>Opens the task from the list on screen, picks each tab and checks it shows the value.</summary>
+        void CheckTabs(string id, params (int tab, string value)[] tabs)
+        {
+            var list = Rows("lvNotifications");
+            User.Pick("lvNotifications", System.Array.FindIndex(list, r => r.StartsWith(Task(id).RefId)));
+            WaitForScreen<GroupTaskInfoActivity>();
+            foreach (var (tab, value) in tabs)
+            {
+                User.Pick("tabLayout", tab);
+                Phone.Idle(100);
+                Assert.Contains(value, User.Texts(User.Find("viewPager")));
+            }
+            User.Back();
+            Assert.True(Phone.WaitFor(() => Phone.Top is GroupTaskListActivity && Rows("lvNotifications").Length == list.Length));
+        }
+
+        [Fact]
+        public void EachKindOfTaskShowsItsDetailsInItsTabs()
+        {
+            foreach (var id in new[] { "70006", "70007" }) { Task(id).Status = BankServer.WorkStatus.PendingApproval; Task(id).Assignee = "U1001"; }
+            OpenCard("task_list_need_approval");
+            WaitForScreen<GroupTaskListActivity>();
+            CheckTabs("70001", (1, V("70001", "remark")));
+            CheckTabs("70002", (1, V("70002", "payeeName")));
+            CheckTabs("70003", (2, V("70003", "beneBankSwiftbic")), (3, "USD  12,500.00"), (4, Row("70003", "chargesDetailList", 1, "chargeCode")));
+            CheckTabs("70006", (1, "LKR  85,000.00"));
+            CheckTabs("70007", (1, "Renew principal"), (2, V("70007", "productName")));
+            CheckTabs("70008", (1, V("70008", "remark")));
+            CheckTabs("70009", (1, "accounts@nuwaraestates.example"), (2, V("70009", "beneName")), (3, V("70009", "purpose")), (4, V("70009", "collectionMethod")));
+            CheckTabs("70010", (1, "LKR 375.00"), (2, V("70010", "collectorName")));
+            CheckTabs("70011", (1, V("70011", "billPymntTranxType")));
+            CheckTabs("70012", (1, "LKR 100 200 30 04 01"));
+            CheckTabs("70013", (1, V("70013", "instructionUponMaturity")), (2, V("70013", "withdrawReason")));
+            CheckTabs("70014", (1, Row("70014", "obUploadFileDetailList", 1, "bankName") + " | " + Row("70014", "obUploadFileDetailList", 1, "swiftCode")),
+                (2, Row("70014", "obUploadFileDetailList", 0, "beneficiaryName")));
+        }
+
+        [Fact]
+        public void TaskDetailsWithEmptySectionsShowThemEmpty()
+        {
+            OpenCard("task_list_ongoing");
+            WaitForScreen<GroupTaskListActivity>();
+            CheckTabs("70004", (1, V("70004", "fileName")), (2, Row("70004", "obUploadFileDetailList", 2, "employeeUniqueId")));
+            CheckTabs("70005", (1, "Remarks | -"));
+            User.Pick("lvNotifications", 0);
+            WaitForScreen<GroupTaskInfoActivity>();
+            User.Pick("tabLayout", 3);
+            Assert.Empty(Rows("listView1"));
+        }
+
         [Fact]
         public void AFilterWithNoMatchShowsNoTasks()
         {

@@ -839,6 +839,7 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                 case 4:
                     intent = new Intent(this, typeof(LoanRepaymentHistory));
                     OBAccountSummaryHistory_Resp dataResponse3 = (OBAccountSummaryHistory_Resp)(object)message;
+                    intent.PutExtra("aNumber", headerInfo.accountNumber);
                     intent.PutExtra("message", dataResponse3.ToString());
                     break;
 
@@ -861,6 +862,7 @@ namespace MELROZO.Root.AccountSummary.SubsidaryAccounts
                     intent = new Intent(this, typeof(CurrentAccountMiniStatementActivity));
                     OBAccountSummaryHistory_Resp dataResponse6 = (OBAccountSummaryHistory_Resp)(object)message;
                     var temp2 = intent.PutExtra("aTypes", accountSelected);
+                    intent.PutExtra("aNumber", headerInfo.accountNumber);
                     var intent6=intent.PutExtra("message", dataResponse6.ToString());
 
                     break;
