@@ -100,6 +100,17 @@ namespace MELROZO.Tests
                 Assert.False(User.Find(tile).IsShown, tile);
         }
 
+        /// <summary>J21: nothing in the app opens the credit card payment, so it is opened by name.</summary>
+        [Fact]
+        public void CreditCardPaymentListsTheCardSchemes()
+        {
+            LoginToDashboard();
+            User.Start("CreditCardPaymentStepOneActivity");
+            WaitForScreen<Root.CreditCard.CreditCardPaymentStepOneActivity>();
+            Assert.Equal(new[] { "Visa", "MasterCard", "American Express" }, new[] { Row("lstCardSchemeChoice", 0), Row("lstCardSchemeChoice", 1), Row("lstCardSchemeChoice", 2) });
+            Assert.Empty(Phone.Crashes);
+        }
+
         [Fact]
         public void LoanRepaymentIsConfirmedWithTheBanksOtp()
         {
@@ -122,6 +133,8 @@ namespace MELROZO.Tests
             Assert.Equal("LKR  150,000.00", Text("debitText"));
             Assert.Equal(balance - 150250m, from.Balance);
             Assert.Equal(owed - 150000m, loan.Outstanding);
+            User.Tap("proceedButton");
+            WaitForScreen<PaymentServicesActivity>();
         }
 
         [Fact]
