@@ -238,7 +238,8 @@ namespace MELROZO.Tests
             {
                 User.Pick("tabLayout", tab);
                 Phone.Idle(100);
-                Assert.Contains(value, User.Texts(User.Find("viewPager")));
+                var page = User.Find("viewPager");
+                Assert.Contains(value, User.Texts(page) + string.Join("\n", page.All().OfType<ListView>().SelectMany(l => Enumerable.Range(0, l.Count).Select(i => User.Texts(l.Adapter.GetView(i, null, l))))));
             }
             User.Back();
             Assert.True(Phone.WaitFor(() => Phone.Top is GroupTaskListActivity && Rows("lvNotifications").Length == list.Length));
