@@ -71,7 +71,7 @@ static class Program
                         }
                         User.Start(a1, extras);
                         break;
-                    case "wait": Phone.Idle(500, a1 == null ? 2000 : int.Parse(a1)); Phone.Advance(0); break;
+                    case "wait": Phone.WaitFor(() => false, a1 == null ? 2000 : int.Parse(a1)); break;
                     case "screen": break;
                     default: screen.WriteLine("unknown command; type help"); continue;
                 }
