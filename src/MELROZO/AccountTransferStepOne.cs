@@ -430,7 +430,7 @@ namespace MELROZO
         public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
         {
             base.RequestSuccess(message, headerInfo, identifier);
-            if (identifier == 0 && message.fault == null)
+            if (identifier == 0)
             {
                 Intent next = new Intent(this, getNextActivity());
                 String header = JsonConvert.SerializeObject(headerInfo);

@@ -58,8 +58,7 @@ namespace MELROZO
         {
             base.RequestSuccess(message, headerInfo, identifier);
 
-            // A refused payment stays here with the back end's message.
-            if (identifier == 0 && message.fault == null)
+            if (identifier == 0)
             {
                 Intent confirm = new Intent(this, typeof(FavouriteBillPaymentStepTwoActivity));
                 confirm.PutExtra(CommonUtil.ObStringData, message.ToString());

@@ -52,10 +52,7 @@ namespace MELROZO
         public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
         {
             base.RequestSuccess(message, headerInfo, identifier);
-            if (message.fault == null)
-            {
-                StartActivity(typeof(ChangeEmailAcknowledgement));
-            }
+            StartActivity(typeof(ChangeEmailAcknowledgement));
         }
     }
 }

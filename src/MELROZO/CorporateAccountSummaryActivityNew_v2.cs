@@ -447,7 +447,7 @@ namespace MELROZO
         }
 
         /// <summary>
-        /// Loan history goes to the loan destination with its own identifier. Every other type uses
+        /// Loan history goes with its own identifier. Every other type uses
         /// the general history request and carries its type through.
         /// </summary>
         void OnHistoryClick(object sender, EventArgs e) {

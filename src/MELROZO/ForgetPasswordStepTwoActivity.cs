@@ -116,8 +116,6 @@ namespace MELROZO
         public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
         {
 			base.RequestSuccess<T>(message, headerInfo, identifier);
-            // A refused reply has had its dialog; the acknowledgement needs the reset's details.
-            if (message.fault != null) return;
             Intent _intent = new Intent (this, typeof(ForgetPasswordAcknowledgement));
             Intent _finalIntent = _intent.PutExtra ("forgetPasswordMessage", ((OBForgetPassword_Resp)(object)message).ToString ());
             // Passes on the value received from the first step rather than anything from this

@@ -57,6 +57,7 @@ namespace MELROZO
                 // Only an Ok result carrying "viewTaskUpdate" reloads the list. Any other return
                 // keeps the tasks already shown.
                 if (data.HasExtra("viewTaskUpdate")) {
+                    this.datastartindex = 0;
                     this.SearchWithValues();
                 }
 
@@ -72,7 +73,7 @@ namespace MELROZO
 
             ServiceHeader serviceHeader = new ServiceHeader
             {
-                serviceDest = "OBWORKFLOW",
+                serviceDest = this.comingFrom == "OBWORKFLOW" ? "OBWORKFLOW" : "CORPORATETASKSERVICE",
                 qname = "obgroupTaskService",
                 userId = CorporateInfo.userID,
                 userName = CorporateInfo.userName,

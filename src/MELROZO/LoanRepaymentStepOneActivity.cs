@@ -26,7 +26,6 @@ namespace MELROZO
             // ValidateResponse). Account numbers come back from the header sent with the request,
             // not from the spinners.
             base.RequestSuccess<T>(message, headerInfo, identifier);
-            if (message.fault != null) return;
             Intent intent = new Intent(this, typeof(LoanRepaymentStepTwoActivity));
             // Selected positions index straight into the response lists. This works because each
             // spinner was filled from its list in the same order.

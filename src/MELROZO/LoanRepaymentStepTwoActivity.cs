@@ -159,7 +159,6 @@ namespace MELROZO
 		public override void RequestSuccess<T>(T message,ServiceHeader headerInfo , int identifier)
 		{
 			base.RequestSuccess(message,headerInfo,identifier);
-			if (message.fault != null) return;
 
 			Intent intent = new Intent(this, typeof(LoanRepaymentAcknowledgementActivity));
 

@@ -112,7 +112,7 @@ namespace MELROZO
 			base.RequestSuccess (message, headerInfo, identifier);
 
 			// The first reply's uniqCaId goes with the corporate-password step.
-			if (identifier == 0 && message.fault == null) {
+			if (identifier == 0) {
 				OBLogin_Resp resp = (OBLogin_Resp)(object)message;
 				Intent i = new Intent (this, typeof(LoginPasswordActivity)).PutExtra ("token", resp.uniqCaId).PutExtra ("tncStatus", resp.tncAccepted == true);
 				StartActivity (i);

@@ -155,8 +155,6 @@ namespace MELROZO
             // Every identifier handled here is requested with OBLogin_Resp, so the cast holds for
             // all three replies.
             OBLogin_Resp corpLoginResp = (OBLogin_Resp)(object)message;
-            // A refused reply has had its dialog; it opens no next step.
-            if (corpLoginResp.fault != null) return;
 
             //========================  IDENTIFEER_CORP_LOGIN TERMS AND CONDITION ========================//
             if (identifier == identifier_CorpLogin)

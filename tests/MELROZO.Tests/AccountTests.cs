@@ -59,6 +59,7 @@ namespace MELROZO.Tests
             User.Pick("listView_pageNumber", 1);
             WaitForScreen<FixedDepositGroupDetails>();
             Assert.Equal(("300 400 50 06 12", "9.00%", "01/06/2027", "LKR 200,000.00"), (Text("adad_banumber"), Text("adad_interestrate"), Text("adad_maturitydate"), Text("adad_holdamount")));
+            Assert.Empty(Phone.Crashes);
         }
 
         [Fact]
@@ -96,6 +97,7 @@ namespace MELROZO.Tests
             User.Tap("cardStatement");
             WaitForScreen<CreditCardTransactionHistory>();
             Assert.EndsWith("234", Text("header_transs"));
+            Assert.Empty(Phone.Crashes);
         }
 
         [Fact]
@@ -121,6 +123,7 @@ namespace MELROZO.Tests
             User.Tap("CurrentAccountOrderTaking3_ProceedBtn");
             WaitForScreen<DashBoardActivityNew>();
             Assert.Single(Phone.Stack);
+            Assert.Empty(Phone.Crashes);
         }
 
         [Fact]

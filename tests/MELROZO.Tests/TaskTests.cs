@@ -232,6 +232,12 @@ namespace MELROZO.Tests
         void CheckTabs(string id, params (int tab, string value)[] tabs)
         {
             var list = Rows("lvNotifications");
+            while (System.Array.FindIndex(list, r => r.StartsWith(Task(id).RefId)) < 0)
+            {
+                User.Scroll("lvNotifications");
+                Assert.True(Phone.WaitFor(() => Rows("lvNotifications").Length > list.Length), "no more tasks");
+                list = Rows("lvNotifications");
+            }
             User.Pick("lvNotifications", System.Array.FindIndex(list, r => r.StartsWith(Task(id).RefId)));
             WaitForScreen<GroupTaskInfoActivity>();
             foreach (var (tab, value) in tabs)
@@ -242,7 +248,8 @@ namespace MELROZO.Tests
                 Assert.Contains(value, User.Texts(page) + string.Join("\n", page.All().OfType<ListView>().SelectMany(l => Enumerable.Range(0, l.Count).Select(i => User.Texts(l.Adapter.GetView(i, null, l))))));
             }
             User.Back();
-            Assert.True(Phone.WaitFor(() => Phone.Top is GroupTaskListActivity && Rows("lvNotifications").Length == list.Length));
+            WaitForScreen<GroupTaskListActivity>();
+            Phone.Idle(500); // the list reloads its first page
         }
 
         [Fact]
