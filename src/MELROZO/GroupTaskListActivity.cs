@@ -198,7 +198,7 @@ namespace MELROZO
                         showLoading();
                         string serviceDest = "CORPORATETASKSERVICE";
                         // Paging goes to CORPORATETASKSERVICE unless the screen was opened from
-                        // OBWORKFLOW. The first query and the detail view always use OBWORKFLOW.
+                        // OBWORKFLOW, as the search does. The category query and the detail view always use OBWORKFLOW.
                         if (this.comingFrom == "OBWORKFLOW")
                         {
                             serviceDest = "OBWORKFLOW";

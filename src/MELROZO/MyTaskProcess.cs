@@ -303,15 +303,12 @@ namespace MELROZO
         /// <summary>
         /// A decision the back end accepted goes on to MyTaskProcessTwo with the task, its remark
         /// (Tempdata1) and action (Tempdata2); a monitored task's perform or reroute ends on
-        /// MyTaskProcessThree with the action and remark sent.
+        /// MyTaskProcessThree with the action and remark sent. (A refused one stops at its fault
+        /// dialog.)
         /// </summary>
         public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
         {
             base.RequestSuccess<T>(message, headerInfo, identifier);
-            if (message.obHeader.success != true)
-            {
-                return;
-            }
             Intent intent = new Intent(this, this._oBTask_Resp != null ? typeof(MyTaskProcessTwo) : typeof(MyTaskProcessThree));
             if (this._oBTask_Resp != null)
             {

@@ -28,6 +28,8 @@ namespace MELROZO.Tests
 
         public virtual void Dispose()
         {
+            // Requests still in flight get their replies before the next test's phone starts.
+            Phone.Idle(300, 3000);
             Phone.Exit();
             Server.Dispose();
         }

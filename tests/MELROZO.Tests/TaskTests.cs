@@ -16,14 +16,26 @@ namespace MELROZO.Tests
         BankServer.WorkTask Task(string id) => Bank.Data.Tasks.Single(t => t.Id == id);
 
         /// <summary>Logs in, loads the permissions the way the login's last step (which stops at hidden
-        /// data) would, and opens a card of the task list.</summary>
-        void OpenCard(string card)
+        /// data) would, and opens the task list.</summary>
+        void OpenTasks(string userName = "NIMALJAYASURIYA")
         {
-            LoginToDashboard();
+            LoginToDashboard(userName);
             CastHelpers.CertificatePaths.permission_Detail = Bank.PermissionsOf(Bank.FindUser(CorporateInfo.userID));
             User.Menu("Tasks");
             WaitForScreen<TaskListActivity>();
+        }
+
+        void OpenCard(string card)
+        {
+            OpenTasks();
             User.Tap(card);
+        }
+
+        [Fact]
+        public void CardsFollowTheUsersPermissions()
+        {
+            OpenTasks("SUNETHRAPERERA"); // individual tasks only
+            Assert.Equal(new[] { true, false, false }, new[] { "task_list_ongoing", "task_list_need_approval", "task_list_completed" }.Select(c => User.Find(c).IsShown));
         }
 
         static string[] Rows(string id)
@@ -74,7 +86,8 @@ namespace MELROZO.Tests
             Assert.Equal((BankServer.WorkStatus.Approved, (string)null), (t.Status, t.Assignee));
             Assert.Equal(("Approve", "U1001", "Checked against invoice"), (t.History.Last().Action, t.History.Last().ProcessedBy, t.History.Last().Remark));
             User.Tap("btnTransmit");
-            Assert.True(Phone.WaitFor(() => Phone.Top is GroupTaskListActivity && User.Find<ListView>("lvNotifications").Count == 2));
+            WaitForScreen<GroupTaskListActivity>();
+            Assert.Equal(Bank.Data.Tasks.Count(x => x.Assignee == "U1001"), Rows("lvNotifications").Length);
             Assert.DoesNotContain(Rows("lvNotifications"), r => r.StartsWith("FT2026120001"));
         }
 
@@ -177,7 +190,7 @@ namespace MELROZO.Tests
         {
             OpenCard("task_list_completed");
             WaitForScreen<TasksMonitoringActivity>();
-            Assert.Equal(Bank.Data.Tasks.Count, Rows("task_list_view").Length);
+            Assert.Equal(KEYS.RECORDS_PERPAGE, Rows("task_list_view").Length);
             User.Tap("closableMessageHeader");
             User.Pick("taskCategorySpinner", 1 + Bank.Data.Tasks.Select(t => t.Category).Distinct().ToList().IndexOf("LOAN"));
             Assert.True(Phone.WaitFor(() => User.Find<Spinner>("taskSubCategorySpinner").Count == 2));
