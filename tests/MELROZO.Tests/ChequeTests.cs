@@ -115,7 +115,9 @@ namespace MELROZO.Tests
             User.Tap("btn_stop_cheque_next");
             Assert.Equal("The last cheque number must not be less than 110.", WaitForDialog());
             User.Dialog("Continue");
+            Phone.Idle(300);
             User.Back();
+            WaitForScreen<ChequeServicesActivity>();
             User.Tap("chequeStatusService");
             WaitForScreen<ChequeStatusInquiryOne>();
             User.Tap("btnBack");
