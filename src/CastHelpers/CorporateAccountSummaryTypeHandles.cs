@@ -4,6 +4,6 @@ namespace CastHelpers
 {
     public static class CorporateAccountSummaryTypeHandles
     {
-        public static RuntimeTypeHandle GetTypeHandle() { return typeof(MELROZO.CorporateAccountSummaryActivityNew_v2).TypeHandle; }
+        public static RuntimeTypeHandle GetTypeHandle() { return typeof(MELROZO.CorporateAccountSummaryActivityNew).TypeHandle; }
     }
 }

@@ -420,7 +420,7 @@ namespace MELROZO
 			//MAIN MENU PART
 			if (identifier == ConstantValues.REQUEST_ACCOUNT_SUMMARY)
 			{
-				Intent allinone = new Intent(this, typeof(CorporateAccountSummaryActivityNew_v2));
+				Intent allinone = new Intent(this, typeof(CorporateAccountSummaryActivityNew));
 				allinone.PutExtra(KeyConstants.ACT_SCRIPT, (message as OBAccountSummary_Resp).ToString());
 				allinone.PutExtra("has_sub", (message as OBAccountSummary_Resp).hasSubsidiaryAccounts);
 				StartActivity(allinone);

@@ -12,11 +12,11 @@ namespace MELROZO.Tests
         BankServer.Account Acc(string number) => Bank.FindAccount(number).account;
 
         /// <summary>Logs in and opens the drawer's account overview.</summary>
-        CorporateAccountSummaryActivityNew_v2 OpenOverview()
+        CorporateAccountSummaryActivityNew OpenOverview()
         {
             LoginToDashboard();
             User.Menu("Account Overview");
-            return WaitForScreen<CorporateAccountSummaryActivityNew_v2>();
+            return WaitForScreen<CorporateAccountSummaryActivityNew>();
         }
 
         static string Row(string list, int n) => User.Texts(User.Find<Android.Widget.ListView>(list).Adapter.GetView(n, null, User.Find<Android.Widget.ListView>(list)));
@@ -25,34 +25,38 @@ namespace MELROZO.Tests
         public void J10_OverviewListsTheCompanysAccountsByTypeWithTheirBalances()
         {
             OpenOverview();
-            Assert.Contains("[0] Savings Accounts\n", User.Screen().Replace("\r", ""));
-            User.Pick("listView", 0);
-            User.Pick("listView", 3);
-            Assert.Equal("Detail | History | Deposit | LKR 100 200 30 04 01 | Ceylon Tea Exporters Savings | Available Balance | LKR  2,400,000.00", Row("listView", 1));
-            Assert.Equal("Detail | History | Deposit | USD 200 300 40 05 02 | Ceylon Tea Exporters USD Current | Available Balance | USD  120,500.00", Row("listView", 5));
-            Assert.Equal(new[] { "Savings Accounts", "Current Accounts", "Loans", "Fixed Deposits" }, new[] { 0, 3, 6, 7 }.Select(i => Row("listView", i)));
+            Assert.Equal("Detail | History | LKR......100 200 30 04 01 | Ceylon Tea Exporters Savings | LKR  2,400,000.00", Row("list_sav", 0));
+            Assert.Equal("Detail | History | USD......200 300 40 05 02 | Ceylon Tea Exporters USD Current | USD  120,500.00", Row("list_curr", 1));
+            Assert.Equal("Detail | LKR - 300 400 50 06 01 | Ceylon Tea Exporters Deposits | LKR  3,500,000.00", Row("list_fix", 0));
+            Assert.Equal("Detail | History | 400 500 60 07 01 | Ceylon Tea Exporters Term Loan | LKR  3,200,000.00", Row("list_loan", 0));
+            Assert.Equal(new[] { 2, 2, 1, 1, 1 }, new[] { "list_sav", "list_curr", "list_fix", "list_loan", "list_credit" }.Select(l => User.Find<Android.Widget.ListView>(l).Count));
+            User.Tap("lb_sav");
+            Assert.True(User.Find("list_sav").IsShown);
+            Assert.False(User.Find("list_curr").IsShown);
         }
 
         [Fact]
         public void J11_EachAccountsDetailsShowItsOwnData()
         {
             OpenOverview();
-            User.Pick("listView", 0);
-            User.Pick("listView", 1);
+            User.Pick("list_sav", 0);
             WaitForScreen<CurrentAccountsDetailsActivity>();
             var savings = Acc("100200300401");
             Assert.Equal(savings.Name, Text("tv_account_name"));
+            Assert.StartsWith("SAVINGS", Text("tv_tempdata1"));
             Assert.Equal("LKR 2,450,000.00", Text("tv_current_available"));
             Assert.Equal("LKR " + savings.Earmarked.ToString("#,##0.00"), Text("tv_current_earmarked"));
             Assert.Equal("LKR 2,400,000.00", Text("tv_current_balance"));
             User.Back();
-            User.Pick("listView", 4);
-            User.Pick("listView", 5);
+            User.Tap("list_curr/1/btnDetail");
+            WaitForScreen<CurrentAccountsDetailsActivity>();
+            Assert.Equal((Acc("200300400502").Name, "CA account"), (Text("tv_account_name"), Text("tv_tempdata1")));
+            User.Back();
+            User.Pick("list_loan", 0);
             WaitForScreen<LoanAccountsDetailsActivity>();
             Assert.Equal(("LKR 5,000,000.00", "LKR 3,200,000.00", "01/01/2027"), (Text("orgFibltxv"), Text("odBaltxv"), Text("npayDuetxv")));
             User.Back();
-            User.Pick("listView", 6);
-            User.Pick("listView", 7);
+            User.Pick("list_fix", 0);
             WaitForScreen<FixedDepositGroupActivity>();
             Assert.Equal("LKR 3,500,000.00", Text("txtview_account_balance_amt"));
             Assert.Equal(2, User.Find<Android.Widget.ListView>("listView_pageNumber").Count);
@@ -66,8 +70,7 @@ namespace MELROZO.Tests
         public void J12_HistoryShowsDebitsThenCreditsPageByPage()
         {
             OpenOverview();
-            User.Pick("listView", 1);
-            User.Tap("listView/2/buttonLayoutAccountHistory");
+            User.Tap("list_curr/0/btnHistory");
             WaitForScreen<CurrentAccountMiniStatementActivity>();
             var current = Acc("200300400501");
             Assert.True(Phone.WaitFor(() => User.Find<Android.Widget.ListView>("lstMiniStatementHistory").Count == current.Transactions.Count(t => t.Amount < 0)));
@@ -83,12 +86,7 @@ namespace MELROZO.Tests
         [Fact]
         public void J13_ACardRowOpensTheCardAndItsStatement()
         {
-            // CorporateAccountSummaryActivityNew, the version with the cards, started with the
-            // summary its callers send ("message").
-            var summary = OpenOverview().Intent.GetStringExtra("message");
-            User.Start("CorporateAccountSummaryActivityNew", new Dictionary<string, string> { ["message"] = summary });
-            WaitForScreen<CorporateAccountSummaryActivityNew>();
-            User.Tap("lb_credit");
+            OpenOverview();
             Assert.Equal("000045123 4000 0001 234 | LKR  125,400.00", Row("list_credit", 0));
             User.Pick("list_credit", 0);
             WaitForScreen<CreditCardDetailsActivity>();
@@ -130,12 +128,11 @@ namespace MELROZO.Tests
         public void AnAccountTheBankNoLongerKnowsEndsInTheFaultDialog()
         {
             OpenOverview();
-            User.Pick("listView", 0);
             var company = Bank.FindAccount("100200300402").company;
             company.Accounts.RemoveAll(a => a.Number == "100200300402");
-            User.Pick("listView", 2);
+            User.Pick("list_sav", 1);
             Assert.Equal("The account 100200300402 is not one of your company's accounts.", WaitForDialog());
-            Assert.IsType<CorporateAccountSummaryActivityNew_v2>(Phone.Top);
+            Assert.IsType<CorporateAccountSummaryActivityNew>(Phone.Top);
         }
 
         [Fact]
@@ -156,8 +153,7 @@ namespace MELROZO.Tests
         public void LoadMoreWithNoMoreRowsKeepsTheRowsAndSaysSo()
         {
             OpenOverview();
-            User.Pick("listView", 2);
-            User.Tap("listView/3/buttonLayoutAccountHistory");
+            User.Tap("list_loan/0/buttonHistory");
             WaitForScreen<LoanRepaymentHistory>();
             Assert.True(Phone.WaitFor(() => User.Find<Android.Widget.ListView>("listView").Count == 2));
             User.Pick("tabs", 1);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using AndroidHost;
 using Xunit;
 
@@ -68,7 +69,7 @@ namespace MELROZO.Tests
 
         protected static T WaitForScreen<T>(int ms = 15000) where T : Android.App.Activity
         {
-            Assert.True(Phone.WaitFor(() => Phone.Top is T, ms), "expected " + typeof(T).Name + ", on " + Phone.Top?.GetType().Name + "\n" + User.Screen());
+            Assert.True(Phone.WaitFor(() => Phone.Top is T, ms), "expected " + typeof(T).Name + ", on " + string.Join(" > ", Phone.Stack.Select(a => a.GetType().Name + (a is BaseActivity b && b.IndicatorAppear ? " (loading)" : ""))) + "\n" + User.Screen());
             Phone.Idle(200);
             return (T)Phone.Top;
         }

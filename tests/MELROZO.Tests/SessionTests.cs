@@ -222,7 +222,7 @@ namespace MELROZO.Tests
             Assert.Contains("gridView GridView: 5 rows", User.Screen());
 
             User.Pick("gridView", 0);
-            WaitForScreen<CorporateAccountSummaryActivityNew_v2>();
+            WaitForScreen<CorporateAccountSummaryActivityNew>();
             Assert.Equal(ViewStates.Gone, dashboard.FindViewById(Resource.Id.bank_frameLayout1).Visibility);
             string summary = User.Screen();
             Assert.Contains("Savings Accounts", summary);
@@ -231,8 +231,9 @@ namespace MELROZO.Tests
             User.Back();
             WaitForScreen<DashBoardActivityNew>();
             User.Menu("Account Overview");
-            WaitForScreen<CorporateAccountSummaryActivityNew_v2>();
-            Assert.Equal(summary, User.Screen());
+            WaitForScreen<CorporateAccountSummaryActivityNew>();
+            // The same summary; only from the dashboard the "All accounts" button is hidden.
+            Assert.Equal(summary + "  btn_back_sumdet Button: All accounts\n", User.Screen());
             Assert.Empty(Phone.Crashes);
         }
 

@@ -44,16 +44,12 @@ namespace MELROZO.Tests
             WaitForScreen<LoanRepaymentStepTwoActivity>();
         }
 
-        /// <summary>Opens the subsidiary screen the way the account summary's subsidiary button
-        /// (btnTransfer, which the summary keeps hidden) does: with the bank's reply to its request.</summary>
+        /// <summary>Opens the subsidiary screen from the account overview's "All accounts" button.</summary>
         static void OpenSubsidiaries()
         {
-            var tree = RpcHelper.SendAndReceive<OBSubsidiaryAccountSummary_Resp>(new ServiceHeader
-            {
-                serviceDest = Constants.WEBSERVICE_TRANSFER_INIT, qname = Constants.QUEUE_NAME,
-                accountSummaryForType = Constants.CORPORATE_ACCOUNTS, userId = CorporateInfo.userID, userName = CorporateInfo.userName,
-            });
-            User.Start("SubsidiaryAccountActivity_v2", new Dictionary<string, string> { ["message"] = tree.ToString() });
+            User.Menu("Account Overview");
+            WaitForScreen<CorporateAccountSummaryActivityNew>();
+            User.Tap("btn_back_sumdet");
             WaitForScreen<Root.AccountSummary.SubsidaryAccounts.SubsidiaryAccountActivity_v2>();
         }
 
