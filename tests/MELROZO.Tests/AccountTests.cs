@@ -145,7 +145,8 @@ namespace MELROZO.Tests
             User.Type("dateTimeFrom", "2026-11-30");
             User.Type("dateTimeTo", "2026-11-1");
             User.Tap("btn_addStatReq");
-            WaitForDialog();
+            // The form confirms after its fixed wait, whatever the bank answered.
+            Assert.True(Phone.WaitFor(() => Phone.Dialogs.OfType<Android.App.AlertDialog>().Any(d => d.TitleText == "We have received your Request"), 10000));
             Assert.Empty(Bank.StatementRequests);
         }
 
