@@ -2,10 +2,10 @@ namespace MELROZO
 {
     public static class StringUtil
     {
-        /// <summary>"CCY account", as ZENREBEXAccountUtil formats an account with its currency.</summary>
+        /// <summary>"CCY account": the currency before the account text as given (the caller formats it).</summary>
         public static string getFormatAccount(string currency, string account)
         {
-            return ZENREBEXAccountUtil.FormatAccountWithCC(currency, account);
+            return currency + " " + account;
         }
 
         /// <summary>"word: value".</summary>
