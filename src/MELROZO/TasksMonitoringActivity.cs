@@ -162,10 +162,10 @@ namespace MELROZO
                     selCtgryCode = "";
                     selSubCtgryCode = "";
 
-                    // Going back to "select" clears the filters and resets the paging state. The
-                    // subcategory spinner then shows only its placeholder.
+                    // Going back to "select" clears the filters; the offset stays with the rows
+                    // listed (a search starts again from 0). The subcategory spinner then shows
+                    // only its placeholder.
                     isMoreRecords = true;
-                    curruntIndex = 0;
 
                     subcategoryNameList.Clear();
                     subcategoryCodeList.Clear();

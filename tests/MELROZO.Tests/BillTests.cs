@@ -35,7 +35,7 @@ namespace MELROZO.Tests
             Assert.Equal("0112345678", Text("ref1_value"));
         }
 
-        static int Rows(string list) => User.Find<Android.Widget.ListView>(list).Count;
+        static int Rows(string list) => User.Find<Android.Widget.ListView>(list).Adapter.Count;
 
         /// <summary>Dismisses the message (a refusal from the bank shows it twice: BaseActivity's fault
         /// dialog and its generic one).</summary>
@@ -190,6 +190,7 @@ namespace MELROZO.Tests
             OpenAutoPayments();
             User.Pick("futureListView", 7);
             WaitForScreen<AutoBillPaymentStepTwo>();
+            Assert.Contains("LKR 200 300 40 05 01", User.Screen());
             User.Tap("btn_edit");
             WaitForScreen<AutoBillPaymentEditStepTwo>();
             Assert.Equal("48,500.00", Text("edt_Amount"));

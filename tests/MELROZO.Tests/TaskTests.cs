@@ -41,7 +41,7 @@ namespace MELROZO.Tests
         static string[] Rows(string id)
         {
             var list = User.Find<ListView>(id);
-            return Enumerable.Range(0, list.Count).Select(i => User.Texts(list.Adapter.GetView(i, null, list))).ToArray();
+            return Enumerable.Range(0, list.Adapter.Count).Select(i => User.Texts(list.Adapter.GetView(i, null, list))).ToArray();
         }
 
         /// <summary>Opens the task with this reference from the approval list.</summary>
@@ -135,7 +135,7 @@ namespace MELROZO.Tests
             User.Tap("Release");
             Assert.Equal("Task released successfully", WaitForDialog());
             User.Dialog("OK");
-            Assert.True(Phone.WaitFor(() => Phone.Top is GroupTaskListActivity && User.Find<ListView>("lvNotifications").Count == 1));
+            Assert.True(Phone.WaitFor(() => Phone.Top is GroupTaskListActivity && User.Find<ListView>("lvNotifications").Adapter.Count == 1));
             var t = Task("70004");
             Assert.Equal((BankServer.WorkStatus.PendingApproval, "U1003", "Release"), (t.Status, t.Assignee, t.History.Last().Action));
         }
@@ -185,12 +185,14 @@ namespace MELROZO.Tests
             Assert.Contains("Task Name | Rework", Rows("TaskDetailFrag1_list_view")[1]);
         }
 
-        /// <summary>Filters task monitoring by category and opens the loan repayment Roshan holds.</summary>
+        /// <summary>Pages task monitoring to its end, filters it by category and opens the loan repayment Roshan holds.</summary>
         void MonitorLoanTask()
         {
             OpenCard("task_list_completed");
             WaitForScreen<TasksMonitoringActivity>();
             Assert.Equal(KEYS.RECORDS_PERPAGE, Rows("task_list_view").Length);
+            User.Scroll("task_list_view");
+            Assert.True(Phone.WaitFor(() => Rows("task_list_view").Length == Bank.TasksOf(Bank.FindUser(CorporateInfo.userID)).Count), User.Screen());
             User.Tap("closableMessageHeader");
             User.Pick("taskCategorySpinner", 1 + Bank.Data.Tasks.Select(t => t.Category).Distinct().ToList().IndexOf("LOAN"));
             Assert.True(Phone.WaitFor(() => User.Find<Spinner>("taskSubCategorySpinner").Count == 2));

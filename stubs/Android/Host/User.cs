@@ -200,8 +200,9 @@ namespace AndroidHost
                     line = "Spinner: " + (s.SelectedItemPosition >= 0 && s.Adapter != null && s.SelectedItemPosition < s.Count ? Texts(s.Adapter.GetView(s.SelectedItemPosition, null, s)) : "-") + " (" + s.Count + " items)";
                     break;
                 case AbsListView l:
-                    sb.AppendLine(pad + (name ?? "-") + " " + v.GetType().Name + ": " + l.Count + " rows");
-                    for (int i = 0; l.Adapter != null && i < l.Count; i++) sb.AppendLine(pad + "  [" + i + "] " + Texts(l.Adapter.GetView(i, null, l)));
+                    int adapterRows = l.Adapter?.Count ?? 0;
+                    sb.AppendLine(pad + (name ?? "-") + " " + v.GetType().Name + ": " + adapterRows + " rows");
+                    for (int i = 0; i < adapterRows; i++) sb.AppendLine(pad + "  [" + i + "] " + Texts(l.Adapter.GetView(i, null, l)));
                     return;
                 case EditText e: line = "EditText: " + (string.IsNullOrEmpty(e.Text) ? "(" + e.Hint + ")" : e.Text) + (e.Error != null ? " !" + e.Error : ""); break;
                 case CompoundButton c: line = v.GetType().Name + ": " + (c.Checked ? "[x] " : "[ ] ") + c.Text; break;

@@ -282,7 +282,7 @@ namespace Android.Widget
             set { adapter = value; AdapterChanged(); }
         }
 
-        public int Count => adapter?.Count ?? 0;
+        public virtual int Count => adapter?.Count ?? 0;
         public int SelectedItemPosition => selected;
         public Java.Lang.Object SelectedItem => selected >= 0 && selected < Count ? adapter.GetItem(selected) : null;
         public long SelectedItemId => selected;
@@ -375,9 +375,12 @@ namespace Android.Widget
         public int DividerHeight { get; set; }
         public Android.Graphics.Drawables.Drawable Divider { get; set; }
         public void AddHeaderView(View v) { }
-        public void AddFooterView(View v) { }
-        public bool RemoveFooterView(View v) => true;
-        public int FooterViewsCount => 0;
+        readonly List<View> footers = new List<View>();
+        public void AddFooterView(View v) => footers.Add(v);
+        public bool RemoveFooterView(View v) => footers.Remove(v);
+        public int FooterViewsCount => footers.Count;
+        /// <summary>As on Android, the footer rows count after the adapter's (and so in LastVisiblePosition and scrolling).</summary>
+        public override int Count => base.Count + footers.Count;
     }
 
     public class GridView : AbsListView
