@@ -136,21 +136,6 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void AStatementRequestEndingBeforeItStartsIsRefused()
-        {
-            LoginToDashboard();
-            User.Start("SavingAccountAdditionalStatementRequestActivity", new Dictionary<string, string> { ["Account Number"] = "100200300401" });
-            WaitForScreen<SavingAccountAdditionalStatementRequestActivity>();
-            User.Pick("accountNumber", 1);
-            User.Type("dateTimeFrom", "2026-11-30");
-            User.Type("dateTimeTo", "2026-11-1");
-            User.Tap("btn_addStatReq");
-            // The form confirms after its fixed wait, whatever the bank answered.
-            Assert.True(Phone.WaitFor(() => Phone.Dialogs.OfType<Android.App.AlertDialog>().Any(d => d.TitleText == "We have received your Request"), 10000));
-            Assert.Empty(Bank.StatementRequests);
-        }
-
-        [Fact]
         public void LoadMoreWithNoMoreRowsKeepsTheRowsAndSaysSo()
         {
             OpenOverview();

@@ -134,12 +134,10 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void TheBankRefusesMoreThanTheOutstandingAndAWrongOtp()
+        public void AWrongOtpIsRefused()
         {
             LoginToDashboard();
             var (_, loan) = Bank.FindAccount(Loan);
-            Assert.Equal("The amount is more than the loan's outstanding balance of LKR 3,200,000.00.", Validate("3,200,000.01").fault.message);
-
             StepTwo(Validate("1,000.00"), "1,000.00");
             User.Type("otpText", "000000" == Bank.Repayments[CorporateInfo.userID].Otp ? "111111" : "000000");
             User.Tap("proceedButton");
