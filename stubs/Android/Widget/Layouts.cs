@@ -284,9 +284,9 @@ namespace Android.Widget
 
         public virtual int Count => adapter?.Count ?? 0;
         public int SelectedItemPosition => selected;
-        public Java.Lang.Object SelectedItem => selected >= 0 && selected < Count ? adapter.GetItem(selected) : null;
+        public Java.Lang.Object SelectedItem => selected >= 0 && selected < (adapter?.Count ?? 0) ? adapter.GetItem(selected) : null;
         public long SelectedItemId => selected;
-        public View SelectedView => selected >= 0 && selected < Count ? adapter.GetView(selected, null, this) : null;
+        public View SelectedView => selected >= 0 && selected < (adapter?.Count ?? 0) ? adapter.GetView(selected, null, this) : null;
         public Java.Lang.Object GetItemAtPosition(int position) => adapter?.GetItem(position);
         public IOnItemClickListener OnItemClickListener { get; set; }
         public IOnItemSelectedListener OnItemSelectedListener { get; set; }
