@@ -37,10 +37,12 @@ namespace CastHelpers
 				System.Net.IPAddress[] ip  = System.Net.Dns.GetHostAddresses(CertificatePaths.LookupHost);
 				IPEndPoint ipEndPoint = new IPEndPoint(ip[0], int.Parse (CertificatePaths.BrokerPort.ToString()));
 
-				// The socket is never connected or closed here. Only the wait result is used as
+				// The socket is closed as soon as the wait ends. Only the wait result is used as
 				// the reachability signal.
-				isVaildPing = new System.Net.Sockets.Socket(ipEndPoint.AddressFamily, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp)
-					.BeginConnect(ipEndPoint, null, null).AsyncWaitHandle.WaitOne(200, true);
+				using (var socket = new System.Net.Sockets.Socket(ipEndPoint.AddressFamily, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp))
+				{
+					isVaildPing = socket.BeginConnect(ipEndPoint, null, null).AsyncWaitHandle.WaitOne(200, true);
+				}
 				if (isVaildPing)
 				{
 					// On success the resolved address replaces BrokerHost, so later connections
@@ -66,14 +68,7 @@ namespace CastHelpers
         public static ServiceResponse SendAndReceive<ServiceResponse>(ServiceHeader sh)
         {
 
-            var jobject = JsonConvert.SerializeObject(
-                            sh, Newtonsoft.Json.Formatting.Indented,
-                            new JsonSerializerSettings
-                            {
-                                NullValueHandling = NullValueHandling.Ignore
-                            });
-
-            Console.WriteLine("PostMessageToQueue Req \n" + jobject);
+            Console.WriteLine("PostMessageToQueue Req \n" + sh.qname);
 
 			if (IsNetworkAvailable ()) {
 				if (IsServerReachable ()) {
