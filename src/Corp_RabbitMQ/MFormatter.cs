@@ -11,7 +11,7 @@ namespace Corp_RabbitMQ
         #region RegEx
         public static bool IsValidPassword(string strIn)
         {
-            return Regex.IsMatch(strIn, @"^(?=.{8,})(?=.*[a-z])(?=.*[A-Z])(?=.*[@#$%^&+=*-_+!]).*$");
+            return Regex.IsMatch(strIn, @"^(?=.{8,})(?=.*[a-z])(?=.*[A-Z])(?=.*[@#$%^&+=*\-_+!]).*$");
         }
         public bool IsValidEmail(string strIn)
         {
@@ -40,11 +40,11 @@ namespace Corp_RabbitMQ
                 double a = double.Parse(value);
 
                 // The length check uses the raw string, but parsing drops leading zeros. For
-                // example, "01234567890" has 11 characters, parses to 1234567890, and is shown as
-                // "1 (234) 567 890".
+                // example, "01234567890" has 11 characters, parses to 1234567890, and the zero
+                // placeholders restore it as "01 (234) 567 890".
                 if (value.Length == 11)
                 {
-                    return a.ToString(@"# (###) ### ###", CultureInfo.InvariantCulture);
+                    return a.ToString(@"00 (000) 000 000", CultureInfo.InvariantCulture);
                 }
                 else if (value.Length <= 10)
                 {
@@ -289,9 +289,9 @@ namespace Corp_RabbitMQ
 
         public static String ConvertEpochTime(long epochValueInMiliseconds, String dateTimeFormat)
         {
-            // The epoch base is moved to device local time before the milliseconds are added, so
-            // the result shows the local wall clock, not UTC.
-            System.DateTime date = new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc).ToLocalTime().AddMilliseconds(epochValueInMiliseconds);
+            // The milliseconds are added to the UTC epoch and the result is then moved to device
+            // local time, so it shows the local wall clock, not UTC.
+            System.DateTime date = new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc).AddMilliseconds(epochValueInMiliseconds).ToLocalTime();
             return date.ToString(dateTimeFormat);
         }
 
@@ -314,20 +314,20 @@ namespace Corp_RabbitMQ
             DateTime DT_LoginTime = DateTime.ParseExact(LoginTime, FORMAT_DATETIME, CultureInfo.InvariantCulture);
             DateTime DT_LogoutTime = DateTime.ParseExact(LogoutTime, FORMAT_DATETIME, CultureInfo.InvariantCulture);
             TimeSpan difference = DT_LogoutTime - DT_LoginTime;
-            // These are the TimeSpan components, not totals. A gap of 90 seconds gives Minutes 1
+            // Minutes and seconds are the TimeSpan components, not totals. A gap of 90 seconds gives Minutes 1
             // and Seconds 30, so it shows as "1m 30s".
-            if (difference.Hours < 1)
+            if (difference.TotalHours < 1)
             {
                 if (difference.Minutes < 1)
                 {
                     return String.Format("{0}s", difference.Seconds);
                 }
             }
-            if (difference.Hours < 24)
+            if (difference.TotalHours < 1)
             {
                 return String.Format("{0}m {1}s", difference.Minutes, difference.Seconds);
             }
-            return String.Format("{0}h {1}m {2}s", difference.Hours, difference.Minutes, difference.Seconds);
+            return String.Format("{0}h {1}m {2}s", (int)difference.TotalHours, difference.Minutes, difference.Seconds);
         }
         #endregion
 

@@ -161,6 +161,7 @@ namespace MELROZO.Tests
             var loggedOut = DateTime.ParseExact(Text("lastActiveDateTime_R"), Corp_RabbitMQ.MFormatter.FORMAT_DATETIME, null);
             Assert.Equal((loggedOut - loggedIn).Seconds + "s", Text("sessionDuration_R"));
             Assert.NotEqual("0s", Text("sessionDuration_R"));
+            Assert.Equal("2h 5m 0s", Corp_RabbitMQ.MFormatter.TimeCalculate("14-12-2026 09:00:00 AM", "14-12-2026 11:05:00 AM"));
             Assert.NotNull(Nimal.LastLogoutTime);
 
             User.Tap("okButton");
