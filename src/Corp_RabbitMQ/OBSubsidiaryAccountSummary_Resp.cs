@@ -13,8 +13,8 @@ namespace Corp_RabbitMQ
         List<OBSubsidiaryAccountSummaryData> subsidiaryTreeListField;
 
         /// <summary>
-        /// Assigning a non-null list with fewer than five entries replaces customFault with a new
-        /// OBFault carrying the fixed message. Five or more entries, or null, leave customFault
+        /// Assigning a non-null list with no entries replaces customFault with a new
+        /// OBFault carrying the fixed message. One or more entries, or null, leave customFault
         /// untouched, so a fault set by an earlier assignment stays.
         /// </summary>
         public List<OBSubsidiaryAccountSummaryData> subsidiaryTreeList
@@ -29,7 +29,7 @@ namespace Corp_RabbitMQ
                 // A null list skips the check entirely and sets no fault.
                 if (this.subsidiaryTreeListField != null)
                 {
-                    if (subsidiaryTreeListField.Count < 5)
+                    if (subsidiaryTreeListField.Count == 0)
                     {
                         // A new OBFault is created each time, so any previous customFault is
                         // replaced, not updated.
