@@ -148,10 +148,10 @@ namespace Corp_RabbitMQ
                     for (int i = 0; i < chargeList.Count; i++)
                     {
                         ObTabChargesDetail item = chargeList[i];
-                        // double.Parse uses the current culture, so a device whose locale uses a
-                        // comma decimal separator reads "10.5" differently. A null amount throws,
+                        // Amounts are parsed with the invariant culture, so "10.5" reads the same
+                        // whatever the device locale. A null amount throws,
                         // and so does a non-numeric one.
-                        total += double.Parse(item.amount);
+                        total += double.Parse(item.amount, System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
                 // Summing doubles can drift slightly before rounding; the "0.00" format hides this
