@@ -21,6 +21,8 @@ namespace Corp_RabbitMQ
        */
 			var factory = new ConnectionFactory() { HostName = "hostname", UserName = "username", Password = "password", RequestedConnectionTimeout = 20000 };
 			var connection = factory.CreateConnection();
+			try
+			{
 
 			using (var channel = connection.CreateModel())
 			{
@@ -119,6 +121,11 @@ namespace Corp_RabbitMQ
 			Console.WriteLine("did not receive response from SYSTEM.DEF.RESPONSE");
 			connection.Close();
 			return default(ObModel);
+			}
+			finally
+			{
+				connection.Dispose();
+			}
 		}
 	}
 }
