@@ -36,7 +36,7 @@ namespace MELROZO
         }
         /// <summary>
         /// Reuses convertView where possible. Account number and available balance are always
-        /// rewritten, but the local-equivalent balance is set only when present.
+        /// rewritten, and the local-equivalent balance is cleared when absent.
         /// </summary>
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
@@ -45,10 +45,12 @@ namespace MELROZO
             if(v == null)
                 v = Context.LayoutInflater.Inflate(Resource.Layout.AccoutCurrentItemLayout, null);
 
-            // When localequivalentbalance is null the text is left unchanged, so a recycled view
-            // keeps the previous row's value.
+            // When localequivalentbalance is null the text is cleared, so a recycled view
+            // does not keep the previous row's value.
             if(item.localequivalentbalance != null)
                 v.FindViewById<TextView>(Resource.Id.Current_Balance_Value).Text = item.localequivalentbalance;
+            else
+                v.FindViewById<TextView>(Resource.Id.Current_Balance_Value).Text = string.Empty;
 
             v.FindViewById<TextView>(Resource.Id.AccountNumber).Text = item.accountnumber;
             v.FindViewById<TextView>(Resource.Id.Available_Balance_Value).Text = item.availablebalance;
