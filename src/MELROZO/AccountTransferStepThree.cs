@@ -107,8 +107,8 @@ namespace MELROZO
                 }
                 
             }
-            // The reference row is added outside that check and reads obTransferDetail directly.
-            retLables.Add(new LabelText(GetString(Resource.String.ibrefNo), ackRespData.obTransferDetail.references, true));
+            // The reference row is added outside that check and is left empty when obTransferDetail is absent.
+            retLables.Add(new LabelText(GetString(Resource.String.ibrefNo), ackRespData.obTransferDetail?.references, true));
             retLables.AddRange(AccountTransferStepTwo.GenerateCofirmData(serviceHeader, ackRespData.obFundTransferDetail, true));
             return retLables;
         }
