@@ -69,8 +69,8 @@ namespace MELROZO
             BaseLinearView = FindViewById<LinearLayout>(Resource.Id.BaseLinearView);
             LinearScroller = FindViewById<ScrollView>(Resource.Id.LinearScroller);
 
-            // Without transfer detail no confirmation rows are rendered, but the submit button is
-            // still wired; SendRequest then dereferences obFundTransferDetail.
+            // Without transfer detail no confirmation rows are rendered; the submit button is
+            // still wired, but SendRequest does nothing in that case.
             if (OBObject.obFundTransferDetail != null)
             {
                 ViewRenderUtil.SetLinenearLabelText(this, GenerateCofirmData(ServiceHeaderObject, OBObject.obFundTransferDetail, true), BaseLinearView);
@@ -133,6 +133,10 @@ namespace MELROZO
         /// </summary>
         private void SendRequest()
         {
+            if (OBObject.obFundTransferDetail == null)
+            {
+                return;
+            }
             ServiceHeader bankAccountTransferService_Req = new ServiceHeader()
             {
                 serviceDest = getServiceDest(),
