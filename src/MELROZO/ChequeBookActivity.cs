@@ -54,6 +54,7 @@ namespace MELROZO
 			// Identifier 0 marks the branch-options request so RequestSuccess can tell it apart
 			// from the balance query.
 			FindViewById<Button> (Resource.Id.button).Click += delegate {
+				if (fromaccountSp.SelectedItemPosition < 0) return;
 				ServiceHeader header = new ServiceHeader(){
 					serviceDest =  GlobalVar.OB_01_011 , qname = ConstantRaddtsName.NORMAL_OB_REQUESTRADDTSNAME, accountNumber = chequeBookreqFirstScreenResp.currentAccounts[fromaccountSp.SelectedItemPosition].accNo 
 				};
@@ -62,6 +63,7 @@ namespace MELROZO
 			// Identifier 1 marks the balance query, whose reply is shown in a dialog without
 			// leaving this screen.
 			FindViewById<TextView> (Resource.Id.qrySignleBalance).Click += delegate {
+				if (fromaccountSp.SelectedItemPosition < 0) return;
 				OBAccountData accountCdt = new OBAccountData();
 				accountCdt.accountNumber = chequeBookreqFirstScreenResp.currentAccounts[fromaccountSp.SelectedItemPosition].accNo;
 				accountCdt.accountCurrency = chequeBookreqFirstScreenResp.currentAccounts[fromaccountSp.SelectedItemPosition].accCurrency;
