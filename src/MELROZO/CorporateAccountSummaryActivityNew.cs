@@ -107,7 +107,7 @@ namespace MELROZO
                 lbloan.Visibility = ViewStates.Gone;
                 count += 10000;
             }
-            if (aSumm.obCreditCardAccountDetails.Count == 0)
+            if (aSumm.obCreditCardAccountDetails == null || aSumm.obCreditCardAccountDetails.Count == 0)
             {
                 imgcredit.Visibility = ViewStates.Gone;
                 lbcredit.Visibility = ViewStates.Gone;
