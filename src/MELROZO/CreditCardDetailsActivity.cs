@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 
 using Android.App;
 using Android.Content;
@@ -161,7 +162,7 @@ namespace MELROZO
 					FindViewById<TextView>(Resource.Id.cdetails_cyclic_end_date).Text = "Not Available";
 				}
 
-				string ACCOUNT_NUM_CARD = jsonDetails.GetString("creditCardNumber");
+				string ACCOUNT_NUM_CARD = jsonDetails.OptString("creditCardNumber");
 
 				// The header is built once and captured by the click handler, so every tap sends
 				// the same request for this card number with an empty payload.
@@ -176,10 +177,10 @@ namespace MELROZO
 					payload = "",
 				};
 
-				FindViewById<Button>(Resource.Id.cardStatement).Click += delegate
+				FindViewById<Button>(Resource.Id.cardStatement).Click += async delegate
 				{
 					// The reply is awaited inside the click handler before the next screen opens.
-					OBLogin_Resp obj = RpcHelper.SendAndReceive<OBLogin_Resp>(header);
+					OBLogin_Resp obj = await Task.Run(() => RpcHelper.SendAndReceive<OBLogin_Resp>(header));
 					Console.WriteLine(obj);
 					Intent i = new Intent(this, typeof(CreditCardTransactionHistory));
 					// The statement screen receives the reply as text under the same "json" extra

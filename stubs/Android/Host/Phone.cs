@@ -43,6 +43,7 @@ namespace AndroidHost
             App = app;
             ResourceDir = resourceDir ?? Path.Combine(AppContext.BaseDirectory, "Resources");
             uiThread = Thread.CurrentThread;
+            SynchronizationContext.SetSynchronizationContext(new UiContext());
             strings = null;
             Application = new Application();
         }
@@ -56,6 +57,12 @@ namespace AndroidHost
         }
 
         public static bool OnUiThread => Thread.CurrentThread == uiThread;
+
+        /// <summary>As on Android, work awaited on the UI thread comes back to the UI queue.</summary>
+        class UiContext : SynchronizationContext
+        {
+            public override void Post(SendOrPostCallback d, object state) => Phone.Post(() => d(state));
+        }
 
         public static void Post(Action action) { lock (gate) queue.Enqueue(action); }
 

@@ -37,6 +37,9 @@ namespace Org.Json
             return v is JsonValue value && value.TryGetValue(out string s) ? s : v.ToJsonString();
         }
 
+        /// <summary>As GetString, but "" where the name has no value.</summary>
+        public string OptString(string name) => json.ContainsKey(name) ? GetString(name) : "";
+
         public override string ToString() => json.ToJsonString();
     }
 }
