@@ -90,11 +90,11 @@ namespace MELROZO
             if (!val.EndsWith(".00", StringComparison.CurrentCulture)){
                 if (val.Length > 2)
                 {
-                    val = val.Substring(0, val.Length - 1) + ".00";
+                    val = val.Substring(0, val.Length - 3) + ".00";
                 }
                 else
                 {
-                    val = val.Substring(0, val.Length - 1) + ".00";
+                    val = val.Substring(0, val.Length - 3) + ".00";
                 }
             }
             formatter.DecimalFormatSymbols = formatSymbols;
@@ -133,7 +133,10 @@ namespace MELROZO
                     Console.WriteLine("0 out of range");
                 }
             }
-            Console.WriteLine(tmp[0]);
+            if (tmp.Length > 0)
+            {
+                Console.WriteLine(tmp[0]);
+            }
 
             return tmp;
         }
