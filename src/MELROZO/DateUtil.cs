@@ -16,7 +16,7 @@ namespace MELROZO
         /// <summary>The date a dated transfer starts on: the next day (see DateHolder.SetDateTo).</summary>
         public static readonly String ServerTargetDate = DateFormatHelpUtil.nextLoginNextDay;
         /// <summary>
-        /// Returns null when date is null or does not match format. Parsing uses the current
+        /// Returns null when date is null or does not match format. Parsing uses the invariant
         /// culture.
         /// </summary>
         public static DateTime? ParseServerDate(string date, string format = null)
@@ -28,7 +28,7 @@ namespace MELROZO
 
             try
             {
-                return DateTime.ParseExact(date, format, System.Globalization.CultureInfo.CurrentCulture);
+                return DateTime.ParseExact(date, format, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch (Exception e)
             {
@@ -124,11 +124,11 @@ namespace MELROZO
 
         public static string DefaultFormatDateString(DateTime date)
         {
-            return String.Format("{0:" + SERVER_DATE_FORMAT + "}", date);
+            return String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:" + SERVER_DATE_FORMAT + "}", date);
         }
         public static string DefaultFormatTimeString(DateTime date)
         {
-            return String.Format("{0:" + TIME_FORMAT + "}", date);
+            return String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:" + TIME_FORMAT + "}", date);
         }
         public static string GetServerDateTimeFormatString(DateTime date, string separator = " ")
         {
