@@ -64,9 +64,9 @@ namespace MELROZO
                                   .SetDrawerLockMode(DrawerLayout.LockModeLockedClosed);
 
 			}
-			// Parsed before the ServiceEnabled check, so a missing extra is handled by the
-			// deserializer even when the test rows are used.
-			OBForex_Resp forexResp = JsonConvert.DeserializeObject<OBForex_Resp>(responseObj);
+			// Parsed before the ServiceEnabled check; a missing extra leaves it null, which the
+			// test rows do not need.
+			OBForex_Resp forexResp = responseObj != null ? JsonConvert.DeserializeObject<OBForex_Resp>(responseObj) : null;
 
 			RView1 = FindViewById<TwoWayRecyclerView>(Resource.Id.exRateRecyclerView1);
 			RView2 = FindViewById<TwoWayRecyclerView>(Resource.Id.exRateRecyclerView2);
