@@ -46,10 +46,10 @@ namespace MELROZO
 				int widthMeasureSpec = View.MeasureSpec.MakeMeasureSpec (0, MeasureSpecMode.Unspecified);
 				int HeightMeasureSpec = View.MeasureSpec.MakeMeasureSpec (0, MeasureSpecMode.Unspecified);
 
-				// Measures the row at index 0 once per row, so the total equals row count times
-				// that row's height.
+				// Measures each row from the adapter, so the total is the sum of the rows'
+				// heights.
 				for (int i = 0; i < Count; i++) {
-					View listItem = GetChildAt (0);
+					View listItem = Adapter.GetView (i, null, this);
 					listItem.Measure (widthMeasureSpec, HeightMeasureSpec);
 					totalHeight += listItem.MeasuredHeight;
 				}
