@@ -76,11 +76,13 @@ namespace MELROZO
             {
                 v.FindViewById<TextView>(Resource.Id.withdrawalCurrency).Text = ls_transaction_amount;
                 v.FindViewById<TextView>(Resource.Id.withdrawalCurrency).SetTextColor(Color.Blue);
+                v.FindViewById<TextView>(Resource.Id.depositCurrency).Text = string.Empty;
             }
             else
             {
                 v.FindViewById<TextView>(Resource.Id.depositCurrency).Text = ls_transaction_amount;
                 v.FindViewById<TextView>(Resource.Id.depositCurrency).SetTextColor(Color.Red);
+                v.FindViewById<TextView>(Resource.Id.withdrawalCurrency).Text = string.Empty;
             }
 
             return v;
