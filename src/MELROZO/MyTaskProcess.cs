@@ -130,6 +130,12 @@ namespace MELROZO
                         }
                     }
 
+                    if (spAction.SelectedItem == null)
+                    {
+                        DialogUtil.ActionDialog(this, string.Empty, "No action is available for this task.", "OK");
+                        return;
+                    }
+
                     // The warning dialog is only reached when the selected label equals the
                     // approve label. Reject, rework and resubmit go straight to the request even
                     // if a warning message exists.
