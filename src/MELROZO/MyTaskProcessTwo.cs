@@ -94,9 +94,10 @@ namespace MELROZO
             Intent putretintent = returnIntent.PutExtra("jsonresult", (message as OBTaskProceed_Resp).ToString());
             Intent putretintent2 = returnIntent.PutExtra("jsonresult2", mPageControl.ToString());
 
-            // This activity is not finished, so it stays on the back stack under the result
+            // This activity is finished, so it does not stay on the back stack under the result
             // screen.
             StartActivity(returnIntent);
+            Finish();
 
         }
 

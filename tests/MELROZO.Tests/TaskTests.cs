@@ -80,6 +80,7 @@ namespace MELROZO.Tests
             Assert.Equal(BankServer.WorkStatus.PendingApproval, Task("70001").Status);
             User.Tap("btnTransmit");
             WaitForScreen<MyTaskProcessThree>();
+            Assert.DoesNotContain(Phone.Stack, a => a is MyTaskProcessTwo);
             Assert.Contains("Status | Approved", User.Texts(User.Find("llMainBaseData")));
 
             var t = Task("70001");
