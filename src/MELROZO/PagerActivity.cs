@@ -30,7 +30,19 @@ namespace MELROZO
 			viewPager.PageScrollStateChanged += ViewPager_PageScrollStateChanged;
 
 			// Starts the two-second auto-advance loop once the pager has been laid out.
-			viewPager.Post(new pagersliding ());
+			slider = new pagersliding ();
+			viewPager.Post(slider);
+		}
+
+		protected override void OnDestroy ()
+		{
+			if (viewPager == FindViewById<ViewPager> (Resource.Id.myviewpager)) {
+				viewPager.RemoveCallbacks (slider);
+				slider = null;
+				viewPager = null;
+				adapter = null;
+			}
+			base.OnDestroy ();
 		}
 
 		/// <summary>
@@ -42,17 +54,21 @@ namespace MELROZO
 
 		static int currentposition ;
 
+		static pagersliding slider;
+
 		public class pagersliding : Java.Lang.Object, Java.Lang.IRunnable
 		{
 			public void Run ()
 			{
+				if (this != slider)
+					return;
 				// Each tick jumps ahead by 550; the pager clamps this to its last page, and the
 				// scroll listener then resets the position.
 				currentposition += 550;
 				viewPager.SetCurrentItem (currentposition, true);
-				// Each run schedules a fresh instance, so the loop keeps going for as long as the
-				// view handles posted work.
-				viewPager.PostDelayed (new pagersliding (), 2000);
+				// Each run schedules itself again, so the loop keeps going while it is the current
+				// slider and the view handles posted work.
+				viewPager.PostDelayed (this, 2000);
 
 			}
 		}

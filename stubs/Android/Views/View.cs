@@ -115,6 +115,7 @@ namespace Android.Views
         public bool Post(Java.Lang.IRunnable r) { Phone.Post(r.Run); return true; }
         public bool PostDelayed(Action action, long ms) { Phone.PostDelayed(action, ms, action); return true; }
         public bool PostDelayed(Java.Lang.IRunnable r, long ms) { Phone.PostDelayed(r.Run, ms, r); return true; }
+        public bool RemoveCallbacks(Java.Lang.IRunnable r) { Phone.RemoveDelayed(r); return true; }
         public void Measure(int widthSpec, int heightSpec) { }
         public int ScrollX { get => scrollX; set => ScrollTo(value, scrollY); }
         public int ScrollY { get => scrollY; set => ScrollTo(scrollX, value); }
