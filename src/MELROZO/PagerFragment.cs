@@ -13,15 +13,24 @@ namespace MELROZO
 		/// <summary>
 		/// The position decides which banner image is shown.
 		/// </summary>
+		public PagerFragment()
+		{
+		}
+
 		public PagerFragment(int position)
 		{
 			this.position = position;
+			var args = new Bundle();
+			args.PutInt("position", position);
+			Arguments = args;
             // A retained fragment keeps its position field when the activity is recreated.
             RetainInstance = true;
 		}
 
 		public override Android.Views.View OnCreateView(Android.Views.LayoutInflater inflater, Android.Views.ViewGroup container, Android.OS.Bundle savedInstanceState)
 		{
+			if (Arguments != null)
+				position = Arguments.GetInt("position", position);
 			var view = inflater.Inflate(Resource.Layout.content_splash, container, false);
 
             ImageView bannerimage = view.FindViewById<ImageView>(Resource.Id.splashimageBackground);
