@@ -176,8 +176,8 @@ namespace MELROZO
 			List<LabelText> lt = new List<LabelText> ();
 			if (resp.obBillPaymentRequestDetail != null) {
 				// The remark is shown plainly when it contains the success text, ignoring case,
-				// and in red otherwise. A null remarks value would throw here.
-				if (resp.obBillPaymentRequestDetail.remarks.ToLower ().IndexOf (StringSource.success, StringComparison.OrdinalIgnoreCase) > -1) {
+				// and in red otherwise. A null remarks value is treated as empty text.
+				if ((resp.obBillPaymentRequestDetail.remarks ?? "").ToLower ().IndexOf (StringSource.success, StringComparison.OrdinalIgnoreCase) > -1) {
 					lt.Add (new LabelText (StringSource.remarks, resp.obBillPaymentRequestDetail.remarks, true));
 				} else {
 					LabelText labelT = new LabelText (StringSource.remarks, resp.obBillPaymentRequestDetail.remarks);
