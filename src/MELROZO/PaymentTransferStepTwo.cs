@@ -296,6 +296,8 @@ namespace MELROZO
                 data.Add(new LabelText(CommonUtil.AutoBill_Company_Ref, string.Format(CommonUtil.AutoBill_Payment_Template, requestData.billName, requestData.description)));
                 for (int i = 0; i < 5; i = i + 1)
                 {
+                    TransferRefTitle[i] = "";
+                    TransferRefValue[i] = "";
                     // A slot is skipped only when both title and value are exactly "". For
                     // example, title "Ref" with value "" is still shown, and title " " with value
                     // "" is also shown, because the inner checks test without Trim.
@@ -312,8 +314,8 @@ namespace MELROZO
                     data.Add(new LabelText(reftitle[i], refvalue[i]));
 
                     // A shown slot is copied into the static arrays at the same index, so indices
-                    // stay aligned with Ref1 to Ref5 in RequestSuccess. Skipped slots keep
-                    // whatever an earlier screen left there.
+                    // stay aligned with Ref1 to Ref5 in RequestSuccess. Skipped slots are
+                    // left empty.
                     TransferRefTitle[i] = reftitle[i];
                     TransferRefValue[i] = refvalue[i];
                 }
@@ -325,6 +327,8 @@ namespace MELROZO
                 data.Add(new LabelText(CommonUtil.Payment_BeneficiaryName, oriData.obAutoBillPaymentDetail.payee));
                 for (int i = 0; i < 5; i = i + 1)
                 {
+                    TransferRefTitle[i] = "";
+                    TransferRefValue[i] = "";
                     if (reftitle[i].Trim().Equals("") || refvalue[i].Trim().Equals(""))
                     {
                         if (reftitle[i].Equals(""))
