@@ -60,17 +60,18 @@ namespace MELROZO
             {
                 view = LayoutInflater.From(parent.Context)
               .Inflate(_itemLayoutId, null);
-                // The click handler is attached only when the view is first inflated. A recycled
-                // view keeps the delegate that captured the item it was built for.
+                // The click handler is attached only when the view is first inflated. It reads the
+                // item from the view's tag when tapped, so a recycled view runs its current item.
                 if (_isVertical)
                 {
-                    if (currentItem.InfoAction != null)
+                    view.FindViewById<View>(Resource.Id.img_info).Click+= delegate
                     {
-                        view.FindViewById<View>(Resource.Id.img_info).Click+= delegate
+                        var tappedItem = ((HolderObject<LabelText>)view.Tag).Content;
+                        if (tappedItem.InfoAction != null)
                         {
-                            currentItem.InfoAction();
-                        };
-                    }
+                            tappedItem.InfoAction();
+                        }
+                    };
                 }
             }
 
