@@ -23,6 +23,7 @@ namespace MELROZO
 			// Layout and view ids are read by number through ResourceReader instead of Resource
 			// constants, so the numbers must match the reader's table.
 			View child = LayoutInflater.Inflate(ResourceReader.ReadInt32(5384), activityContainer, false);
+			activityContainer.AddView(child);
 			var item = FindViewById<NavigationView>(Resource.Id.nav_view).Menu.FindItem(ResourceReader.ReadInt32(5396)).SetChecked(true);
 
 			FindViewById <TextView>(ResourceReader.ReadInt32(5404)).Text = ResourceStrings.ReadString(9760);
