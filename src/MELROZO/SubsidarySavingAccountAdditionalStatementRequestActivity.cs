@@ -115,18 +115,22 @@ namespace MELROZO
         {
             // Java months are zero-based, so the stored month is shifted down by one. Until a date
             // is picked, DateFromCalendar holds the DateTime default (year 1, January 1).
-            DatePickerDialog calendar = new DatePickerDialog(this, OnDateSetting, DateFromCalendar.Year, DateFromCalendar.Month - 1, DateFromCalendar.Day);
+            DatePickerDialog calendar = new DatePickerDialog(this, (s, e) =>
+            {
+                OnDateSetting(s, e);
+                FindViewById<EditText>(id == 0 ? Resource.Id.edittextstart : Resource.Id.edittextend).Text = e.Date.Day + "/" + e.Date.Month + "/" + e.Date.Year;
+            }, DateFromCalendar.Year, DateFromCalendar.Month - 1, DateFromCalendar.Day);
 
             if (id.Equals(0))
             {
-                // The start picker is bounded by the values SetMaxDate gives for -1 and -31 days.
-                calendar.DatePicker.MaxDate = SetMaxDate(-1);
-                calendar.DatePicker.MinDate = SetMaxDate(-31);
+                // The start picker is bounded to between 31 days and 1 day before now.
+                calendar.DatePicker.MaxDate = Java.Lang.JavaSystem.CurrentTimeMillis() - 86400000L;
+                calendar.DatePicker.MinDate = Java.Lang.JavaSystem.CurrentTimeMillis() - 31L * 86400000L;
             }
             if (id.Equals(1))
             {
-                calendar.DatePicker.MaxDate = SetMaxDate(0);
-                calendar.DatePicker.UpdateDate(1994, 12, 16);
+                calendar.DatePicker.MaxDate = Java.Lang.JavaSystem.CurrentTimeMillis();
+                calendar.DatePicker.UpdateDate(DateTime.Now.Year, DateTime.Now.Month - 1, DateTime.Now.Day);
             }
 
             return calendar;
