@@ -26,9 +26,16 @@ namespace MELROZO
         /// The list given here is used only when the view is first created; later data goes through
         /// UpdateFragment.
         /// </summary>
+        public TaskDetailFrag1() : base()
+        {
+        }
+
         public TaskDetailFrag1(List<TaskDetailItem> item) : base()
         {
             listitem = item;
+            Bundle args = new Bundle();
+            args.PutString("items", JsonConvert.SerializeObject(item));
+            Arguments = args;
         }
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
@@ -39,6 +46,8 @@ namespace MELROZO
             // attach it twice.
             View view = inflater.Inflate(Resource.Layout.TaskDetailFrag1, container, false);
             lv = view.FindViewById<ListView>(Resource.Id.TaskDetailFrag1_list_view);
+            if (listitem == null && Arguments != null)
+                listitem = JsonConvert.DeserializeObject<List<TaskDetailItem>>(Arguments.GetString("items"));
             adapter = new TaskDetailAdapter(this.Activity, listitem);
             lv.Adapter = adapter;
             return view;
