@@ -200,7 +200,7 @@ namespace MELROZO
 
                 // The subcategory code is read again only when a category is chosen. Otherwise it
                 // keeps the empty value.
-                if ((!selCtgryCode.Equals("")))
+                if ((!selCtgryCode.Equals("")) && subcategorySpinner.SelectedItemPosition >= 0 && subcategorySpinner.SelectedItemPosition < subcategoryCodeList.Count)
                 {
                     selSubCtgryCode = subcategoryCodeList[subcategorySpinner.SelectedItemPosition];
                 }
@@ -313,6 +313,7 @@ namespace MELROZO
                     {
                         // The reload keeps the current filter values and starts again from offset
                         // 0.
+                        curruntIndex = 0;
                         ServiceHeader serviceHeader = new ServiceHeader
                         {
                             serviceDest = KEYS.SERVICE_TASK,
@@ -483,6 +484,10 @@ namespace MELROZO
             taskListView.Adapter = listAdapter;
 
             taskListView.ItemClick += delegate (object sender, AdapterView.ItemClickEventArgs e) {
+                if (e.Position >= groupList.Count)
+                {
+                    return;
+                }
 
                 // The tapped row is remembered so the detail reply can be matched back to it.
                 this.selectedSpinnerPostion = e.Position;
