@@ -124,7 +124,7 @@ namespace MELROZO
 
 			// The token is stored from the UPDATETNC response, so the dashboard uses the token
 			// issued after acceptance.
-			CorporateInfo.SetToken (resp.corporateInfoRequestDTO.ToString (), resp.token.access_token,
+			CorporateInfo.SetToken (resp.corporateInfoRequestDTO?.ToString (), resp.token.access_token,
 				CorporateInfo.userName, CorporateInfo.userID, resp.token.expires_in);
 
 		    CertificatePaths.PermissionInfo = resp.permissionDetails;
