@@ -39,6 +39,7 @@ namespace MELROZO
 				string accNo = this.Intent.GetStringExtra("accNo");
 
 				accountTypeText.Text = bankType;
+				accountNoText.Text = accNo;
 
 				LinearLayout contentLayout = FindViewById<LinearLayout>(Resource.Id.activity_view);
 				// With attachToRoot set to true, the statement layout becomes a child of the
