@@ -23,6 +23,7 @@ namespace MELROZO
 			FindViewById<TextView>(ResourceReader.ReadInt32(5424)).Text = ResourceStrings.ReadString(331);
 			LinearLayout activityContainer = FindViewById <LinearLayout>(Resource.Id.activityContainer);
 			View child = LayoutInflater.Inflate(ResourceReader.ReadInt32(5432), activityContainer, false);
+			activityContainer.AddView(child);
 			var item = FindViewById<NavigationView>(Resource.Id.nav_view).Menu.FindItem(ResourceReader.ReadInt32(5444)).SetChecked(true);
 
 			ListView statementListView = FindViewById<ListView>(ResourceReader.ReadInt32(5452));
