@@ -602,6 +602,8 @@ namespace MELROZO
 
         private void OnAccountItemClick(Object sender, AdapterView.ItemClickEventArgs intent)
         {
+            if (intent.Position >= mListAdapter.Count)
+                return;
             OnDetails(mListAdapter[intent.Position].payeeID);
         }
 
