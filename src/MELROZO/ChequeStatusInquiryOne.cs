@@ -110,6 +110,7 @@ namespace MELROZO
             // Despite its name, this button submits the inquiry.
             btnBack.Click += delegate
             {
+                if (accountSpinner.SelectedItemPosition < 0) return;
                 if (singleChequeRadio.Checked == true)
                 {
                     // Only the single-cheque mode checks for an empty number; range fields are
