@@ -20,10 +20,18 @@ namespace MELROZO
         string accNumber;
         bool IsLoading = false;
 
+        public LoanRepaymentFrag()
+        {
+        }
+
         public LoanRepaymentFrag(List<LoanRepaymentHistoryDto> data, string accNum = "")
         {
             mList = data;
             accNumber = accNum;
+            Bundle args = new Bundle();
+            args.PutString("items", JsonConvert.SerializeObject(data));
+            args.PutString("accNum", accNum);
+            Arguments = args;
         }
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
@@ -32,6 +40,11 @@ namespace MELROZO
             View view = inflater.Inflate(Resource.Layout.customer_list, container, false);
             _cardList = view.FindViewById<ListView>(Resource.Id.listView);
             textnotfound = view.FindViewById<TextView>(Resource.Id.prod_item_notfound);
+            if (mList == null && Arguments != null)
+            {
+                mList = JsonConvert.DeserializeObject<List<LoanRepaymentHistoryDto>>(Arguments.GetString("items"));
+                accNumber = Arguments.GetString("accNum");
+            }
 
             // Paging on scroll is wired only when an account number was given; without one the
             // list shows just the entries passed in.
