@@ -10,17 +10,25 @@ namespace MELROZO.Root.AccountSummary
 {
     public class TransactionHistoryFragment : Fragment
     {
-        private readonly List<MiniStatement> _data;
+        private List<MiniStatement> _data;
         public ListView _cardList;
         private TextView _textView;
         private MiniStatementAdaptor _adaptor;
         private string _accNum;
         private bool _loading = false;
 
+        public TransactionHistoryFragment()
+        {
+        }
+
         public TransactionHistoryFragment(List<MiniStatement> data, string accNum = "")
         {
             _data = data;
             _accNum = accNum;
+            var args = new Bundle();
+            args.PutString("items", Newtonsoft.Json.JsonConvert.SerializeObject(data));
+            args.PutString("accNum", accNum);
+            Arguments = args;
         }
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container,
@@ -31,6 +39,11 @@ namespace MELROZO.Root.AccountSummary
 
             this._cardList = view.FindViewById<ListView>(Resource.Id.lstMiniStatementHistory);
             _textView = view.FindViewById<TextView>(Resource.Id.emptyMiniStatement);
+            if (_data == null && Arguments != null)
+            {
+                _data = Newtonsoft.Json.JsonConvert.DeserializeObject<List<MiniStatement>>(Arguments.GetString("items"));
+                _accNum = Arguments.GetString("accNum");
+            }
 
             // Load-more is wired only when an account number was given; without one the list stays
             // static.
