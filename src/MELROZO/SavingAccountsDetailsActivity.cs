@@ -157,11 +157,11 @@ namespace MELROZO{
 
 
                 var addEditButton = FindViewById<Button>(Resource.Id.movieButton);
-                // The request is sent synchronously inside the click handler, so the UI thread
-                // waits until OBLogin_Req returns.
-                addEditButton.Click += delegate
+                // The request is sent off the UI thread, and the click handler goes on when
+                // OBLogin_Req returns.
+                addEditButton.Click += async delegate
                     {
-                        var resp1 = CastHelpers.RpcHelper.SendAndReceive<Corp_RabbitMQ.OBLogin_Resp>(new Corp_RabbitMQ.ServiceHeader()
+                        var resp1 = await System.Threading.Tasks.Task.Run(() => CastHelpers.RpcHelper.SendAndReceive<Corp_RabbitMQ.OBLogin_Resp>(new Corp_RabbitMQ.ServiceHeader()
                         {
                             serviceDest = Constants.ServiceDest,
                             qname = Constants.REQUEST_QUEUE_NAME,
@@ -169,7 +169,7 @@ namespace MELROZO{
                             userName = CorporateInfo.userName,
                             accountNumber = selectedItem.accountNumber,
                             corporateInfo = CorporateInfo.jsonCorporateInfo
-                        });
+                        }));
                         System.Console.WriteLine(resp1);
                         Intent intent = new Intent(this, typeof(SavingAccountMiniStatementActivity));
                         // The whole response, turned to a string, travels under the
