@@ -92,13 +92,13 @@ namespace MELROZO
             stmInfoDateFrom.Click += delegate { };
             stmInfoDateTo.Click += delegate { };
 
-            FindViewById<Button>(Resource.Id.buttonConfirm).Click += delegate
+            FindViewById<Button>(Resource.Id.buttonConfirm).Click += async delegate
              {
                  if (CorporateInfo.ServiceEnabled)
                  {
-                     // Runs synchronously on the UI thread, so the screen is blocked until
+                     // Runs off the UI thread, so the screen stays responsive until
                      // SendAndReceive returns.
-                     var response_ServData = RpcHelper.SendAndReceive<OBLogin_Resp>(new ServiceHeader()
+                     var response_ServData = await System.Threading.Tasks.Task.Run(() => RpcHelper.SendAndReceive<OBLogin_Resp>(new ServiceHeader()
                      {
                          serviceDest = "Corp_RabbitMQ",
                          qname = "OBLogin",
@@ -113,7 +113,7 @@ namespace MELROZO
                          corporateInfo = CorporateInfo.jsonCorporateInfo,
 
                          payload = ""
-                     });
+                     }));
                      System.Console.WriteLine(response_ServData);
                      // The busy message is shown after the request returns, and it is also shown
                      // when the service is disabled, so the user sees the same flow either way.
