@@ -108,10 +108,10 @@ namespace MELROZO
 
 			});
 
-			FindViewById<Button>(Resource.Id.btn_addStatReq).Click += delegate
+			FindViewById<Button>(Resource.Id.btn_addStatReq).Click += async delegate
 			{
 				if (CorporateInfo.ServiceEnabled) {
-					 OBLogin_Resp jsonResult= RpcHelper.SendAndReceive<OBLogin_Resp>(
+					 OBLogin_Resp jsonResult= await System.Threading.Tasks.Task.Run(() => RpcHelper.SendAndReceive<OBLogin_Resp>(
 						 new ServiceHeader() { 
 							serviceDest = "cb",
 							qname = "personalBankingAdditionalStatementRequest",
@@ -123,7 +123,7 @@ namespace MELROZO
 							holdMailCode = holdMailCode,
 							corporateInfo= CorporateInfo.jsonCorporateInfo,
 							payload = ""   
-							});
+							}));
 					Console.WriteLine(jsonResult);
 					Progressbar("Additional Statement Request","Account Successfully Added");
 				}
