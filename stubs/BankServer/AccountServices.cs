@@ -1,5 +1,5 @@
-// The bank's back end's working replacement (stand-in for a server that can't be had): the accounts
-// (J10–J14). The summary by type, each account's details, its history (a first page of debits,
+// The bank's back end's working replacement (stand-in for a server that can't be had): the accounts.
+// The summary by type, each account's details, its history (a first page of debits,
 // then credits page by page), the additional-statement requests and the card statement — all
 // computed from the company's accounts in bank.json and what has been posted to them since.
 using System;
@@ -323,7 +323,7 @@ namespace BankServer
         static readonly JsonSerializer Json = JsonSerializer.Create(new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
 
         /// <summary>The account the request names (accountNumber), of the user's company or of
-        /// one of its subsidiaries (J15); any other is refused.</summary>
+        /// one of its subsidiaries; any other is refused.</summary>
         public static Account OwnAccount(Bank bank, Request request)
         {
             Session session = bank.SessionOf(request, Stage.CorporatePassword);

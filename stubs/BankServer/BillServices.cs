@@ -1,7 +1,7 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): bill payments
-// (PaymentServicesActivity's tiles). J17 favourite bills: the list, an account's balance, the
-// confirm and the payment; J18 presented e-bills (EPG): the list and its filter, a bill, the
-// confirm and the payment; J19 auto bill payments: the list and its search, one payment with its
+// (PaymentServicesActivity's tiles). Favourite bills: the list, an account's balance, the
+// confirm and the payment; presented e-bills (EPG): the list and its filter, a bill, the
+// confirm and the payment; auto bill payments: the list and its search, one payment with its
 // history, cancel, and an edit (checked, then confirmed). Payments move money with Bank.Post.
 using System;
 using System.Collections.Generic;
@@ -71,7 +71,7 @@ namespace BankServer
         static OBTransactionData Done(string reference) =>
             new OBTransactionData { referenceNumber = reference, statusCode = MELROZO.valid.transaction.statusCode };
 
-        // ---- J17 favourite bills ---------------------------------------------------------------
+        // ---- Favourite bills ---------------------------------------------------------------
 
         /// <summary>The bill tile: the company's favourite bills and the accounts to pay them from.
         /// The app allows dates up to a year after the business date it is sent.</summary>
@@ -193,7 +193,7 @@ namespace BankServer
             };
         }
 
-        // ---- J18 presented e-bills -------------------------------------------------------------
+        // ---- Presented e-bills -------------------------------------------------------------
 
         static OBEPGPaymentList Bill(Bank bank, PresentedBill b)
         {
@@ -299,7 +299,7 @@ namespace BankServer
             return new OBBillPaymentEPGConfirm_Resp { obHeader = bank.Header(request, session.User), obBillDetail = Bill(bank, bill), obBillPaymentRequestDetail = detail };
         }
 
-        // ---- J19 auto bill payments ------------------------------------------------------------
+        // ---- Auto bill payments ------------------------------------------------------------
 
         static AutoPayment FindAutoPayment(Bank bank, Company company, string id) =>
             bank.Data.Bills.AutoPayments.FirstOrDefault(p => p.Company == company.Code && p.Id == id) ?? throw Refused("There is no such auto bill payment.");

@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): the cheque
-// services (J22-J24) of ChequeServicesActivity's tiles — a cheque book request (its charges are
+// services of ChequeServicesActivity's tiles — a cheque book request (its charges are
 // debited), stopping cheques (a paid cheque or one not in the account's books is refused) and the
 // status of each cheque of a book. Only the company's current accounts have cheques.
 using System;
@@ -164,7 +164,7 @@ namespace BankServer
             return json;
         }
 
-        // ---- J22 cheque book request ----------------------------------------------------------
+        // ---- Cheque book request ----------------------------------------------------------
 
         /// <summary>ChequeBookRequestStepOneActivity's Next: the branches a book can be collected at.</summary>
         public static object Branches(Bank bank, Request request)
@@ -233,7 +233,7 @@ namespace BankServer
             };
         }
 
-        // ---- J23 stop a cheque ----------------------------------------------------------------
+        // ---- Stop a cheque ----------------------------------------------------------------
 
         /// <summary>StopChequeStepOne's Next: the cheques are checked, the reply gives the charges.</summary>
         public static object StopCharges(Bank bank, Request request)
@@ -272,7 +272,7 @@ namespace BankServer
             };
         }
 
-        // ---- J24 cheque status ----------------------------------------------------------------
+        // ---- Cheque status ----------------------------------------------------------------
 
         /// <summary>ChequeStatusInquiryOne's Inquire: the account's books holding the cheque (chequeNo)
         /// or any cheque of the range (none sent: every book), a page of maxPerPage from startIndex (1-based).</summary>

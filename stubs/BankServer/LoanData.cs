@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): loan
-// repayments (J20) — the fee bank.json sets, and each user's repayment that was validated and waits
+// repayments — the fee bank.json sets, and each user's repayment that was validated and waits
 // for the one-time password the bank sent for it.
 using System.Collections.Generic;
 

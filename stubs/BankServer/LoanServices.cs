@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): loan
-// repayment (J20). PaymentServicesActivity's loan tile asks for the accounts, step one validates a
+// repayment. PaymentServicesActivity's loan tile asks for the accounts, step one validates a
 // repayment (the bank then sends an OTP for it), step two confirms it with that OTP.
 using System;
 using System.Globalization;

@@ -1,5 +1,5 @@
-// The bank's back end's working replacement (stand-in for a server that can't be had): the login
-// (J5). LoginActivity sends company code, "<code>COR<user>" and the login password; the reply's
+// The bank's back end's working replacement (stand-in for a server that can't be had): the login.
+// LoginActivity sends company code, "<code>COR<user>" and the login password; the reply's
 // uniqCaId names the login to LoginPasswordActivity's corporate password; from then on the app names
 // the user by userId: TokenPinActivity's token PIN, then the notification fetch (or, first, the
 // terms: TermsAndConActivity's UPDATETNC, and FirstTimeLoginPassword's new password).

@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): forgot
-// password (J6), change password and e-mail (J9). ForgetPasswordStepOneActivity sends the company code
+// password, change password and e-mail. ForgetPasswordStepOneActivity sends the company code
 // (companyCode), the company code and user name joined (userName) and the token PIN;
 // ForgetPasswordStepTwoActivity then sends the user named in step one's reply and the new login
 // password. ChangePasswordActivity sends the current and the new password of the logged-in user,

@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): the services
-// anyone may use before logging in — exchange rates (J2) and branches/ATMs (J3).
+// anyone may use before logging in — exchange rates and branches/ATMs.
 using System.Linq;
 using Corp_RabbitMQ;
 

@@ -12,13 +12,13 @@ namespace BankServer
         {
             return new List<Route>
             {
-                // J2 exchange rates (MainActivity's currency converter).
+                // Exchange rates (MainActivity's currency converter).
                 new Route(ServiceConstant.RABBITMQ_BOAPIQUEUE, ServiceConstant.RABBITMQ_SUPP, PublicServices.ExchangeRates),
 
-                // J3 branches and ATMs (GmapOne: the list, and the search with a state).
+                // Branches and ATMs (GmapOne: the list, and the search with a state).
                 new Route("SrvDeviceQueuemq", "EmailService", PublicServices.Locations),
 
-                // J5 login: LoginActivity, LoginPasswordActivity, TokenPinActivity (PIN, then the
+                // Login: LoginActivity, LoginPasswordActivity, TokenPinActivity (PIN, then the
                 // notification fetch), TermsAndConActivity, FirstTimeLoginPassword.
                 new Route("OB", "TRAN", LoginServices.Login),
                 new Route("ECB_Q", "ob.corp.ibfc.login", LoginServices.CorporatePassword),
@@ -27,22 +27,22 @@ namespace BankServer
                 new Route("OB", "UPDATETNC", LoginServices.AcceptTerms),
                 new Route(Services.QueueName, Services.Login, LoginServices.FirstLoginPassword),
 
-                // J6 forgot password: step one sends the token, step two the new password.
+                // Forgot password: step one sends the token, step two the new password.
                 new Route("MOBILE.CBIOBANK.RESQ", "OB_UserPasswordChange_Req", r => r.Has("password"), PasswordServices.ResetPassword),
                 new Route("MOBILE.CBIOBANK.RESQ", "OB_UserPasswordChange_Req", PasswordServices.VerifyForgotPassword),
 
-                // J8 logout: the drawer's item, DashBoardActivityNew's Back (OBService on OBQueue
+                // Logout: the drawer's item, DashBoardActivityNew's Back (OBService on OBQueue
                 // without accountSummaryForType, which is the dashboard's account summary) and
                 // ChangePasswordActivity's logout after a change.
                 new Route(ConstantValues.qn_user_management_logout, ConstantValues.u_logout, SessionServices.Logout),
                 new Route("OBQueue", "OBService", r => !r.Has("accountSummaryForType"), SessionServices.Logout),
                 new Route(Services.qLogout, Services.PrivateService, SessionServices.Logout),
 
-                // J9 settings: ChangePasswordActivity, ChangeEmailStepTwoActivity.
+                // Settings: ChangePasswordActivity, ChangeEmailStepTwoActivity.
                 new Route(Services.qChangePW, Services.PrivateService, PasswordServices.ChangePassword),
                 new Route(Services.qChangeEmail, Services.PrivateService, PasswordServices.ChangeEmail),
 
-                // J10-J14 accounts (h9): the summary (the drawer's overview and the dashboard's
+                // Accounts: the summary (the drawer's overview and the dashboard's
                 // tile), CorporateAccountSummaryActivityNew_v2's detail and history requests, the
                 // statement's last tab and load-more, the fixed-deposit group's rows and the loan
                 // history's last tab (CorpServiceQue), CorporateAccountSummaryActivityNew's account
@@ -62,7 +62,7 @@ namespace BankServer
                 new Route("personalBankingAdditionalStatementRequest", "cb", AccountServices.StatementRequest),
                 new Route("new_requests", "crcardeStatus", AccountServices.CardStatement),
 
-                // J25-J29 tasks (h14): the lists of TaskListActivity's cards, GroupTaskListActivity
+                // Tasks: the lists of TaskListActivity's cards, GroupTaskListActivity
                 // (filter, paging, a task by its taskAppId), GroupTaskInfoActivity (history, proceed,
                 // release), MyTaskProcess (confirm with the activation code; reroute, perform),
                 // MyTaskProcessTwo (apply) and Three (back to a list), ReleaseTaskTwo/Three,
@@ -91,7 +91,7 @@ namespace BankServer
                 new Route(CorporateInfo.CORP_QUEUE, CorporateInfo.OB_TASK_VIEW_TASK_DETAILS_WITH_INDEX_REQ, TaskServices.History),
                 new Route(CorporateInfo.CORP_QUEUE, CorporateInfo.OB_TASK_ALT_USER_QUERY_REQUEST, TaskServices.RerouteUsers),
 
-                // J22-J24 cheque services: ChequeServicesActivity's tile checks; the book request
+                // Cheque services: ChequeServicesActivity's tile checks; the book request
                 // (branches, balance, charges, submit); stop cheque (charges, submit); status (the
                 // account's books, then one book's cheques).
                 new Route(ChequeServices.CheckQueue, ServiceCodes.getChequeDest, ChequeServices.Check),
@@ -104,7 +104,7 @@ namespace BankServer
                 new Route("biblQueueRead", ServicePack.wChequeInqDetail, ChequeServices.Books),
                 new Route(ChequeServices.StatusQueue, ChequeServices.StatusListDest, ChequeServices.Status),
 
-                // J15 subsidiary accounts: the summaries' subsidiary buttons (the group's tree), a
+                // Subsidiary accounts: the summaries' subsidiary buttons (the group's tree), a
                 // subsidiary's accounts by its CIF (SubsidiaryAccountActivity_v2, and the first
                 // SubsidiaryAccountActivity on "INTERNAL"), and their detail and history requests.
                 new Route(Constants.QUEUE_NAME, Constants.WEBSERVICE_TRANSFER_INIT, SubsidiaryServices.Tree),
@@ -115,13 +115,13 @@ namespace BankServer
                 new Route("INTERNAL", KeyList.getValue("_ACCOUNT_SERVICE"), r => r.Has("accCifNo"), SubsidiaryServices.Summary),
                 new Route("INTERNAL", KeyList.getValue("_ACCOUNT_SERVICE"), AccountServices.Inquiry),
 
-                // J20 loan repayment: PaymentServicesActivity's loan tile (the accounts), step one's
+                // Loan repayment: PaymentServicesActivity's loan tile (the accounts), step one's
                 // validate (the bank sends an OTP), step two's confirm with that OTP.
                 new Route(LoanServices.AccountsQueue, ServiceCodes.loanRepaymentDest, LoanServices.Accounts),
                 new Route("OBLoanRepaymentValidate", "OBLoanRepaymentCorporateValidate", LoanServices.Validate),
                 new Route(LoanServices.ConfirmQueue, LoanServices.ConfirmDest, LoanServices.Confirm),
 
-                // J16 transfers (h11): TransferServiceActivity's cards (own accounts on the IBFT queue,
+                // Transfers: TransferServiceActivity's cards (own accounts on the IBFT queue,
                 // favourite accounts on the Fund queue), step one's balance icon and validation, step
                 // two's submit.
                 new Route(OB_Header.OBCorporateTransfer_IBFT, ((int)Service_Name.OB).ToString(), TransferServices.OwnData),
@@ -133,7 +133,7 @@ namespace BankServer
                 new Route(OB_Header.OBCorporateTransfer_IBFT, TransferServices.Ack, TransferServices.OwnAck),
                 new Route(OB_Header.OBCorporateTransfer_Fund, TransferServices.Ack, TransferServices.FavouriteAck),
 
-                // J17-J19 bill payments (h12): PaymentServicesActivity's tiles; queue and service
+                // Bill payments: PaymentServicesActivity's tiles; queue and service
                 // names from the app's strings.xml (getFavBilldetails, service_queue_*, queue_name_api,
                 // epg_bps_ep, EPGBillPayment*EP…), IdConstants and the screens' literals. The confirm
                 // step's Submit pays a favourite bill (it sends billNo) or the presented bill confirmed.

@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): the end of a
-// session (J8 logout, from the drawer, the dashboard's Back or after a password change).
+// session (logout, from the drawer, the dashboard's Back or after a password change).
 using System.Collections.Generic;
 using Corp_RabbitMQ;
 

@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): company
-// groups (J15). A subsidiary is a company of bank.json whose parentCode names the company that owns
+// groups. A subsidiary is a company of bank.json whose parentCode names the company that owns
 // it; a corporate user sees the accounts of its company's subsidiaries, and of theirs.
 using System.Collections.Generic;
 using System.Linq;

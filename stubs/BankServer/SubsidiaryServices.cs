@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): subsidiary
-// accounts (J15). The summaries' subsidiary button asks for the company's group (its tree of
+// accounts. The summaries' subsidiary button asks for the company's group (its tree of
 // subsidiaries); the subsidiary screens then ask for one subsidiary's accounts by its CIF.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): the companies'
-// workflow tasks in bank.json (J25-J29) — what a maker created and approvers act on: reference,
+// workflow tasks in bank.json — what a maker created and approvers act on: reference,
 // category, application id and process instance id, status, amount, maker, the approvers in order
 // and who holds the task now, its history, and the detail sections its tabs show.
 using System;

@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): the company's
-// workflow tasks (J25-J29). The lists (the maker's ongoing tasks, the tasks waiting for the user's
+// workflow tasks. The lists (the maker's ongoing tasks, the tasks waiting for the user's
 // approval, task monitoring) with their filters and pages; a task with its tabs and history; the
 // approver's decision (checked with the user's activation code, then applied), release, reroute and
 // the monitoring user's perform. Every action changes the task's status, holder and history.

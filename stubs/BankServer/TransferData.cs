@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): what transfers
-// between accounts (J16) need from bank.json — the companies' favourite (third-party) accounts, the
+// between accounts need from bank.json — the companies' favourite (third-party) accounts, the
 // date limits of dated and repeating transfers, the fee of a favourite-account transfer — and the
 // dated transfers accepted for later.
 using System;

@@ -1,5 +1,5 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): transfers
-// between accounts (J16). TransferServiceActivity's two cards ask for the transfer data (own accounts
+// between accounts. TransferServiceActivity's two cards ask for the transfer data (own accounts
 // on OBCorporateTransfer_IBFT, favourite accounts on OBCorporateTransfer_Fund); step one asks for a
 // balance and validates (confirmation rows and charges); step two submits, which moves the money.
 using System;

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MELROZO.Tests
 {
-    /// <summary>Accounts (J10–J14), behind login, against the company's accounts in bank.json.</summary>
+    /// <summary>Accounts, behind login, against the company's accounts in bank.json.</summary>
     public class AccountTests : AppRun
     {
         BankServer.Account Acc(string number) => Bank.FindAccount(number).account;
@@ -22,7 +22,7 @@ namespace MELROZO.Tests
         static string Row(string list, int n) => User.Texts(User.Find<Android.Widget.ListView>(list).Adapter.GetView(n, null, User.Find<Android.Widget.ListView>(list)));
 
         [Fact]
-        public void J10_OverviewListsTheCompanysAccountsByTypeWithTheirBalances()
+        public void OverviewListsTheCompanysAccountsByTypeWithTheirBalances()
         {
             OpenOverview();
             Assert.Equal("Detail | History | LKR......100 200 30 04 01 | Ceylon Tea Exporters Savings | LKR  2,400,000.00", Row("list_sav", 0));
@@ -36,7 +36,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J11_EachAccountsDetailsShowItsOwnData()
+        public void EachAccountsDetailsShowItsOwnData()
         {
             OpenOverview();
             User.Pick("list_sav", 0);
@@ -67,7 +67,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J12_HistoryShowsDebitsThenCreditsPageByPage()
+        public void HistoryShowsDebitsThenCreditsPageByPage()
         {
             OpenOverview();
             User.Tap("list_curr/0/btnHistory");
@@ -84,7 +84,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J13_ACardRowOpensTheCardAndItsStatement()
+        public void ACardRowOpensTheCardAndItsStatement()
         {
             OpenOverview();
             Assert.Equal("000045123 4000 0001 234 | LKR  125,400.00", Row("list_credit", 0));
@@ -99,7 +99,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J14_AStatementRequestIsRecordedAndTheOrderWizardEnds()
+        public void AStatementRequestIsRecordedAndTheOrderWizardEnds()
         {
             LoginToDashboard();
             User.Start("SavingAccountAdditionalStatementRequestActivity", new Dictionary<string, string> { ["Account Number"] = "100200300401" });

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace MELROZO.Tests
 {
-    /// <summary>J17 favourite bills, J18 presented e-bills, J19 auto bill payments (PaymentServicesActivity).</summary>
+    /// <summary>Favourite bills, presented e-bills, auto bill payments (PaymentServicesActivity).</summary>
     public class BillTests : AppRun
     {
         const string Current = "200300400501"; // CEYLONTEAEXP's LKR current account
@@ -50,7 +50,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J17_PaysAFavouriteBillFromTheChosenAccount()
+        public void PaysAFavouriteBillFromTheChosenAccount()
         {
             OpenTelephoneBill();
             decimal before = Account.Available;
@@ -73,7 +73,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J17_RegularPaymentIsCheckedThenScheduled()
+        public void RegularPaymentIsCheckedThenScheduled()
         {
             OpenTelephoneBill();
             User.Tap("btnNext");
@@ -103,7 +103,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J18_FiltersPresentedBillsRefusesAPaidOneAndPaysAnUnpaidOne()
+        public void FiltersPresentedBillsRefusesAPaidOneAndPaysAnUnpaidOne()
         {
             OpenPayABill();
             // The e-bill tile is hidden on purpose: its screen opens the way the tile's reply would open it.
@@ -159,7 +159,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J19_PagesShowsHistorySearchesAndCancels()
+        public void PagesShowsHistorySearchesAndCancels()
         {
             OpenAutoPayments();
             Assert.Equal(12, Rows("futureListView"));
@@ -185,7 +185,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J19_EditStoresTheNewAmount()
+        public void EditStoresTheNewAmount()
         {
             OpenAutoPayments();
             User.Pick("futureListView", 7);

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace MELROZO.Tests
 {
-    /// <summary>J22 cheque book request, J23 stop cheques, J24 cheque status: drawer "Cheque
+    /// <summary>Cheque book request, stop cheques, cheque status: drawer "Cheque
     /// Management" → ChequeServicesActivity's tiles, against the bank's cheque books of bank.json.</summary>
     public class ChequeTests : AppRun
     {

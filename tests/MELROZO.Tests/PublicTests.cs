@@ -10,8 +10,8 @@ using Xunit;
 
 namespace MELROZO.Tests
 {
-    /// <summary>The main screen before login: exchange rates (J2), find a branch or ATM (J3), the
-    /// promotion pager and the Nearby screen (J4).</summary>
+    /// <summary>The main screen before login: exchange rates, find a branch or ATM, the
+    /// promotion pager and the Nearby screen.</summary>
     public class PublicTests : AppRun
     {
         static string[] Rows(string id) => User.Find<RecyclerView>(id).RenderRows().Select(User.Texts).ToArray();

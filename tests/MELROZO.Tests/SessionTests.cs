@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MELROZO.Tests
 {
-    /// <summary>Log in (J5), forgot password (J6), log out (J8), dashboard and drawer (J7), settings (J9).</summary>
+    /// <summary>Log in, forgot password, log out, dashboard and drawer, settings.</summary>
     public class SessionTests : AppRun
     {
         BankServer.User Nimal => Bank.Data.Users.Find(u => u.UserName == "NIMALJAYASURIYA");
@@ -53,7 +53,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J5_LoginGoesThroughEachStepUpToTheTokenPinsReply()
+        public void LoginGoesThroughEachStepUpToTheTokenPinsReply()
         {
             DateTime before = DateTime.UtcNow.AddSeconds(-1);
             OpenLogin();
@@ -73,7 +73,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J5_FirstLoginSetsANewPasswordThenAcceptsTheTerms()
+        public void FirstLoginSetsANewPasswordThenAcceptsTheTerms()
         {
             OpenLogin();
             TypeLogin("CEYLONTEAEXP", "SUNETHRAPERERA", "Welcome123");
@@ -109,7 +109,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J5_LoginRefusesWhatTheAppOrTheBankRefuses()
+        public void LoginRefusesWhatTheAppOrTheBankRefuses()
         {
             OpenLogin();
             TypeLogin("CEYLONTEAEXP", "", "Nimal2024");
@@ -141,7 +141,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J8_LogoutShowsTheSessionAndClosesIt()
+        public void LogoutShowsTheSessionAndClosesIt()
         {
             OpenLogin();
             TypeLogin("CEYLONTEAEXP", "NIMALJAYASURIYA", "Nimal2024");
@@ -177,7 +177,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J6_ForgotPasswordSetsANewOneAndTheOldIsRefused()
+        public void ForgotPasswordSetsANewOneAndTheOldIsRefused()
         {
             OpenLogin();
             User.Tap("termsAndConditionsTextView");
@@ -212,7 +212,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J7_ATileAndADrawerItemOpenTheirScreensWithTheBanksData()
+        public void ATileAndADrawerItemOpenTheirScreensWithTheBanksData()
         {
             // What TokenPinActivity stores from the notification fetch's reply, which the hidden-data
             // stop keeps from it: the user's permissions, as the back end gives them.
@@ -239,7 +239,7 @@ namespace MELROZO.Tests
         }
 
         [Fact]
-        public void J9_ChangePasswordThenTheNewOneLogsIn()
+        public void ChangePasswordThenTheNewOneLogsIn()
         {
             LoginToDashboard();
             User.Menu("Setup");

@@ -7,7 +7,7 @@ using Xunit;
 namespace MELROZO.Tests
 {
     /// <summary>
-    /// J15 subsidiary accounts, J20 loan repayment, J21 credit card payment. Loan repayment's step one
+    /// Subsidiary accounts, loan repayment, credit card payment. Loan repayment's step one
     /// can't open (the accounts reply reads hidden data), so its validate request is sent as step
     /// one builds it, and the rest runs through the app's screens.
     /// </summary>
@@ -96,7 +96,7 @@ namespace MELROZO.Tests
                 Assert.False(User.Find(tile).IsShown, tile);
         }
 
-        /// <summary>J21: nothing in the app opens the credit card payment, so it is opened by name.</summary>
+        /// <summary>Nothing in the app opens the credit card payment, so it is opened by name.</summary>
         [Fact]
         public void CreditCardPaymentListsTheCardSchemes()
         {

@@ -6,8 +6,8 @@ using Xunit;
 
 namespace MELROZO.Tests
 {
-    /// <summary>J25 approve / reject, J26 release, J27 task detail and history, J28 monitoring and
-    /// reroute, J29 the detail tabs: drawer "Tasks" → TaskListActivity's cards, against the tasks of
+    /// <summary>Approve / reject, release, task detail and history, monitoring and
+    /// reroute, the detail tabs: drawer "Tasks" → TaskListActivity's cards, against the tasks of
     /// bank.json (NIMALJAYASURIYA approves, Sunethra made them, Roshan is the second approver).</summary>
     public class TaskTests : AppRun
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace MELROZO.Tests
 {
-    /// <summary>J16: transfers between the company's own accounts and to its favourite accounts, from the
+    /// <summary>Transfers between the company's own accounts and to its favourite accounts, from the
     /// drawer's Transfer through TransferServiceActivity's cards and the three steps.</summary>
     public class TransferTests : AppRun
     {
