@@ -1,7 +1,6 @@
 using Android.App;
 using Android.OS;
 using Android.Support.V13.App;
-using Android.App;
 using Android.Views;
 using Android.Widget;
 using MELROZO;
@@ -14,7 +13,7 @@ namespace CastHelpers
     internal class PagerFragmentAdapter : FragmentStatePagerAdapter
     {
         const int PageCount = 7;
-        public PagerFragmentAdapter(FragmentManager FragmentManager) : base(FragmentManager)
+        public PagerFragmentAdapter(FragmentManager fragmentManager) : base(fragmentManager)
         {
         }
 

@@ -35,7 +35,7 @@ namespace CastHelpers
 			try
 			{
 				System.Net.IPAddress[] ip  = System.Net.Dns.GetHostAddresses(CertificatePaths.LookupHost);
-				IPEndPoint ipEndPoint = new IPEndPoint(ip[0], int.Parse (CertificatePaths.BrokerPort.ToString()));
+				IPEndPoint ipEndPoint = new IPEndPoint(ip[0], CertificatePaths.BrokerPort);
 
 				// The socket is closed as soon as the wait ends. Only the wait result is used as
 				// the reachability signal.
@@ -106,8 +106,7 @@ namespace CastHelpers
                     var consumer = new QueueingBasicConsumer(channel);
 
                     //6
-                    var basicConsumer =
-                        channel.BasicConsume(replyQueueName, true, consumer);
+                    channel.BasicConsume(replyQueueName, true, consumer);
 
 
                     //7

@@ -8,11 +8,7 @@ namespace Corp_RabbitMQ
     /// </summary>
     public class OBCorporateInfo
     {
-        /// <summary>
-        /// Backing field spelled obCorppId; only corpId reads or writes it, so renaming it changes
-        /// nothing in the JSON output.
-        /// </summary>
-        private string obCorppId;
+        private string obCorpId;
         private string obCorpCode;
         private string obCifNo;
         private string obCfoServicesFlag;
@@ -55,12 +51,12 @@ namespace Corp_RabbitMQ
         {
             get
             {
-                return obCorppId;
+                return obCorpId;
             }
 
             set
             {
-                obCorppId = value;
+                obCorpId = value;
             }
         }
 

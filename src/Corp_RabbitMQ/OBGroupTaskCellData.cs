@@ -24,8 +24,6 @@ namespace Corp_RabbitMQ
         /// </summary>
         public Dictionary<string, string> removeNullItem(Dictionary<string, string> dictionary)
         {
-            var newDic = new Dictionary<string, string>();
-
             return dictionary.Where(x => x.Value != null).ToDictionary(x => x.Key, x => x.Value);
         }
 

@@ -12,7 +12,7 @@ namespace Corp_RabbitMQ
         /// Copied from Constants.clientId when the instance is constructed and readonly afterwards,
         /// so every header carries the same client id and callers cannot override it per call.
         /// </summary>
-        private readonly string organizationId = Constants.clientId;
+        private readonly string _clientId = Constants.clientId;
         private string _assignUserId;
         /// <summary>
         /// Starts as an empty string rather than null. Code that reads payload without setting it
@@ -157,7 +157,7 @@ namespace Corp_RabbitMQ
         /// Get-only, so clientId cannot be assigned even by object initialisers. A change to
         /// Constants.clientId after construction is not seen by an existing header.
         /// </summary>
-        public string clientId { get { return organizationId; } }
+        public string clientId { get { return _clientId; } }
         /// <summary>
         /// All members below are plain get/set pairs with no validation, trimming or format checks.
         /// Values such as amounts and dates are held as strings exactly as given, so any parsing or
