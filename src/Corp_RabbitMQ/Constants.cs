@@ -6,7 +6,7 @@ namespace Corp_RabbitMQ
     public static class Constants
     {
         public static string clientId = "MELROZO_CORP_ANDROID";
-        public static string url = "OB.";
+        public static string servicePrefix = "OB.";
         public static string qname = "CORP_QUEUE";
         public static string obgroup_task_ongoing = "GROUP_TASK_ONGOING";
         public static string obgroup_task_need_approval = "GROUP_TASK_NEED_APPROVAL";

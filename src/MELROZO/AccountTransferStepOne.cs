@@ -575,8 +575,8 @@ namespace MELROZO
             currency, SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountCurrency, SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).accountCurrency);
             // The special rate field is shown whenever either account is not in SGD, and hidden
             // only when both are.
-            if (!SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY_SGD)
-                || !SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY_SGD))
+            if (!SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY)
+                || !SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY))
             {
                 specialrate.Visibility = ViewStates.Visible;
                 FindViewById<TextView>(Resource.Id.specialrate_text).Visibility = ViewStates.Visible;
@@ -592,8 +592,8 @@ namespace MELROZO
         {
             SpinnerUtils.ReIninitCurrencies(
             currency, SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountCurrency);
-            if (!SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY_SGD)
-                || !SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY_SGD))
+            if (!SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY)
+                || !SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY))
             {
                 specialrate.Visibility = ViewStates.Visible;
                 FindViewById<TextView>(Resource.Id.specialrate_text).Visibility = ViewStates.Visible;
@@ -609,8 +609,8 @@ namespace MELROZO
         {
             SpinnerUtils.ReIninitCurrencies(
                         currency, SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountCurrency, SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).accountCurrency);
-            if (!SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY_SGD)
-                || !SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY_SGD))
+            if (!SpinnerUtils.GetSelectedOBAccountDataExtended(from_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY)
+                || !SpinnerUtils.GetSelectedOBAccountDataExtended(to_account).accountCurrency.Equals(LocaleConstants.DEFAULT_CURRENCY))
             {
                 specialrate.Visibility = ViewStates.Visible;
                 FindViewById<TextView>(Resource.Id.specialrate_text).Visibility = ViewStates.Visible;

@@ -159,7 +159,7 @@ namespace MELROZO
             };
             // Uses the transaction timeout constant, not the default one; the reply arrives in
             // RequestSuccess.
-            MNetworkRequest<OBFundTransferAck_Resp>(bankAccountTransferService_Req, DataStaticClass.TRAN_MAXIMUM_TIMEOUT);
+            MNetworkRequest<OBFundTransferAck_Resp>(bankAccountTransferService_Req, DataStaticClass.TRAN_REQUEST_ID);
         }
 
         protected void initPage()

@@ -10,17 +10,16 @@ namespace MELROZO
         public static string obtaskAppHistory = "OB_TASK_APP_HISTORY";
         public static string ServiceDest = "OB_ACCOUNT_HISTORY";
         public static string REQUEST_QUEUE_NAME = "CORP_QUEUE";
-        public static string TXT_36481 = "Task Management";
-        public static string TXT_4871 = "Finish";
-        public static string TXT_11181 = "Release Task";
-        public static string TXT_30576 = "Details";
-        public static string TXT_10381 = "History";
-        public static string TXT_10198 = "Task Details";
-        public static string TXT_10332 = "Date Assigned";
-        public static string TXT_1802 = "Category";
-        public static string TXT_1801 = "Task Name";
-        public static string TXT_1803 = "Assignment Type";
-        public static string TXT_1804 = "Assignee / Group";
+        public static string TASK_MANAGEMENT = "Task Management";
+        public static string FINISH = "Finish";
+        public static string RELEASE_TASK = "Release Task";
+        public static string DETAILS = "Details";
+        public static string TASK_DETAILS = "Task Details";
+        public static string DATE_ASSIGNED = "Date Assigned";
+        public static string CATEGORY = "Category";
+        public static string TASK_NAME = "Task Name";
+        public static string ASSIGNMENT_TYPE = "Assignment Type";
+        public static string ASSIGNEE_GROUP = "Assignee / Group";
             // Account screens (CorporateAccountSummaryActivityNew_v2 and the detail/statement screens).
         public static string JSON_RESPONSE_DATA = "message";
         public static string MSG_RESP = "message";
@@ -30,7 +29,7 @@ namespace MELROZO
         public static string RETRANS_ACCOUNT_TYPE = "aTypes";
         public static string RETRANS_CERTIFICATE_NUMBER = "accountNumber";
         public static string GROUP_BALANCE = "AccountBalance";
-        public static string SWIFT_IS_FREEZE = "hasSubsidiaryAccounts";
+        public static string HAS_SUBSIDIARY_ACCOUNTS = "hasSubsidiaryAccounts";
         public static string CURRENT_ACCOUNT = "CA";
         public static string SAVINGS_ACCOUNT = "SAVINGS";
         public static string LOAN_ACCOUNT = "LOAN";
@@ -67,7 +66,6 @@ namespace MELROZO
         public static string key_listName = "stateSelected";
         public static string key_locationName = "locationSelected";
         public static string key_mapData = "mSearchResponse";
-        public static string DEFAULT_TIMEOUT = "OK";
         // Group task screens.
         public static string ACTION = "Action";
         public static string HISTORY = "History";

@@ -57,7 +57,7 @@ namespace MELROZO
             string jsonSD = Intent.GetStringExtra(Constants.JSON_RESPONSE_DATA);
 
             int isFreeze;
-            if(Intent.GetBooleanExtra(Constants.SWIFT_IS_FREEZE, false)) {
+            if(Intent.GetBooleanExtra(Constants.HAS_SUBSIDIARY_ACCOUNTS, false)) {
                 isFreeze = (int)Android.Views.ViewStates.Gone;
             } else {
                 isFreeze = (int)Android.Views.ViewStates.Gone;

@@ -27,9 +27,9 @@ namespace MELROZO
         public static string TEXT_ZERO = "0";
         public static string TEXT_LOCAL_EQUIVALENT = "Local Equivalent";
 
-        // Request identifiers: the transfer request is sent with TRAN_MAXIMUM_TIMEOUT and
+        // Request identifiers: the transfer request is sent with TRAN_REQUEST_ID and
         // answered in the identifier-0 branch.
-        public static int TRAN_MAXIMUM_TIMEOUT = 0;
+        public static int TRAN_REQUEST_ID = 0;
         public static int TRAN_CONSTANT_LOCKING = 1;
     }
 }

@@ -41,9 +41,9 @@ namespace MELROZO
 
         const string BRANCH = "Branch";
 
-        const string LOCATION_WITHDRAW = "CHANNEL";
+        const string LOCATION_CHANNEL = "CHANNEL";
 
-        const string LOCATION_TERXXL = "TERMINAL";
+        const string LOCATION_TERMINAL = "TERMINAL";
 
         OBBranchATMDetailData currentLocation;
 
@@ -147,7 +147,7 @@ namespace MELROZO
                     serviceDest = "EmailService",
                     qname = "SrvDeviceQueuemq",
                     locationType = currentType,
-                    category = currentType.Equals(ATM) ? LOCATION_TERXXL : LOCATION_WITHDRAW
+                    category = currentType.Equals(ATM) ? LOCATION_TERMINAL : LOCATION_CHANNEL
 
                 };
 
@@ -187,7 +187,7 @@ namespace MELROZO
                         qname = "SrvDeviceQueuemq",
                         state = spinner2.SelectedItem.ToString(),
                         locationType = spinner1.SelectedItem.ToString(),
-                        category = spinner1.SelectedItem.ToString().Equals(ATM) ? LOCATION_TERXXL : LOCATION_WITHDRAW
+                        category = spinner1.SelectedItem.ToString().Equals(ATM) ? LOCATION_TERMINAL : LOCATION_CHANNEL
 
                     };
 
@@ -294,7 +294,7 @@ namespace MELROZO
                 serviceDest = "EmailService",
                 qname = "SrvDeviceQueuemq",
                 locationType = currentType,
-                category = currentType.Equals(ATM) ? LOCATION_TERXXL : LOCATION_WITHDRAW
+                category = currentType.Equals(ATM) ? LOCATION_TERMINAL : LOCATION_CHANNEL
             };
 
             // If a list request is still pending, a change of type sends no new request. The state

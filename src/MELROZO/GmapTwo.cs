@@ -50,7 +50,7 @@ namespace MELROZO
             {
                 Action action2 = () => this.OnBackPressed();
                 string cancel = this.Resources.GetString(Resource.String.cancel);
-                DialogUtil.ActionDialog(this, "Alert!", mDialogMessage, Constants.DEFAULT_TIMEOUT, action2, null, null, false);
+                DialogUtil.ActionDialog(this, "Alert!", mDialogMessage, Constants.OK, action2, null, null, false);
             }
 
             var viewGroup = FindViewById<LinearLayout>(Resource.Id.content1);

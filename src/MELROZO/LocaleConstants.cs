@@ -14,7 +14,7 @@ namespace MELROZO
         public static string ACTIVITY_CORP_ACC_TRANSFER_AVLBAL = "Available Balance";
         public static string ACTIVITY_CORP_ACC_TRANSGER_NOT_ALLOW = "The from and to accounts must be different.";
         public static string ACTIVITY_CORP_ACC_TRANSGER_MONEY = "Please enter the transfer amount.";
-        public static string DEFAULT_CURRENCY_SGD = "LKR";
+        public static string DEFAULT_CURRENCY = "LKR";
         public static string DEFAULT_MONEY_VALUE = "0.00";
     }
 }

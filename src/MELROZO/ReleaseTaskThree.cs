@@ -44,7 +44,7 @@ namespace MELROZO
             var activityView = LayoutInflater.Inflate(Resource.Layout.ReleaseTaskThree, contentFrame, true);
 
             // Task 任务管理
-            FindViewById<TextView>(Resource.Id.header_text).Text = Constants.TXT_36481;
+            FindViewById<TextView>(Resource.Id.header_text).Text = Constants.TASK_MANAGEMENT;
             var navView = FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nav_view);
             navView.Menu.FindItem(Resource.Id.nav_reskMgmt).SetChecked(true);
 
@@ -53,7 +53,7 @@ namespace MELROZO
             bool flag = true;
 
             // Test: 修改任务状态（完成）
-            FindViewById<TextView>(Resource.Id.bottomBarText).Text = Constants.TXT_4871;
+            FindViewById<TextView>(Resource.Id.bottomBarText).Text = Constants.FINISH;
             ImageView btnNext = FindViewById<ImageView>(Resource.Id.btnBell);
             btnNext.SetImageResource(Resource.Drawable.btn_finish);
             btnNext.Enabled = true;
@@ -96,7 +96,7 @@ namespace MELROZO
             var intent = new Intent(this, typeof(ReleaseSuccessActivity));
 
             var intent2 = intent.PutExtra(Constants.JsonResp, JsonConvert.SerializeObject(message).ToString());
-            var intent3 = intent.PutExtra(Constants.Title, Constants.TXT_11181);
+            var intent3 = intent.PutExtra(Constants.Title, Constants.RELEASE_TASK);
 
             StartActivity(intent);
         }

@@ -44,7 +44,7 @@ namespace MELROZO
             var activityView = LayoutInflater.Inflate(Resource.Layout.ReleaseTaskTwo, contentFrame, true);
 
             // Task 任务管理
-            FindViewById<TextView>(Resource.Id.header_text).Text = Constants.TXT_36481;
+            FindViewById<TextView>(Resource.Id.header_text).Text = Constants.TASK_MANAGEMENT;
             var navView = FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nav_view);
             navView.Menu.FindItem(Resource.Id.nav_reskMgmt).SetChecked(true);
 

@@ -47,14 +47,14 @@ namespace MELROZO
             var activityView = LayoutInflater.Inflate(Resource.Layout.TaskDetailMain, contentFrame, true);
 
             // Task 任务管理
-            FindViewById<TextView>(Resource.Id.header_text).Text = Constants.TXT_36481;
+            FindViewById<TextView>(Resource.Id.header_text).Text = Constants.TASK_MANAGEMENT;
             var navView = FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nav_view);
             navView.Menu.FindItem(Resource.Id.nav_reskMgmt).SetChecked(true);
 
             FindViewById<TextView>(Resource.Id.btnScreen).Text = this.Intent.GetStringExtra(Constants.Title);
             var tabLayout = FindViewById<TabLayout>(Resource.Id.tabLayout);
-            tabLayout.AddTab(tabLayout.NewTab().SetText(Constants.TXT_30576));
-            tabLayout.AddTab(tabLayout.NewTab().SetText(Constants.TXT_10381));
+            tabLayout.AddTab(tabLayout.NewTab().SetText(Constants.DETAILS));
+            tabLayout.AddTab(tabLayout.NewTab().SetText(Constants.HISTORY));
 
             #endregion
 
@@ -73,11 +73,11 @@ namespace MELROZO
             foreach (OBTaskDetailData item in respTemp.obTaskAssignmentDetailList)
             {
                 listDetail.Add(new TaskDetailItem() { 
-                    Title1 = Constants.TXT_10332,
-                    Title2 = Constants.TXT_1802,
-                    Title3 = Constants.TXT_1801,
-                    Title4 = Constants.TXT_1803,
-                    Title5 = Constants.TXT_1804,
+                    Title1 = Constants.DATE_ASSIGNED,
+                    Title2 = Constants.CATEGORY,
+                    Title3 = Constants.TASK_NAME,
+                    Title4 = Constants.ASSIGNMENT_TYPE,
+                    Title5 = Constants.ASSIGNEE_GROUP,
                     Data1 = item.dtAssigned,
                     Data2 = item.category,
                     Data3 = item.taskName,
@@ -89,8 +89,8 @@ namespace MELROZO
             viewPagerAdapter = new MyViewPagerAdapter(this.SupportFragmentManager);
             // Both pages start with the same detail list, and the second page is overwritten when
             // the history arrives.
-            viewPagerAdapter.AddFragment(new TaskDetailFrag1(listDetail), Constants.TXT_10198);
-            viewPagerAdapter.AddFragment(new TaskDetailFrag1(listDetail), Constants.TXT_10198);
+            viewPagerAdapter.AddFragment(new TaskDetailFrag1(listDetail), Constants.TASK_DETAILS);
+            viewPagerAdapter.AddFragment(new TaskDetailFrag1(listDetail), Constants.TASK_DETAILS);
 
             viewPager.Adapter = viewPagerAdapter;
             // The page listener and the TabSelected handler keep the tab strip and the pager in
@@ -147,11 +147,11 @@ namespace MELROZO
             {
                 listDetail.Add(new TaskDetailItem()
                 {
-                    Title1 = Constants.TXT_10332,
-                    Title2 = Constants.TXT_1802,
-                    Title3 = Constants.TXT_1801,
-                    Title4 = Constants.TXT_1803,
-                    Title5 = Constants.TXT_1804,
+                    Title1 = Constants.DATE_ASSIGNED,
+                    Title2 = Constants.CATEGORY,
+                    Title3 = Constants.TASK_NAME,
+                    Title4 = Constants.ASSIGNMENT_TYPE,
+                    Title5 = Constants.ASSIGNEE_GROUP,
                     Data1 = item.dtAssigned,
                     Data2 = item.category,
                     Data3 = item.taskName,

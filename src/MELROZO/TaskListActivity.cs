@@ -112,7 +112,7 @@ namespace MELROZO
         {
             Corp_RabbitMQ.ServiceHeader serviceInfo = new Corp_RabbitMQ.ServiceHeader()
             {
-                serviceDest = Corp_RabbitMQ.Constants.url + Corp_RabbitMQ.Constants.obgroup_task_ongoing,
+                serviceDest = Corp_RabbitMQ.Constants.servicePrefix + Corp_RabbitMQ.Constants.obgroup_task_ongoing,
                 qname = Corp_RabbitMQ.Constants.qname,
 
                 userId = CorporateInfo.userID,
@@ -139,7 +139,7 @@ namespace MELROZO
             // Unlike the ongoing request, this header sets no token or taskAppId.
             Corp_RabbitMQ.ServiceHeader serviceInfo = new Corp_RabbitMQ.ServiceHeader()
             {
-                serviceDest = Corp_RabbitMQ.Constants.url + Corp_RabbitMQ.Constants.obgroup_task_need_approval,
+                serviceDest = Corp_RabbitMQ.Constants.servicePrefix + Corp_RabbitMQ.Constants.obgroup_task_need_approval,
                 qname = Corp_RabbitMQ.Constants.qname,
 
                 userId = CorporateInfo.userID,
@@ -161,7 +161,7 @@ namespace MELROZO
         {
             Corp_RabbitMQ.ServiceHeader serviceInfo = new Corp_RabbitMQ.ServiceHeader()
             {
-                serviceDest = Corp_RabbitMQ.Constants.url + Corp_RabbitMQ.Constants.obgroup_task_completed,
+                serviceDest = Corp_RabbitMQ.Constants.servicePrefix + Corp_RabbitMQ.Constants.obgroup_task_completed,
                 qname = Corp_RabbitMQ.Constants.qname,
                 userId = CorporateInfo.userID,
                 userName = CorporateInfo.userName,

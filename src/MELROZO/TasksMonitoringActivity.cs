@@ -61,7 +61,7 @@ namespace MELROZO
 
             LinearLayout mainContainer = FindViewById<LinearLayout>(Resource.Id.containerLayout);
             View child = LayoutInflater.Inflate(Resource.Layout.task_monitoring_activity, mainContainer, true);
-            FindViewById<TextView>(Resource.Id.toolbar_title).Text = WindowCloseOnTouchOutside.NewTranslatedString("TASK_MONITORING_TITLE");
+            FindViewById<TextView>(Resource.Id.toolbar_title).Text = TaskMonitoringConstants.NewTranslatedString("TASK_MONITORING_TITLE");
             FindViewById<TextView>(Resource.Id.version_code).Visibility = Android.Views.ViewStates.Gone;
 
             Window.SetSoftInputMode(SoftInput.StateHidden);
@@ -119,7 +119,7 @@ namespace MELROZO
             // Index 0 is the "select" placeholder with an empty code. This keeps categoryCodes
             // aligned with spinner positions.
             categoryCodes.Add("");
-            list.Add(WindowCloseOnTouchOutside.NewTranslatedString("SELECT"));
+            list.Add(TaskMonitoringConstants.NewTranslatedString("SELECT"));
 
             foreach (var item in obgroupTask_Resp.taskCtgryParamMsgList)
             {
@@ -155,7 +155,7 @@ namespace MELROZO
                         startIndex = 0,
                         maxPerPage = KEYS.RECORDS_PERPAGE
                     };
-                    MNetworkRequest<OBGroupTask_Resp>(serviceHeader, WindowCloseOnTouchOutside.SERVICE_TASK_SUBCATEGORY, true);
+                    MNetworkRequest<OBGroupTask_Resp>(serviceHeader, TaskMonitoringConstants.SERVICE_TASK_SUBCATEGORY, true);
                 }
                 else
                 {
@@ -170,7 +170,7 @@ namespace MELROZO
                     subcategoryNameList.Clear();
                     subcategoryCodeList.Clear();
 
-                    subcategoryNameList.Add(WindowCloseOnTouchOutside.NewTranslatedString("SELECT"));
+                    subcategoryNameList.Add(TaskMonitoringConstants.NewTranslatedString("SELECT"));
                     subcategoryCodeList.Add("");
 
                     ArrayAdapter subcategoryAdapter = new ArrayAdapter(this, Resource.Layout.transaction_category_spniner_item_view, subcategoryNameList);
@@ -225,7 +225,7 @@ namespace MELROZO
                     startIndex = curruntIndex,
                     maxPerPage = KEYS.RECORDS_PERPAGE
                 };
-                MNetworkRequest<OBGroupTask_Resp>(serviceHeader, WindowCloseOnTouchOutside.SERVICE_TASK, true);
+                MNetworkRequest<OBGroupTask_Resp>(serviceHeader, TaskMonitoringConstants.SERVICE_TASK, true);
             };
         }
 
@@ -243,7 +243,7 @@ namespace MELROZO
             base.RequestSuccess(message, headerInfo, identifier);
             switch (identifier)
             {
-                case (WindowCloseOnTouchOutside.SERVICE_TASK_SUBCATEGORY):
+                case (TaskMonitoringConstants.SERVICE_TASK_SUBCATEGORY):
                     // The cast goes through object because TRequest is generic and cannot be cast
                     // to the reply type directly.
                     OBGroupTask_Resp obsubgroupTaskResp = (OBGroupTask_Resp)(object)message;
@@ -255,7 +255,7 @@ namespace MELROZO
                     if (taskSubCtgryParamMsgListList.Count > 0)
                     {
                         subcategoryCodeList.Add("");
-                        subcategoryNameList.Add(WindowCloseOnTouchOutside.NewTranslatedString("SELECT_SUB_CATEGORY"));
+                        subcategoryNameList.Add(TaskMonitoringConstants.NewTranslatedString("SELECT_SUB_CATEGORY"));
                     }
                     foreach (var item in taskSubCtgryParamMsgListList)
                     {
@@ -265,14 +265,14 @@ namespace MELROZO
                     // Adapter changes are posted with RunOnUiThread, so they run on the UI thread.
                     this.RunOnUiThread(() => LoadSubcategoryAdpter<TRequest>());
                     break;
-                case (WindowCloseOnTouchOutside.SERVICE_TASK):
+                case (TaskMonitoringConstants.SERVICE_TASK):
                     OBGroupTask_Resp obgroupTaskResp = (OBGroupTask_Resp)(object)message;
                     this.obgroupTask_Resp = obgroupTaskResp;
                     OverrideTaskListData(obgroupTaskResp);
                     this.RunOnUiThread(() => overrideAdpterData<TRequest>());
                     this.RunOnUiThread(() => progressTasks.Visibility = Android.Views.ViewStates.Gone);
                     break;
-                case (WindowCloseOnTouchOutside.SERVICE_LOAD_MORE_TASK):
+                case (TaskMonitoringConstants.SERVICE_LOAD_MORE_TASK):
                     // Passing false appends this page to groupList instead of replacing it.
                     OverrideTaskListData((OBGroupTask_Resp)(object)message, false);
                     // The adapter already holds groupList, so after an append a notify is enough.
@@ -328,7 +328,7 @@ namespace MELROZO
                             startIndex = 0,
                             maxPerPage = KEYS.RECORDS_PERPAGE
                         };
-                        MNetworkRequest<OBGroupTask_Resp>(serviceHeader, WindowCloseOnTouchOutside.SERVICE_TASK, false);
+                        MNetworkRequest<OBGroupTask_Resp>(serviceHeader, TaskMonitoringConstants.SERVICE_TASK, false);
                     }
                 }
             }
@@ -468,7 +468,7 @@ namespace MELROZO
                         // load-more success branch or in RequestOnFailure, so scrolling can fire
                         // again afterwards.
                         isLoadMore = true;
-                        MNetworkRequest<OBGroupTask_Resp>(serviceHeader, WindowCloseOnTouchOutside.SERVICE_LOAD_MORE_TASK, false);
+                        MNetworkRequest<OBGroupTask_Resp>(serviceHeader, TaskMonitoringConstants.SERVICE_LOAD_MORE_TASK, false);
                     }
                 }
 

@@ -91,7 +91,7 @@ namespace MELROZO
             {
                 // The detail rows are looked up under the upload list's key. The indexer throws if
                 // the task has no upload list.
-                List<Dictionary<string, string>> list = respData.obTaskDetailList[Title_bar.Default_Language];
+                List<Dictionary<string, string>> list = respData.obTaskDetailList[TaskDetailKeys.UploadFileDetailList];
                 managementList = new List<FileLimitDto>();
 
                 List<string> mol_person_id = new List<string>();

@@ -67,9 +67,9 @@ namespace BankServer
                 // release), MyTaskProcess (confirm with the activation code; reroute, perform),
                 // MyTaskProcessTwo (apply) and Three (back to a list), ReleaseTaskTwo/Three,
                 // TaskDetailActivity's history, TasksMonitoringActivity and TaskMonitoringDetails.
-                new Route(Corp_RabbitMQ.Constants.qname, Corp_RabbitMQ.Constants.url + Corp_RabbitMQ.Constants.obgroup_task_ongoing, TaskServices.Ongoing),
-                new Route(Corp_RabbitMQ.Constants.qname, Corp_RabbitMQ.Constants.url + Corp_RabbitMQ.Constants.obgroup_task_need_approval, TaskServices.NeedApproval),
-                new Route(Corp_RabbitMQ.Constants.qname, Corp_RabbitMQ.Constants.url + Corp_RabbitMQ.Constants.obgroup_task_completed, TaskServices.Monitoring),
+                new Route(Corp_RabbitMQ.Constants.qname, Corp_RabbitMQ.Constants.servicePrefix + Corp_RabbitMQ.Constants.obgroup_task_ongoing, TaskServices.Ongoing),
+                new Route(Corp_RabbitMQ.Constants.qname, Corp_RabbitMQ.Constants.servicePrefix + Corp_RabbitMQ.Constants.obgroup_task_need_approval, TaskServices.NeedApproval),
+                new Route(Corp_RabbitMQ.Constants.qname, Corp_RabbitMQ.Constants.servicePrefix + Corp_RabbitMQ.Constants.obgroup_task_completed, TaskServices.Monitoring),
                 new Route("obgroupTaskService", "OBWORKFLOW", r => r.Has("taskAppId"), TaskServices.Cell),
                 new Route("obgroupTaskService", "OBWORKFLOW", TaskServices.NeedApproval),
                 new Route("obgroupTaskService", "CORPORATETASKSERVICE", TaskServices.Ongoing),

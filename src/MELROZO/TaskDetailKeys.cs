@@ -1,8 +1,8 @@
 namespace MELROZO
 {
-    public static class Title_bar
+    public static class TaskDetailKeys
     {
         // The key of a task's uploaded-file rows in OBGroupTaskCell_Resp.obTaskDetailList.
-        public static string Default_Language = "obUploadFileDetailList";
+        public static string UploadFileDetailList = "obUploadFileDetailList";
     }
 }

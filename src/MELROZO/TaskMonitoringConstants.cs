@@ -3,7 +3,7 @@ namespace MELROZO
     /// <summary>
     /// Task monitoring's request identifiers and its translated texts.
     /// </summary>
-    public static class WindowCloseOnTouchOutside
+    public static class TaskMonitoringConstants
     {
         public const int SERVICE_TASK = 5201;
         public const int SERVICE_TASK_SUBCATEGORY = 5202;
