@@ -21,9 +21,8 @@ namespace MELROZO
     [Activity(Label = "", Theme = "@style/MyMaterialTheme")]
     public class MyTaskProcessThree : BaseActivity
     {
-        private OBTaskProceed_Resp mPageControl;
-        private OBTaskProceed_Resp mAuditCity;
-        private OBTaskDetail_Resp mLinker;
+        private OBTaskProceed_Resp mProceedResp;
+        private OBTaskProceed_Resp mDecision;
 
         public MyTaskProcessThree()
         {
@@ -48,25 +47,25 @@ namespace MELROZO
             btnCalendar.Enabled = true;
 
             string jsonResult = this.Intent.GetStringExtra("jsonresult");
-            mPageControl = Newtonsoft.Json.JsonConvert.DeserializeObject<OBTaskProceed_Resp>(jsonResult);
+            mProceedResp = Newtonsoft.Json.JsonConvert.DeserializeObject<OBTaskProceed_Resp>(jsonResult);
 
             LinearLayout llMainBaseData = FindViewById<LinearLayout>(Resource.Id.llMainBaseData);
             ScrollView BaseLinearScroller = FindViewById<ScrollView>(Resource.Id.BaseLinearScroller);
 
             List<LabelText> list = new List<LabelText>();
 
-            if (mPageControl.obTaskAppDetail != null)
+            if (mProceedResp.obTaskAppDetail != null)
             {
-                list.Add(new LabelText(Resources.GetString(Resource.String.wf_appname), mPageControl.obTaskAppDetail.appName));
+                list.Add(new LabelText(Resources.GetString(Resource.String.wf_appname), mProceedResp.obTaskAppDetail.appName));
                 // Status reads as failed only when success is false. Any other value shows as
                 // complete in dark green.
-                list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_status), mPageControl.obHeader.success == false ? Resources.GetString(Resource.String.wf_act_status_failed) : Resources.GetString(Resource.String.wf_act_status_complete)) { ValueStyle = new ZENREBEXTextStyle(mPageControl.obHeader.success == false ? Android.Graphics.Color.DarkRed : Android.Graphics.Color.DarkGreen) { TypeFace = Android.Graphics.TypefaceStyle.Bold } });
+                list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_status), mProceedResp.obHeader.success == false ? Resources.GetString(Resource.String.wf_act_status_failed) : Resources.GetString(Resource.String.wf_act_status_complete)) { ValueStyle = new ZENREBEXTextStyle(mProceedResp.obHeader.success == false ? Android.Graphics.Color.DarkRed : Android.Graphics.Color.DarkGreen) { TypeFace = Android.Graphics.TypefaceStyle.Bold } });
                 // The back end's status message is listed only on failure, so a successful result
                 // never shows a stale message.
-                if (mPageControl.obHeader.success == false)
-                    list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_popup_alert1), mPageControl.obHeader.statusMessage));
+                if (mProceedResp.obHeader.success == false)
+                    list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_popup_alert1), mProceedResp.obHeader.statusMessage));
 
-                list.Add(new LabelText(Resources.GetString(Resource.String.wf_doc_prefix9), mPageControl.obTaskAppDetail.refId));
+                list.Add(new LabelText(Resources.GetString(Resource.String.wf_doc_prefix9), mProceedResp.obTaskAppDetail.refId));
 
                 // Without "isProfileMaintenance", the chosen action and remark come from a second
                 // serialized response in "jsonresult2". With it, both come straight from intent
@@ -74,34 +73,34 @@ namespace MELROZO
                 if (!this.Intent.HasExtra("isProfileMaintenance"))
                 {
                     string jsonResult2 = this.Intent.GetStringExtra("jsonresult2");
-                    mAuditCity = Newtonsoft.Json.JsonConvert.DeserializeObject<OBTaskProceed_Resp>(jsonResult2);
+                    mDecision = Newtonsoft.Json.JsonConvert.DeserializeObject<OBTaskProceed_Resp>(jsonResult2);
 
                     // The assignee row shows only when the chosen action is "ASSIGN_TO_OTHERS".
                     // The whitespace check stops Equals from being called on a null value.
-                    if (!String.IsNullOrWhiteSpace(mAuditCity.Tempdata2))
-                        if (mAuditCity.Tempdata2.Equals("ASSIGN_TO_OTHERS"))
-                            list.Add(new LabelText(Resources.GetString(Resource.String.wf_username), mPageControl.obTaskAppDetail.assignee));
+                    if (!String.IsNullOrWhiteSpace(mDecision.Tempdata2))
+                        if (mDecision.Tempdata2.Equals("ASSIGN_TO_OTHERS"))
+                            list.Add(new LabelText(Resources.GetString(Resource.String.wf_username), mProceedResp.obTaskAppDetail.assignee));
 
                     // Each reference value is shown with its key as the label, in the order the
                     // back end sent them.
-                    if (mPageControl.obTaskAppDetail.referenceValues != null)
-                        if (mPageControl.obTaskAppDetail.referenceValues.Any())
-                            foreach (var item in mPageControl.obTaskAppDetail.referenceValues)
+                    if (mProceedResp.obTaskAppDetail.referenceValues != null)
+                        if (mProceedResp.obTaskAppDetail.referenceValues.Any())
+                            foreach (var item in mProceedResp.obTaskAppDetail.referenceValues)
                                 list.Add(new LabelText(item.refKey, item.refValue));
 
-                    list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_action), mAuditCity.Tempdata2));
-                    list.Add(new LabelText(Resources.GetString(Resource.String.wf_remarks), mAuditCity.Tempdata1));
+                    list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_action), mDecision.Tempdata2));
+                    list.Add(new LabelText(Resources.GetString(Resource.String.wf_remarks), mDecision.Tempdata1));
                 }
                 else
                 {
                     // In this branch "isReAssigned" must be present, because Equals is called on
                     // it with no null check. It holds the action code.
                     if (this.Intent.GetStringExtra("isReAssigned").Equals("ASSIGN_TO_OTHERS"))
-                        list.Add(new LabelText(Resources.GetString(Resource.String.wf_username), mPageControl.obTaskAppDetail.assignee));
+                        list.Add(new LabelText(Resources.GetString(Resource.String.wf_username), mProceedResp.obTaskAppDetail.assignee));
 
-                    if (mPageControl.obTaskAppDetail.referenceValues != null)
-                        if (mPageControl.obTaskAppDetail.referenceValues.Any())
-                            foreach (var item in mPageControl.obTaskAppDetail.referenceValues)
+                    if (mProceedResp.obTaskAppDetail.referenceValues != null)
+                        if (mProceedResp.obTaskAppDetail.referenceValues.Any())
+                            foreach (var item in mProceedResp.obTaskAppDetail.referenceValues)
                                 list.Add(new LabelText(item.refKey, item.refValue));
 
                     list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_action), this.Intent.GetStringExtra("isReAssigned")));

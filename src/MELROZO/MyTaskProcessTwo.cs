@@ -23,7 +23,7 @@ namespace MELROZO
         protected ScrollView LinearScroller;
         protected LinearLayout BaseLinearView;
 
-        private OBTaskProceed_Resp mPageControl;
+        private OBTaskProceed_Resp mDecision;
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -38,7 +38,7 @@ namespace MELROZO
             FindViewById<TextView>(Resource.Id.txtCategory).Visibility = ViewStates.Gone;
 
             string jsonResult = this.Intent.GetStringExtra("jsonresult");
-            mPageControl = Newtonsoft.Json.JsonConvert.DeserializeObject<OBTaskProceed_Resp>(jsonResult);
+            mDecision = Newtonsoft.Json.JsonConvert.DeserializeObject<OBTaskProceed_Resp>(jsonResult);
 
 
             BaseLinearView = FindViewById<LinearLayout>(Resource.Id.BaseLinearView);
@@ -46,15 +46,15 @@ namespace MELROZO
 
             List<LabelText> list = new List<LabelText>();
 
-            if (mPageControl.obTaskAppDetail != null)
+            if (mDecision.obTaskAppDetail != null)
             {
-                list.Add(new LabelText(Resources.GetString(Resource.String.wf_doc_prefix7), mPageControl.obTaskAppDetail.appName));
-                list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_status), mPageControl.obTaskAppDetail.taskStatus));
-                list.Add(new LabelText(Resources.GetString(Resource.String.wf_doc_prefix9), mPageControl.obTaskAppDetail.refId));
+                list.Add(new LabelText(Resources.GetString(Resource.String.wf_doc_prefix7), mDecision.obTaskAppDetail.appName));
+                list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_status), mDecision.obTaskAppDetail.taskStatus));
+                list.Add(new LabelText(Resources.GetString(Resource.String.wf_doc_prefix9), mDecision.obTaskAppDetail.refId));
                 // Tempdata2 holds the chosen action and Tempdata1 holds the remark. These same
                 // fields are sent as actionTaken and memo below.
-                list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_action), mPageControl.Tempdata2));
-                list.Add(new LabelText(Resources.GetString(Resource.String.wf_remarks), mPageControl.Tempdata1));
+                list.Add(new LabelText(Resources.GetString(Resource.String.wf_act_action), mDecision.Tempdata2));
+                list.Add(new LabelText(Resources.GetString(Resource.String.wf_remarks), mDecision.Tempdata1));
             }
 
             ViewRenderUtil.SetLinenearLabelText(this, list, BaseLinearView);
@@ -74,8 +74,8 @@ namespace MELROZO
                     userId = CorporateInfo.userID,
                     userName = CorporateInfo.userName,
                     piid = piid,
-                    memo = mPageControl.Tempdata1,
-                    actionTaken = mPageControl.Tempdata2,
+                    memo = mDecision.Tempdata1,
+                    actionTaken = mDecision.Tempdata2,
                 };
 
                 // Every success reply is handled the same way whatever the identifier, so 1001 is
@@ -92,7 +92,7 @@ namespace MELROZO
             // show the chosen action and remark next to the outcome.
             Intent returnIntent = new Intent(this, typeof(MyTaskProcessThree));
             Intent putretintent = returnIntent.PutExtra("jsonresult", (message as OBTaskProceed_Resp).ToString());
-            Intent putretintent2 = returnIntent.PutExtra("jsonresult2", mPageControl.ToString());
+            Intent putretintent2 = returnIntent.PutExtra("jsonresult2", mDecision.ToString());
 
             // This activity is finished, so it does not stay on the back stack under the result
             // screen.

@@ -40,8 +40,8 @@ namespace MELROZO
             // 공통 >> 뒤로 가기 버튼.
             FindViewById<TextView>(Resource.Id.click_menu).Visibility = ViewStates.Invisible;
 
-            var imageViewMenu4Check = this.FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nav_view_menu);
-            var MMMMM = imageViewMenu4Check.Menu.FindItem(Resource.Id.perform_action_4).SetChecked(true);
+            var navigationView = this.FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nav_view_menu);
+            navigationView.Menu.FindItem(Resource.Id.perform_action_4).SetChecked(true);
 
             // The intent extra must hold the JSON of an OBTaskDetail_Resp; GenerateViewData
             // returns an empty list when the parsed result is null.

@@ -33,9 +33,9 @@ namespace MELROZO
             // 공통 >> 뒤로 가기 버튼.
             FindViewById<TextView>(Resource.Id.click_menu).Visibility = ViewStates.Invisible;
 
-            var imageViewMenu4Check = this.FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nav_view_menu);
+            var navigationView = this.FindViewById<Android.Support.Design.Widget.NavigationView>(Resource.Id.nav_view_menu);
             // Marks this screen's entry as selected in the navigation drawer.
-            var MMMMM = imageViewMenu4Check.Menu.FindItem(Resource.Id.perform_action_3).SetChecked(true);
+            navigationView.Menu.FindItem(Resource.Id.perform_action_3).SetChecked(true);
         }
     }
 }

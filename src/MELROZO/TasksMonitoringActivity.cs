@@ -39,7 +39,7 @@ namespace MELROZO
 
         TextView recordLabel;
 
-        private int selectedSpinnerPostion;
+        private int selectedTaskPosition;
 
         private bool isLoadMore = false;
         private bool isMoreRecords = true;
@@ -74,17 +74,17 @@ namespace MELROZO
 
             subcategorySpinner = FindViewById<Spinner>(Resource.Id.taskSubCategorySpinner);
 
-            // Populate runs before PopulateDate because the filter handlers use listAdapter, which
+            // Populate runs before PopulateFilter because the filter handlers use listAdapter, which
             // Populate creates.
             Populate();
-            PopulateDate();
+            PopulateFilter();
         }
 
-        protected void PopulateDate()
+        protected void PopulateFilter()
         {
             RelativeLayout divClosableMessageHeader = FindViewById<RelativeLayout>(Resource.Id.closableMessageHeader);
-            // true means the panel is closed and the next tap opens it.
-            bool isFilterPanelOpen = true;
+            // The next tap opens a closed panel.
+            bool isFilterPanelClosed = true;
             ImageView toggleIcon = FindViewById<ImageView>(Resource.Id.closableMessageHeaderHideIcon);
             LinearLayout filterPanel = FindViewById<LinearLayout>(Resource.Id.closableMessageHeaderBody);
             filterPanel.Visibility = Android.Views.ViewStates.Gone;
@@ -92,17 +92,17 @@ namespace MELROZO
 
             divClosableMessageHeader.Click += delegate
             {
-                if (isFilterPanelOpen.Equals(true))
+                if (isFilterPanelClosed.Equals(true))
                 {
                     filterPanel.Visibility = Android.Views.ViewStates.Visible;
                     toggleIcon.SetImageResource(Resource.Drawable.ic_angle_up);
-                    isFilterPanelOpen = false;
+                    isFilterPanelClosed = false;
                 }
-                else if (isFilterPanelOpen.Equals(false))
+                else if (isFilterPanelClosed.Equals(false))
                 {
                     filterPanel.Visibility = Android.Views.ViewStates.Gone;
                     toggleIcon.SetImageResource(Resource.Drawable.ic_angle_down);
-                    isFilterPanelOpen = true;
+                    isFilterPanelClosed = true;
                 }
             };
 
@@ -207,7 +207,7 @@ namespace MELROZO
 
                 filterPanel.Visibility = Android.Views.ViewStates.Gone;
                 toggleIcon.SetImageResource(Resource.Drawable.ic_angle_down);
-                isFilterPanelOpen = true;
+                isFilterPanelClosed = true;
                 // Old rows are removed before the filtered results arrive.
                 listAdapter.clearAll();
 
@@ -289,9 +289,8 @@ namespace MELROZO
                     Intent i2 = intent.PutExtra("Message", message.ToString());
                     Intent i3 = intent.PutExtra("category", category);
                     Intent i4 = intent.PutExtra("subcategory", subCategory);
-                    // selectedSpinnerPostion holds the tapped list row position set in ItemClick,
-                    // not a spinner position.
-                    Intent i5 = intent.PutExtra("categoryName", groupList[selectedSpinnerPostion].subcategoryName);
+                    // The tapped list row's position, set in ItemClick.
+                    Intent i5 = intent.PutExtra("categoryName", groupList[selectedTaskPosition].subcategoryName);
                     // toolbar_title's id is used as the request code, and OnActivityResult matches
                     // on the same value.
                     this.StartActivityForResult(intent, Resource.Id.toolbar_title);
@@ -490,7 +489,7 @@ namespace MELROZO
                 }
 
                 // The tapped row is remembered so the detail reply can be matched back to it.
-                this.selectedSpinnerPostion = e.Position;
+                this.selectedTaskPosition = e.Position;
 
                 this.PIID = groupList[e.Position].piid;
                 this.applicationNo = groupList[e.Position].applicationno;
