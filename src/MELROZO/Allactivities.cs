@@ -31,14 +31,14 @@ namespace MELROZO
                 // The caller must pass the transaction data as JSON under "CC_DATA". Its
                 // obTransactionDetailList is enumerated below, so a missing extra or list stops
                 // OnCreate.
-                var cc_Code = JsonConvert.DeserializeObject<OBLogout_Resp>(Intent.GetStringExtra("CC_DATA"));
+                var logoutResp = JsonConvert.DeserializeObject<OBLogout_Resp>(Intent.GetStringExtra("CC_DATA"));
                 List<AllActiviesDto> alldata = new List<AllActiviesDto>();
 
                 ListView listView = FindViewById<ListView>(Resource.Id.ListData);
                 listView.DividerHeight = 8;
                 // Only entries with both a transaction code and a status code are listed. The
                 // others are dropped without notice, so the list may be shorter than the data.
-                foreach (var item in cc_Code.obTransactionDetailList)
+                foreach (var item in logoutResp.obTransactionDetailList)
                 {
                     if (item.transactionCode != null)
                     {

@@ -105,10 +105,10 @@ namespace MELROZO
                 chequeNumberLabel.Visibility = ViewStates.Gone;
             };
 
-            Button btnBack = FindViewById<Button>(Resource.Id.btnBack);
+            Button submitButton = FindViewById<Button>(Resource.Id.btnBack);
 
-            // Despite its name, this button submits the inquiry.
-            btnBack.Click += delegate
+            // Despite its id, this button submits the inquiry.
+            submitButton.Click += delegate
             {
                 if (accountSpinner.SelectedItemPosition < 0) return;
                 if (singleChequeRadio.Checked == true)

@@ -62,9 +62,8 @@ namespace MELROZO
 
                     if (passwordText.Text == confirmPasswordText.Text) { // both entries must match
 
-                        // numericCharacters is true when at least one character is not a digit. So
                         // "12345678" is rejected and "1234567a" passes.
-                        if (numericCharacters(passwordText.Text)) {
+                        if (hasNonDigit(passwordText.Text)) {
 
                             ServiceHeader _headerInfo = new ServiceHeader () {
                                 serviceDest = "OB_UserPasswordChange_Req",
@@ -128,7 +127,7 @@ namespace MELROZO
         /// Returns true when the text contains any character that is not a decimal digit, and false
         /// for an empty or all-digit string.
         /// </summary>
-        public bool numericCharacters (string text) {
+        public bool hasNonDigit (string text) {
             Regex regexNumber = new Regex(@"[^\d]");
 
             if (regexNumber.IsMatch(text)) {

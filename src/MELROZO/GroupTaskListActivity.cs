@@ -26,7 +26,7 @@ namespace MELROZO
         ListView ListTask;
         LoaderIndicatorView pbrFooter;
         TextView filterTV;
-        bool isTaskLoading = true;//For checking if notfication is is loading.
+        bool readyToLoad = true;
         int selectedListPosition;
         int datastartindex;
         string category;
@@ -48,7 +48,7 @@ namespace MELROZO
         EditText reffrenceET;
         OBGroupTask_Resp GroupTaskResp;
         LinearLayout programmingLayout;
-        bool isPullToRefersh = false;
+        bool hasMorePages = false;
 
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
@@ -189,11 +189,11 @@ namespace MELROZO
                     int lastInScreen = listView.LastVisiblePosition;
                     int lastPostion = listView.Count - 1;
 
-                    // Both flags must be true before another page is requested. isPullToRefersh is
-                    // set only when the last response filled a page, and isTaskLoading is cleared
+                    // Both flags must be true before another page is requested. hasMorePages is
+                    // set only when the last response filled a page, and readyToLoad is cleared
                     // just below, so repeated scroll events while one request is in flight do not
                     // send duplicates.
-                    if (lastInScreen == lastPostion && this.isTaskLoading == true && this.isPullToRefersh == true)
+                    if (lastInScreen == lastPostion && this.readyToLoad == true && this.hasMorePages == true)
                     {
                         showLoading();
                         string serviceDest = "CORPORATETASKSERVICE";
@@ -222,7 +222,7 @@ namespace MELROZO
                         // a second request for the same startIndex. It is set back to true only by
                         // the SearchMore branch of RequestSuccess, and RequestOnFailure leaves it
                         // false.
-                        this.isTaskLoading = false;
+                        this.readyToLoad = false;
                         this.MNetworkRequest<OBGroupTask_Resp>(serviceHeader, (int)ServiceResponseCode.SearchMore, silentMode: false);
                     }
                 }
@@ -317,7 +317,7 @@ namespace MELROZO
                 {
                     category = "";
                     subCategory = "";
-                    isPullToRefersh = false;
+                    hasMorePages = false;
                     // Choosing "All Categories" restarts paging from the first page and turns off
                     // loading more until a full page arrives again.
                     this.datastartindex = 0;
@@ -377,7 +377,7 @@ namespace MELROZO
         {
             // On failure, paging is left off until a later SearchMore success sets the flag back
             // to true.
-            this.isTaskLoading = false;
+            this.readyToLoad = false;
             this.RunOnUiThread(() =>
             {
                 this.hideLoading();
@@ -478,7 +478,7 @@ namespace MELROZO
                         this.hideLoading();
                     });
 
-                    this.isTaskLoading = true;
+                    this.readyToLoad = true;
 
                     break;
 
@@ -565,13 +565,13 @@ namespace MELROZO
                     });
                 }
 
-                this.isPullToRefersh = false;
+                this.hasMorePages = false;
                 return;
             }
             // The step of 10 matches maxPerPage in every request, so the next page starts where
             // this one ended, for example 0, then 10, then 20.
             this.datastartindex += 10;
-            this.isPullToRefersh = true;
+            this.hasMorePages = true;
         }
     }
 }

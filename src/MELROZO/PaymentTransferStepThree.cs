@@ -141,7 +141,7 @@ namespace MELROZO
 
 			var updateButton=FindViewById<Button> (Resource.Id.updateButton);
 			updateButton.Text = StringSource.back;
-			updateButton.Click += butSubmit_Click;
+			updateButton.Click += backButton_Click;
 
 
 
@@ -151,17 +151,17 @@ namespace MELROZO
 		{
 			List<LabelText> lt = new List<LabelText> ();
 			if (resp.obFavBillPaymentDetail != null) {
-				string icon_path = "";
+				string statusText = "";
 				// Only the valid and invalid status codes add a status row. Any other code shows
 				// just the bill details, with no status, reference or message.
 				if (resp.obTransactionDetail.statusCode == valid.transaction.statusCode) {
-					icon_path = valid.icon_path;
+					statusText = valid.statusText;
 
-					lt.Add (new LabelText (StringSource.status, icon_path));
+					lt.Add (new LabelText (StringSource.status, statusText));
 					lt.Add (new LabelText (StringSource.refNo, resp.obTransactionDetail.referenceNumber, true));
 				} else if (resp.obTransactionDetail.statusCode == invalid.transaction.statusCode) {
-					icon_path = invalid.icon_path;
-					LabelText labelTextr = new LabelText (StringSource.status, icon_path);
+					statusText = invalid.statusText;
+					LabelText labelTextr = new LabelText (StringSource.status, statusText);
 					labelTextr.ValueStyle = new ZENREBEXTextStyle (Color.Red);
 					lt.Add (labelTextr);
 					lt.Add (new LabelText (StringSource.message, resp.obHeader.statusMessage, true));
@@ -204,7 +204,7 @@ namespace MELROZO
 		/// The back button starts the payment services screen but leaves this activity on the
 		/// stack.
 		/// </summary>
-		private void butSubmit_Click(object sender, System.EventArgs e){
+		private void backButton_Click(object sender, System.EventArgs e){
 			StartActivity(typeof(PaymentServicesActivity));
 		}
 	}

@@ -17,8 +17,8 @@ namespace MELROZO
         View view;
         String type;
         String status;
-        String remark;
-        String depositType;
+        String profitDisposition;
+        String principalAmount;
         String tenor;
         String depositCCY;
         String maturityInstruction;
@@ -69,8 +69,8 @@ namespace MELROZO
             // the wiring the screen uses.
             view.FindViewById<TextView>(Resource.Id.deposittype).Text = this.type;
             view.FindViewById<TextView>(Resource.Id.depositCCY).Text = this.status;
-            view.FindViewById<TextView>(Resource.Id.depositinstruction).Text = this.remark;
-            view.FindViewById<TextView>(Resource.Id.depositAmount).Text = this.depositType;
+            view.FindViewById<TextView>(Resource.Id.depositinstruction).Text = this.profitDisposition;
+            view.FindViewById<TextView>(Resource.Id.depositAmount).Text = this.principalAmount;
             view.FindViewById<TextView>(Resource.Id.depositTenor).Text = this.tenor;
             view.FindViewById<TextView>(Resource.Id.principalCCY).Text = this.depositCCY;
             view.FindViewById<TextView>(Resource.Id.maturityinstruction).Text = this.maturityInstruction;
@@ -95,11 +95,11 @@ namespace MELROZO
                 }
                 if (v.ContainsKey("Profit Disposition"))
                 {
-                    this.remark = v["Profit Disposition"];
+                    this.profitDisposition = v["Profit Disposition"];
                 }
                 if (v.ContainsKey("Principal Amount"))
                 {
-                    this.depositType = v["Principal Amount"];
+                    this.principalAmount = v["Principal Amount"];
                 }
                 if (v.ContainsKey("Tenor"))
                 {

@@ -53,11 +53,11 @@ namespace MELROZO
         /// </summary>
         public static Spinner InitSpinner<T>(Activity context, int spinnerId, List<T> data)
         {
-            var serverTypeSpinner = context.FindViewById<Spinner>(spinnerId);
+            var spinner = context.FindViewById<Spinner>(spinnerId);
             var adapter = new ArrayAdapter<T>(context, Resource.Layout.zenrebex_favorrite_admin_spinner_item, data);
             adapter.SetDropDownViewResource(Resource.Layout.zenrebex_favorrite_admin_spinner_item_dropdown);
-            serverTypeSpinner.Adapter = adapter;
-            return serverTypeSpinner;
+            spinner.Adapter = adapter;
+            return spinner;
         }
 
         public static void InitSpinner<T>(Activity context, Spinner spinner, List<T> data)
@@ -69,11 +69,11 @@ namespace MELROZO
 
         public static Spinner InitSpinner<T>(Activity context, View view, int spinnerId, List<T> data)
         {
-            var serverTypeSpinner = view.FindViewById<Spinner>(spinnerId);
+            var spinner = view.FindViewById<Spinner>(spinnerId);
             var adapter = new ArrayAdapter<T>(context, Resource.Layout.zenrebex_spinner_item_list, data);
             adapter.SetDropDownViewResource(Resource.Layout.zenrebex_spinner_item_dropdown);
-            serverTypeSpinner.Adapter = adapter;
-            return serverTypeSpinner;
+            spinner.Adapter = adapter;
+            return spinner;
         }
 
         public static void Init3LineSpinner(Activity context, Spinner spinner, List<ObFavBillPaymentDataExtended> data)

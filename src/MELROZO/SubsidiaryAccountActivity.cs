@@ -84,7 +84,7 @@ namespace MELROZO
 
 
 
-			getLastFocus ();
+			initCompanyPicker ();
 		}
 
 		/// <summary>
@@ -140,7 +140,7 @@ namespace MELROZO
 		/// skipped, so only subsidiaries are listed, and customerCif stays index-aligned with the
 		/// spinner items.
 		/// </summary>
-		protected void getLastFocus(){
+		protected void initCompanyPicker(){
 			initComponents ();
 			String selectedCifNo = "";
 			Spinner spinner = FindViewById<Spinner>(Resource.Id.spinnerCompany);

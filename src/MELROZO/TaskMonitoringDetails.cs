@@ -20,7 +20,7 @@ namespace MELROZO
         private ViewPager viewPager;
         private MyViewPagerAdapter myViewPagerAdapter;
         public string selectedPiid;
-        private string languageType, accessType, accessCode ,release_userid,task_dsc,custNo;
+        private string languageType, applicationNumber, accessCode ,release_userid,task_dsc,custNo;
         private OBTaskDetail_Resp mainResp;
     
         protected override void OnCreate(Bundle savedInstanceState)
@@ -48,7 +48,7 @@ namespace MELROZO
 
             languageType = Intent.GetStringExtra("lType");
 
-            accessType = Intent.GetStringExtra("applicationNo");
+            applicationNumber = Intent.GetStringExtra("applicationNo");
 
             accessCode = Intent.GetStringExtra("accessCode");
 
@@ -162,7 +162,7 @@ namespace MELROZO
                         userId = CorporateInfo.userID,
                         userName = CorporateInfo.userName,
                         corporateInfo = CorporateInfo.jsonCorporateInfo,
-                        taskAppId = accessType,
+                        taskAppId = applicationNumber,
                         startIndex = 0,
                         maxPerPage = 15
                     };
@@ -179,7 +179,7 @@ namespace MELROZO
                 Intent intent = new Intent(this, typeof(MyTaskProcess));
                 var intent1 = intent.PutExtra("Message", JsonConvert.SerializeObject(mainResp));
                 var IsReroute = intent.PutExtra("lType", languageType);
-                var typeOfUser = intent.PutExtra("taskAppId", accessType);
+                var typeOfUser = intent.PutExtra("taskAppId", applicationNumber);
                 StartActivity(intent);
             };
 
@@ -219,7 +219,7 @@ namespace MELROZO
                     Intent rerouteUsers = intent.PutExtra("data", ((OBTaskRerouteUserList_Resp)(object)message).ToString());
                     Intent jsonMessage = intent.PutExtra("Message", JsonConvert.SerializeObject(mainResp));
                     Intent language_Type = intent.PutExtra("lType", languageType);
-                    Intent type_Of_Reroute = intent.PutExtra("taskAppId", accessType);
+                    Intent type_Of_Reroute = intent.PutExtra("taskAppId", applicationNumber);
 
                     StartActivity(intent);
 

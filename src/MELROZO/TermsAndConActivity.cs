@@ -64,9 +64,9 @@ namespace MELROZO
 			// The agree button starts dimmed; the check box handler below sets its colour and
 			// enabled state together.
 			agreeButton.SetTextColor(Android.Graphics.Color.Rgb(160, 221, 255));
-			var remeberMeCheckBox = FindViewById<CheckBox> (Resource.Id.remberMeCheckBox);
-			remeberMeCheckBox.CheckedChange += delegate {
-				if (remeberMeCheckBox.Checked)
+			var acceptTermsCheckBox = FindViewById<CheckBox> (Resource.Id.remberMeCheckBox);
+			acceptTermsCheckBox.CheckedChange += delegate {
+				if (acceptTermsCheckBox.Checked)
 				{
 					agreeButton.SetTextColor(Android.Graphics.Color.Rgb(255, 255, 255));
 					agreeButton.Enabled = true;
@@ -86,7 +86,7 @@ namespace MELROZO
 			agreeButton.Click += delegate {
 				// This check also covers clicks that arrive while the button was never disabled,
 				// since only the check box handler disables it.
-				if(remeberMeCheckBox.Checked)
+				if(acceptTermsCheckBox.Checked)
 				{
 					ServiceHeader header = new ServiceHeader()
 					{

@@ -20,7 +20,7 @@ namespace MELROZO
 		/// No key fills this field, so the tdcurrencycode label always stays empty.
 		/// </summary>
 		private string TdrAccCurrency;
-		private string TdrRecuringNumOfDays;
+		private string TdrTenureMonths;
 		private string OSCurrencyCode;
 		private string OSAmount;
 		private string CreditCurrencyCode;
@@ -78,9 +78,9 @@ namespace MELROZO
 			view.FindViewById<TextView>(Resource.Id.tdaccounttoname).Text = NewNickname;
 			view.FindViewById<TextView>(Resource.Id.tdaccounttonumber).Text = TdrAccountId;
 			view.FindViewById<TextView>(Resource.Id.tdcurrencycode).Text = TdrAccCurrency;
-			// The tdmonths label shows the TdrRecuringNumOfDays value unchanged, with no
+			// The tdmonths label shows the TdrTenureMonths value unchanged, with no
 			// conversion.
-			view.FindViewById<TextView>(Resource.Id.tdmonths).Text = TdrRecuringNumOfDays;
+			view.FindViewById<TextView>(Resource.Id.tdmonths).Text = TdrTenureMonths;
 			view.FindViewById<TextView>(Resource.Id.tdcurrencycode0).Text = OSCurrencyCode;
 			view.FindViewById<TextView>(Resource.Id.toamount0).Text = OSAmount;
 			view.FindViewById<TextView>(Resource.Id.tdcurrencycode2).Text = CreditCurrencyCode;
@@ -117,7 +117,7 @@ namespace MELROZO
 
 				if (tdDetails.ContainsKey("Tenure(Month)"))
 				{
-					TdrRecuringNumOfDays = tdDetails["Tenure(Month)"];
+					TdrTenureMonths = tdDetails["Tenure(Month)"];
 				}
 
 				if (tdDetails.ContainsKey("OSCurrencyCode"))

@@ -76,10 +76,10 @@ namespace MELROZO
             return view;
         }
 
-        public static TextView UpdateTextView(Android.Views.View c, int viewId, string textId)
+        public static TextView UpdateTextView(Android.Views.View c, int viewId, string text)
         {
             TextView view = c.FindViewById<TextView>(viewId);
-            view.Text = textId;
+            view.Text = text;
             return view;
         }
 
@@ -193,10 +193,10 @@ namespace MELROZO
         /// <summary>
         /// format a currency
         /// </summary>
-        /// <param name="currency">amount</param>
-        private static string FormatAmount(double currency)
+        /// <param name="amount">amount</param>
+        private static string FormatAmount(double amount)
         {
-            return _DecimalFormat.Format(currency / 100);
+            return _DecimalFormat.Format(amount / 100);
         }
 
         public static void AddErrorTextOnView(TextView view, string error)

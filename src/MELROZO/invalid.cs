@@ -8,6 +8,6 @@ namespace MELROZO
     public static class invalid
     {
         public static OBTransactionData transaction = new OBTransactionData { statusCode = "01" };
-        public static string icon_path = "Unsuccessful";
+        public static string statusText = "Unsuccessful";
     }
 }

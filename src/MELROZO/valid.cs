@@ -8,6 +8,6 @@ namespace MELROZO
     public static class valid
     {
         public static OBTransactionData transaction = new OBTransactionData { statusCode = "00" };
-        public static string icon_path = "Successful";
+        public static string statusText = "Successful";
     }
 }
