@@ -93,7 +93,7 @@ namespace MELROZO
 
       string payee = Intent.GetStringExtra("payee");
       string fromAccountCurrency = Intent.GetStringExtra("payYourAccount");
-      string toAccountCurrency = Intent.GetStringExtra("payTo");
+      string nextPaymentDate = Intent.GetStringExtra("payTo");
       // dateOfExpiry holds the latest date a plan may run to (the list's maxDateRecurring, passed on
       // as "paymentStartDate"). It is the upper bound used by CalculateExpiryDate and by the
       // non-interbank date limits.
@@ -255,7 +255,7 @@ namespace MELROZO
       NextExecution.MinDate = DateTime.Today.AddDays(AppConstants.OB_MIN_DAYS_FOR_NEXT_EXECUTION);
 
       // The next execution date is read from the "payTo" extra, parsed as a server date.
-      NextExecution.UpdateTransferDate(DateUtil.ParseServerDate(toAccountCurrency,
+      NextExecution.UpdateTransferDate(DateUtil.ParseServerDate(nextPaymentDate,
                                    AppConstants.SERVER_LOCALE));
 
       FindViewById<Button>(Resource.Id.button1).Click += btn_onClick;

@@ -74,8 +74,8 @@ namespace MELROZO
 				// Each entry is expected to carry "line" for the line and "errorMessage" for the message;
 				// a missing "obUploadFileDetailErrorList" entry makes the indexer throw.
 				List<Dictionary<string, string>> data= objReport.obTaskDetailList["obUploadFileDetailErrorList"];
-				List<string> dataerror = new List<string>();
-				List<string> datanumber = new List<string>();
+				List<string> lines = new List<string>();
+				List<string> errorMessages = new List<string>();
 
 				listdata = new List<FileErrorDto>();
 				for (int i = 0; i < data.Count; i++)
@@ -85,29 +85,29 @@ namespace MELROZO
 					// per entry and stay aligned by index.
 					if (data[i].ContainsKey("line"))
 					{
-						dataerror.Add(data[i]["line"]);
+						lines.Add(data[i]["line"]);
 					}
 					else
 					{
-						dataerror.Add("Unknown");
+						lines.Add("Unknown");
 					}
 
 					if (data[i].ContainsKey("errorMessage"))
 					{
-						datanumber.Add(data[i]["errorMessage"]);
+						errorMessages.Add(data[i]["errorMessage"]);
 					}
 					else
 					{
-						datanumber.Add("Unknown");
+						errorMessages.Add("Unknown");
 					}
 				}
 				// Both lists have the same length, so index i pairs the line with its message.
-				for (int i = 0; i < dataerror.Count; i++)
+				for (int i = 0; i < lines.Count; i++)
 				{
 					listdata.Add(new FileErrorDto
 					{
-						Line = dataerror[i],
-						errormessage = datanumber[i],
+						Line = lines[i],
+						errormessage = errorMessages[i],
 					});
 				}
 			}

@@ -69,75 +69,71 @@ namespace MELROZO
                 taskList = new List<LTTViewDetailsDto>();
                 // Throws KeyNotFoundException if the response has no "obUploadFileDetailList" entry.
                 var lis = data.obTaskDetailList["obUploadFileDetailList"];
-                // The list names do not match their contents; the mapping into the DTO below swaps
-                // them back. Each list grows by exactly one entry per detail, so all six stay the
-                // same length.
-                List<string> name = new List<string>(), ibanno = new List<string>(), bankshortname = new List<string>(),transferamount = new List<string>(), bankfullname  =new List<string>(),swiftcode  = new List<string>();
+                // Each list grows by exactly one entry per detail, so all six stay the same length.
+                List<string> ibans = new List<string>(), transferAmounts = new List<string>(), beneficiaryNames = new List<string>(),bankNames = new List<string>(), beneficiaryBankCodes  =new List<string>(),swiftCodes  = new List<string>();
                 for (int i = 0; i < lis.Count; i++)
                 {
                         // A key that is missing is shown as a dash, so every row still has all six
                         // values.
                         if (lis[i].ContainsKey("iban"))
                         {
-                            name.Add(lis[i]["iban"]);
+                            ibans.Add(lis[i]["iban"]);
                         }
                         else
                         {
-                            name.Add(MELROZO_Contstants.dash);
+                            ibans.Add(MELROZO_Contstants.dash);
                         }
                         if (lis[i].ContainsKey("beneficiaryName"))
                         {
-                            bankshortname.Add(lis[i]["beneficiaryName"]);
+                            beneficiaryNames.Add(lis[i]["beneficiaryName"]);
                         }
                         else {
-                            bankshortname.Add(MELROZO_Contstants.dash);
+                            beneficiaryNames.Add(MELROZO_Contstants.dash);
                         }
                         if (lis[i].ContainsKey("transferAmount"))
                         {
-                            ibanno.Add(lis[i]["transferAmount"]);
+                            transferAmounts.Add(lis[i]["transferAmount"]);
                         }
                         else
                         {
-                            ibanno.Add(MELROZO_Contstants.dash);
+                            transferAmounts.Add(MELROZO_Contstants.dash);
                         }
                         if (lis[i].ContainsKey("bankName"))
                         {
-                            transferamount.Add(lis[i]["bankName"]);
+                            bankNames.Add(lis[i]["bankName"]);
                         }
                         else
                         {
-                            transferamount.Add(MELROZO_Contstants.dash);
+                            bankNames.Add(MELROZO_Contstants.dash);
                         }
                         if (lis[i].ContainsKey("beneficiaryBankCode"))
                         {
-                            bankfullname.Add(lis[i]["beneficiaryBankCode"]);
+                            beneficiaryBankCodes.Add(lis[i]["beneficiaryBankCode"]);
                         }
                         else
                         {
-                            bankfullname.Add(MELROZO_Contstants.dash);
+                            beneficiaryBankCodes.Add(MELROZO_Contstants.dash);
                         }
                         if (lis[i].ContainsKey("swiftCode"))
                         {
-                            swiftcode.Add(lis[i]["swiftCode"]);
+                            swiftCodes.Add(lis[i]["swiftCode"]);
                         }
                         else
                         {
-                            swiftcode.Add(MELROZO_Contstants.dash);
+                            swiftCodes.Add(MELROZO_Contstants.dash);
                         }
                     }
-                // Each field is read from the list that holds its key, to undo the mislabelling
-                // above. For example, the name list holds iban and ends up in IBANno, while ibanno
-                // holds transferAmount and ends up in transferamount.
-                for (int i = 0; i < name.Count; i++) {
+                // Each field is read from the list that holds its key.
+                for (int i = 0; i < ibans.Count; i++) {
                     taskList.Add(new LTTViewDetailsDto
                                 {
-                        name = bankshortname[i].ToString(),
-                        bankshortname = bankfullname[i].ToString(),
-                        IBANno = name[i].ToString(),
-                        transferamount = ibanno[i].ToString(),
+                        name = beneficiaryNames[i].ToString(),
+                        bankshortname = beneficiaryBankCodes[i].ToString(),
+                        IBANno = ibans[i].ToString(),
+                        transferamount = transferAmounts[i].ToString(),
                         transfercurrency = "AED",
-                        bankfullname = transferamount[i].ToString(),
-                        SWIFTcode = swiftcode[i].ToString(),
+                        bankfullname = bankNames[i].ToString(),
+                        SWIFTcode = swiftCodes[i].ToString(),
                     });
                 }
                

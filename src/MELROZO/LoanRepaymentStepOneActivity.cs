@@ -82,16 +82,16 @@ namespace MELROZO
                 ArrayAdapter adapter2 = new ArrayAdapter(this, Android.Resource.Layout.SimpleListItem1, loanPaymentAccountArrayList.ToArray());
                 this.selectLoanPaymentAccount.Adapter = adapter2;
                 this.datePlusText = base.FindViewById<TextView>(Resource.Id.button_date_value);
-                Java.Util.Calendar skdCalendarClicked = Java.Util.Calendar.GetInstance(Java.Util.TimeZone.Default);
-                int currentDayOfMonth = skdCalendarClicked.Get(Java.Util.CalendarField.DayOfMonth);
+                Java.Util.Calendar today = Java.Util.Calendar.GetInstance(Java.Util.TimeZone.Default);
+                int currentDayOfMonth = today.Get(Java.Util.CalendarField.DayOfMonth);
                 // Java Calendar months are zero-based, so the value is incremented before display;
                 // January comes back as 0 and is shown as 1.
-                int currentYear = skdCalendarClicked.Get(Java.Util.CalendarField.Month);
-                int currentYear2 = currentYear + 1;
-                int currentMonth = skdCalendarClicked.Get(Java.Util.CalendarField.Year);
+                int zeroBasedMonth = today.Get(Java.Util.CalendarField.Month);
+                int currentMonth = zeroBasedMonth + 1;
+                int currentYear = today.Get(Java.Util.CalendarField.Year);
                 // The text is built as year, month, day separated by spaces. This same string is
                 // later sent as the transaction date.
-                this.datePlusText.Text = string.Concat(new string[] { currentMonth.ToString(), " ", currentYear2.ToString(), " ", currentDayOfMonth.ToString() });
+                this.datePlusText.Text = string.Concat(new string[] { currentYear.ToString(), " ", currentMonth.ToString(), " ", currentDayOfMonth.ToString() });
                 // One builder is shared by both validation prompts; only its message changes
                 // before each Show.
                 AlertDialog.Builder alert = new AlertDialog.Builder(this).SetPositiveButton("OK", delegate (object o, DialogClickEventArgs e)
@@ -169,12 +169,12 @@ namespace MELROZO
                 ArrayAdapter adapter3 = new ArrayAdapter(this, Android.Resource.Layout.SimpleListItem1, loanTypeArray);
                 loanTypeSpinner.Adapter = adapter3;
                 this.datePlusText = base.FindViewById<EditText>(Resource.Id.button_date_value);
-                Java.Util.Calendar skdCalendarClicked = Java.Util.Calendar.GetInstance(Java.Util.TimeZone.Default);
-                int currentDayOfMonth = skdCalendarClicked.Get(Java.Util.CalendarField.DayOfMonth);
-                int currentYear = skdCalendarClicked.Get(Java.Util.CalendarField.Month);
-                int currentYear2 = currentYear + 1;
-                int currentMonth = skdCalendarClicked.Get(Java.Util.CalendarField.Year);
-                this.datePlusText.Text = string.Concat(new String[] { currentMonth.ToString(), " ", currentYear2.ToString(), " ", currentDayOfMonth.ToString() });
+                Java.Util.Calendar today = Java.Util.Calendar.GetInstance(Java.Util.TimeZone.Default);
+                int currentDayOfMonth = today.Get(Java.Util.CalendarField.DayOfMonth);
+                int zeroBasedMonth = today.Get(Java.Util.CalendarField.Month);
+                int currentMonth = zeroBasedMonth + 1;
+                int currentYear = today.Get(Java.Util.CalendarField.Year);
+                this.datePlusText.Text = string.Concat(new String[] { currentYear.ToString(), " ", currentMonth.ToString(), " ", currentDayOfMonth.ToString() });
                 this.AmountEditText = base.FindViewById<EditText>(Resource.Id.AmountEditText);
                 this.AmountEditText.Text = "0.00";
                 this.AmountEditText.SetSelection(this.AmountEditText.Text.Length);

@@ -43,9 +43,9 @@ namespace MELROZO
 			// The live branch sends a request; the other branch fills the screen from string
 			// resources and only navigates.
 			if (CorporateInfo.ServiceEnabled) {
-				var strReferenceNo = Intent.GetStringExtra("debitAccount");
-				var strSessionID = Intent.GetStringExtra("creditAccount");
-				var selectedAccount = Intent.GetStringExtra("transactionDate");
+				var strDebitAccount = Intent.GetStringExtra("debitAccount");
+				var strCreditAccount = Intent.GetStringExtra("creditAccount");
+				var strTransactionDate = Intent.GetStringExtra("transactionDate");
 				var strRepaymentAmt = Intent.GetStringExtra("transferAmount");
 				var receivedObject = Intent.GetStringExtra("loanRepaymentStepTwoDataGSON");
 
@@ -55,13 +55,13 @@ namespace MELROZO
 
 				// Step one's extras: the debiting and loan accounts, the amount as typed and the
 				// date.
-				FindViewById<TextView> (Resource.Id.sourceAccountText).Text = strReferenceNo;
+				FindViewById<TextView> (Resource.Id.sourceAccountText).Text = strDebitAccount;
 
-				FindViewById<TextView> (Resource.Id.loanAccountText).Text = strSessionID;
+				FindViewById<TextView> (Resource.Id.loanAccountText).Text = strCreditAccount;
 
 				FindViewById<TextView> (Resource.Id.debitText).Text = fragmentUtil.CorporateSetDataFormatTransFooter(GetString(Resource.String.regex_transfer_footer), strRepaymentAmt);
 
-				FindViewById<TextView> (Resource.Id.expectedDate).Text = selectedAccount;
+				FindViewById<TextView> (Resource.Id.expectedDate).Text = strTransactionDate;
 
 				FindViewById<TextView> (Resource.Id.chargesText).Text = loanResponse.chargesMap.BIB_LN_PROCESSING_FEE_CHARGES;
 
