@@ -133,7 +133,7 @@ namespace MELROZO
             InitRecurringGroup();
             InitOccurenceListener();
             InitTransferRecurringListener();
-            FindViewById<ImageView>(Resource.Id.main_menu).Click += ocuurenceBtnOnClick;
+            FindViewById<ImageView>(Resource.Id.main_menu).Click += balanceButtonOnClick;
             EditText resptotalVal = FindViewById<EditText>(Resource.Id.occurences);
             resptotalVal.TextChanged += occuranceChanged;
         }
@@ -535,7 +535,7 @@ namespace MELROZO
         /// <summary>
         /// Queries the balance of the selected source account only.
         /// </summary>
-        private void ocuurenceBtnOnClick(object sender, EventArgs e)
+        private void balanceButtonOnClick(object sender, EventArgs e)
         {
             OBAccountDataExtended fromAccount = SpinnerUtils.GetSelectedOBAccountDataExtended(from_account);
             OBAccountData fromAccountData = new OBAccountData

@@ -167,11 +167,11 @@ namespace MELROZO
 				MNetworkRequest<OBAccountBalance>(request, 3, true);
 			};
 
-            EditText txtTransferAmount = FindViewById<EditText>(Resource.Id.mOccurence);
+            EditText occurrenceInput = FindViewById<EditText>(Resource.Id.mOccurence);
             TextView tvAvailableBalance = FindViewById<TextView>(Resource.Id.mAvailableBalance);
 
             // Event Capture
-            txtTransferAmount.TextChanged += mTotalValue_OnKeyPress;
+            occurrenceInput.TextChanged += occurrence_TextChanged;
         }
 
         protected void initFromToAccountList()
@@ -613,7 +613,7 @@ namespace MELROZO
         /// ignored. The end date is computed without a dialog and comes back empty when it passes
         /// the limit.
         /// </summary>
-        private void mTotalValue_OnKeyPress(object sender, Android.Text.TextChangedEventArgs args)
+        private void occurrence_TextChanged(object sender, Android.Text.TextChangedEventArgs args)
         {
             string value = args.Text.ToString();
 

@@ -32,7 +32,7 @@ namespace MELROZO
         OBAutoPaymentConfirm_Resp ObAutoPaymentConfirm;
         OBAutoPaymentCell_Resp ObAutoPaymentRecord;
         ServiceHeader tmpHeader;
-        bool isFav;
+        bool isBillPresentment;
 
         OBBillPaymentEPGConfirm_Resp ObBillPayment;
 
@@ -120,12 +120,12 @@ namespace MELROZO
             }
             // This value picks the whole flow: the EPG confirm request, or the favourite validate
             // or auto-payment confirm request.
-            isFav = this.Intent.GetBooleanExtra(CommonUtil.IsFav, false);
+            isBillPresentment = this.Intent.GetBooleanExtra(CommonUtil.IsFav, false);
 
             // Only a caller that sets the extra (the presented bill's details) gets the EPG path.
             // That path returns early, before the service header is read and before the charges
             // section is filled; only the EPG fields are shown.
-            if (isFav)
+            if (isBillPresentment)
             {
                 this.ObBillPayment = JsonConvert.DeserializeObject<OBBillPaymentEPGConfirm_Resp>(ObStringData);
 
