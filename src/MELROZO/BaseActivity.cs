@@ -58,7 +58,7 @@ namespace MELROZO
 			Window.SetSoftInputMode(SoftInput.StateHidden);
 
 			// Double check to make FLAG_SECURE works
-			if ((int)Android.OS.Build.VERSION.SdkInt >= 23)
+			if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.M)
 			{
 				Window.AddFlags(WindowManagerFlags.Secure);
 			}

@@ -588,14 +588,14 @@ namespace MELROZO
             string accType = "";
             switch (identifier)
             {
-                case 0:
+                case SELECT_ACCOUNT_API:
                     intent = new Intent(this, typeof(CurrentAccountsDetailsActivity));
                     accType = TYPE_ACCOUNTSAVING;
                     Corp_RabbitMQ.OBAccountSummaryDetail_Resp resp = (Corp_RabbitMQ.OBAccountSummaryDetail_Resp)(object)message;
                     resp.Tempdata1 = accType;
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp.ToString());
                     break;
-                case 1:
+                case CURR_ACCOUNT_API:
                     intent = new Intent(this, typeof(CurrentAccountsDetailsActivity));
                     accType = TYPE_ACCOUNTCURRENT;
                     Corp_RabbitMQ.OBAccountSummaryDetail_Resp resp1 = (Corp_RabbitMQ.OBAccountSummaryDetail_Resp)(object)message;
@@ -603,20 +603,20 @@ namespace MELROZO
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp1.ToString());
                     break;
                 // accType is still empty here, so the loan detail screen gets an empty Tempdata1.
-                case 2:
+                case DETAIL_ACCOUNT_API:
                     intent = new Intent(this, typeof(LoanAccountsDetailsActivity));
                     Corp_RabbitMQ.OBAccountSummaryDetail_Resp resp2 = (Corp_RabbitMQ.OBAccountSummaryDetail_Resp)(object)message;
                     resp2.Tempdata1 = accType;
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp2.ToString());
                     break;
-                case 3:
+                case HIST_ACCOUNT_API:
                     intent = new Intent(this, typeof(LoanRepaymentHistory));
                     Corp_RabbitMQ.OBAccountSummaryHistory_Resp resp3 = (Corp_RabbitMQ.OBAccountSummaryHistory_Resp)(object)message;
                     intent.PutExtra("aNumber", this.strtransferrecid);
                     intent.PutExtra("tTransfer", Constant.ALL);
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp3.ToString());
                     break;
-                case 4:
+                case GROUP_ACCOUNT_API:
                     intent = new Intent(this, typeof(FixedDepositGroupActivity));
                     Corp_RabbitMQ.OBAccountSummaryDetail_Resp resp4 = (Corp_RabbitMQ.OBAccountSummaryDetail_Resp)(object)message;
                     resp4.Tempdata1 = accType;
@@ -626,7 +626,7 @@ namespace MELROZO
                     intent.PutExtra("AccountBalance", JsonConvert.SerializeObject(resp4.groupBalance));
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp4.ToString());
                     break;
-                case 5:
+                case FIXED_ACCOUNT_API:
                     intent = new Intent(this, typeof(CurrentAccountMiniStatementActivity));
                     Corp_RabbitMQ.OBAccountSummaryHistory_Resp resp5 = (Corp_RabbitMQ.OBAccountSummaryHistory_Resp)(object)message;
                     intent.PutExtra("aNumber", this.strtransferrecid);
@@ -634,11 +634,11 @@ namespace MELROZO
                     intent.PutExtra("aTypes", this.acctype);
                     intent.PutExtra(Constant.PARAM_TEMPLATE, resp5.ToString());
                     break;
-                case 6:
+                case ALL_API:
                     intent = new Intent(this, typeof(Root.AccountSummary.SubsidaryAccounts.SubsidiaryAccountActivity_v2));
                     intent.PutExtra(Constant.PARAM_TEMPLATE, ((OBSubsidiaryAccountSummary_Resp)(object)message).ToString());
                     break;
-                case 7:
+                case CARD_ACCOUNT_API:
                     intent = new Intent(this, typeof(CreditCardDetailsActivity));
                     intent.PutExtra("json", ((Corp_RabbitMQ.OBAccountSummaryDetail_Resp)(object)message).ToString());
                     break;

@@ -88,7 +88,7 @@ namespace MELROZO
         {
             // The custom AlertDialogTheme is applied only on API 26 and above, and older versions
             // use the default theme.
-            if ((int)Build.VERSION.SdkInt >= 26)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 return new AlertDialog.Builder(context, Resource.Style.AlertDialogTheme);
             }

@@ -83,7 +83,7 @@ namespace MELROZO
                 refId = reffrenceET.Text,
                 pageStartIndex = 0,
                 startIndex = 0,
-                maxPerPage = 10
+                maxPerPage = GlobelData.NumberOfNotifToLoad
             };
             this.MNetworkRequest<OBGroupTask_Resp>(serviceHeader, (int)ServiceResponseCode.Query, silentMode: false);
         }
@@ -214,8 +214,8 @@ namespace MELROZO
                             categoryCode = this.category,
                             subCategoryCode = this.subCategory,
                             refId = this.desc,
-                            startIndex = (int)this.datastartindex,
-                            maxPerPage = 10
+                            startIndex = this.datastartindex,
+                            maxPerPage = GlobelData.NumberOfNotifToLoad
                         };
 
                         // Clearing the flag before sending stops the next Scroll event from firing
@@ -568,9 +568,9 @@ namespace MELROZO
                 this.hasMorePages = false;
                 return;
             }
-            // The step of 10 matches maxPerPage in every request, so the next page starts where
+            // The step matches maxPerPage in every page request, so the next page starts where
             // this one ended, for example 0, then 10, then 20.
-            this.datastartindex += 10;
+            this.datastartindex += GlobelData.NumberOfNotifToLoad;
             this.hasMorePages = true;
         }
     }

@@ -125,7 +125,7 @@ namespace MELROZO
                 refId = "",
                 pageStartIndex = 1,
                 startIndex = 0,
-                maxPerPage = 10
+                maxPerPage = GlobelData.NumberOfNotifToLoad
             };
 
             // Identifier 0 routes the response to the ongoing case in RequestSuccess. The request
@@ -150,7 +150,7 @@ namespace MELROZO
                 refId = "",
                 pageStartIndex = 1,
                 startIndex = 0,
-                maxPerPage = 10
+                maxPerPage = GlobelData.NumberOfNotifToLoad
             };
 
             // Identifier 1 routes the response to the second case in RequestSuccess.
@@ -171,7 +171,7 @@ namespace MELROZO
                 refId = "",
                 pageStartIndex = 1,
                 startIndex = 0,
-                maxPerPage = 10
+                maxPerPage = KEYS.RECORDS_PERPAGE
             };
 
             // Identifier 2 routes the response to TasksMonitoringActivity in RequestSuccess.
