@@ -139,7 +139,7 @@ namespace MELROZO
         Resource.Id.btn_NextExecution, DateFormatHelpUtil.current);
 
       amountpaid = ViewRenderUtil.InitAmountInput(this, Resource.Id.edt_Amount);
-      ((TextView)amountpaid).Text = resp.obAutoBillPaymentDetail.payAmount;
+      amountpaid.Text = resp.obAutoBillPaymentDetail.payAmount;
 
       recurringOpt = SpinnerUtils.InitSpinner<KeyValueItem>(this, Resource.Id.spinner_recurringOpt, SystemStaticDataUtil.InitFrequencyOpt());
       paymentCycle = SpinnerUtils.InitSpinner<KeyValueItem>(this, Resource.Id.frequency_type, SystemStaticDataUtil.InitPaymentFrequencyList());

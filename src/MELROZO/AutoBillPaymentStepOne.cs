@@ -101,7 +101,7 @@ namespace MELROZO
             // the panel again.
             bool status = true;
 
-            ((View)bodyCriteria).Visibility = ViewStates.Invisible;
+            bodyCriteria.Visibility = ViewStates.Invisible;
             arrowImage.SetImageResource(Resource.Drawable.down_arrow_transparent);
             // Each tap flips the filter panel between shown and hidden and swaps the arrow icon to
             // match.
@@ -109,7 +109,7 @@ namespace MELROZO
             {
                 if (status.Equals(true))
                 {
-                    ((View)bodyCriteria).Visibility = ViewStates.Visible;
+                    bodyCriteria.Visibility = ViewStates.Visible;
                     arrowImage.SetImageResource(Resource.Drawable.up_arrow_transparent);
                     status = false;
                 }
@@ -117,7 +117,7 @@ namespace MELROZO
                 {
                     if (status.Equals(false))
                     {
-                        ((View)bodyCriteria).Visibility = ViewStates.Invisible;
+                        bodyCriteria.Visibility = ViewStates.Invisible;
                         arrowImage.SetImageResource(Resource.Drawable.down_arrow_transparent);
                         status = true;
                     }
@@ -208,7 +208,7 @@ namespace MELROZO
                 hasNext = true;
 
                 status = true;
-                ((View)bodyCriteria).Visibility = ViewStates.Invisible;
+                bodyCriteria.Visibility = ViewStates.Invisible;
                 arrowImage.SetImageResource(Resource.Drawable.down_arrow_transparent);
 
                 // The payload is kept so that loadMoreData asks for later pages with the same
@@ -409,11 +409,11 @@ namespace MELROZO
                 {
                     // The footer content is built once and reused. Later calls only attach or
                     // detach the same view.
-                    if (((ViewGroup)footerView).ChildCount == 0)
+                    if (footerView.ChildCount == 0)
                     {
                         footerView.Orientation = Android.Widget.Orientation.Vertical;
                         footerView.SetGravity(GravityFlags.Center);
-                        ((View)footerView).SetPadding(10, 15, 10, 15);
+                        footerView.SetPadding(10, 15, 10, 15);
 
                         // 48 dp is converted to pixels for the current screen density, for example
                         // 96 px at a density of 2.0.
@@ -425,9 +425,9 @@ namespace MELROZO
                         ProgressBar progressBarView = new ProgressBar(this);
                         progressBarView.Indeterminate = true;
 
-                        ((View)progressBarView).LayoutParameters = lp;
+                        progressBarView.LayoutParameters = lp;
 
-                        ((ViewGroup)footerView).AddView(progressBarView);
+                        footerView.AddView(progressBarView);
                     }
 
                     // The footer is attached only while a next page is loading, and the UPDATE

@@ -118,7 +118,7 @@ namespace MELROZO
                 {
                     // payeeCodes runs parallel to billerList. Index 0 in both is the placeholder
                     // entry, so a spinner position maps straight to a payee code.
-                    selectedBillerID = payeeCodes[(int)spinner.Position];
+                    selectedBillerID = payeeCodes[spinner.Position];
                 }
                 else
                 {
@@ -143,7 +143,7 @@ namespace MELROZO
                 {
                     // The status sent is the displayed "paid" or "unpaid" text in lower case.
                     // Position 0 sends the "all" string instead.
-                    selectedBillerStatus = statusValues[(int)spinner.Position].ToLower();
+                    selectedBillerStatus = statusValues[spinner.Position].ToLower();
                 }
                 else
                 {

@@ -112,7 +112,7 @@ namespace MELROZO
 		public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
 		{
 			base.RequestSuccess(message, headerInfo, identifier);
-			if (identifier == (int)Resource.Id.confirmChangePw)
+			if (identifier == Resource.Id.confirmChangePw)
 			{
 				OBLogin_Resp response = (OBLogin_Resp)(object)message;
 				// Reading Value throws if the server left success unset.
@@ -154,7 +154,7 @@ namespace MELROZO
 								oldPassword = etCurrentPassword.Text,
 								newPassword = etNewPassword.Text
 							};
-                            MNetworkRequest<OBLogin_Resp>(serviceHeader, (int)Resource.Id.confirmChangePw, true);
+                            MNetworkRequest<OBLogin_Resp>(serviceHeader, Resource.Id.confirmChangePw, true);
 						}
 						else
 						{

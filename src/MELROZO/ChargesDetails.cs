@@ -81,7 +81,7 @@ namespace MELROZO
                 {
                     if (obTaskMaps[i].ContainsKey("chargeCode"))
                     {
-                        chargesType.Add(((object)obTaskMaps[i]["chargeCode"]).ToString()); //applnChargeType
+                        chargesType.Add(obTaskMaps[i]["chargeCode"].ToString()); //applnChargeType
                     }
                     else
                     {
@@ -91,7 +91,7 @@ namespace MELROZO
                     }
                     if (obTaskMaps[i].ContainsKey("convertedCur"))
                     {
-                        currency.Add(((object)obTaskMaps[i]["convertedCur"]).ToString()); //chargesCurr
+                        currency.Add(obTaskMaps[i]["convertedCur"].ToString()); //chargesCurr
                     }
                     else
                     {
@@ -99,7 +99,7 @@ namespace MELROZO
                     }
                     if (obTaskMaps[i].ContainsKey("convertedAmt"))
                     {
-                        chargesAmount.Add(((object)obTaskMaps[i]["convertedAmt"]).ToString()); //chargesAmt
+                        chargesAmount.Add(obTaskMaps[i]["convertedAmt"].ToString()); //chargesAmt
                     }
                     else
                     {
@@ -107,7 +107,7 @@ namespace MELROZO
                     }
                     if (obTaskMaps[i].ContainsKey("lcyConvertedAmt"))
                     {
-                        localEqAmount.Add(((object)obTaskMaps[i]["lcyConvertedAmt"]).ToString()); //localEqAmt
+                        localEqAmount.Add(obTaskMaps[i]["lcyConvertedAmt"].ToString()); //localEqAmt
                     }
                     else
                     {

@@ -67,7 +67,7 @@ namespace MELROZO
 
             resp = JsonConvert.DeserializeObject<OBAccountSummary_Resp>(jsonSD);
 
-            ExpandableListView elv = (ExpandableListView) FindViewById<ExpandableListView>(Resource.Id.listView);
+            ExpandableListView elv = FindViewById<ExpandableListView>(Resource.Id.listView);
             // Passing null removes the default expand arrow from group headers.
             elv.SetGroupIndicator(null);
 
@@ -151,13 +151,13 @@ namespace MELROZO
                 // opens.
                 elv.ChildClick += (sender, e) =>
                 {
-                    SectionDTO groupPosition = (SectionDTO) mAdapter.GetGroupItem(e.GroupPosition);
-                    OBAccountSummaryData childPositon = (OBAccountSummaryData) mAdapter.GetChildItem(e.GroupPosition, e.ChildPosition);
+                    SectionDTO section = mAdapter.GetGroupItem(e.GroupPosition);
+                    OBAccountSummaryData account = mAdapter.GetChildItem(e.GroupPosition, e.ChildPosition);
                     string serviceDest = "";
                     // This value is kept for any group type that does not set its own identifier.
                     int accType = Constants.unknown_deposits;
 
-                    switch(groupPosition.AccountType){
+                    switch(section.AccountType){
                         case AccountType.SAVINGS:
                             serviceDest = Constants.WEBSERVICE_DEPOSIT_S;
                             accType = Constants.inq_deposits_s;
@@ -168,7 +168,7 @@ namespace MELROZO
                             break;
                         case AccountType.FIXED_DEPOSIT:
                             serviceDest = Constants.WEBSERVICE_DEPOSIT_T;
-                            retransFixedDepositNumber = childPositon.accountType;
+                            retransFixedDepositNumber = account.accountType;
                             accType = Constants.inq_deposits_t;
                             break;
                         case AccountType.LOAN:
@@ -183,10 +183,10 @@ namespace MELROZO
                         qname = Constants.QUEUE_NAME,
                         userId = CorporateInfo.userID,
                         userName = CorporateInfo.userName,
-                        accountNumber = childPositon.accountNumber,
+                        accountNumber = account.accountNumber,
                         corporateInfo = CorporateInfo.jsonCorporateInfo,
                         accountSummaryForType = Constants.CORPORATE_ACCOUNTS,
-                        accTypeDesc = childPositon.accTypeDesc
+                        accTypeDesc = account.accTypeDesc
                     };
                     // The reply comes back through RequestSuccess with accType as the identifier.
                     MNetworkRequest<OBAccountSummaryDetail_Resp>(headInfo, accType, true);

@@ -31,7 +31,7 @@ namespace MELROZO
 		{
 			base.OnCreate(savedInstanceState);
 
-			LinearLayout body_MenuLayout = (LinearLayout)FindViewById<LinearLayout>(Resource.Id.ActivityOne);
+			LinearLayout body_MenuLayout = FindViewById<LinearLayout>(Resource.Id.ActivityOne);
 
 			// With attachToRoot set to true, the tab layout is added to ActivityOne, so the
 			// FindViewById calls below can reach its views.
@@ -47,7 +47,7 @@ namespace MELROZO
 			tabLayout.AddTab(tabLayout.NewTab().SetText(CommonDL.LanguageFile("Card_Upcoming_Billed")));
 			tabLayout.AddTab(tabLayout.NewTab().SetText(CommonDL.LanguageFile("Card_Recent_Billed")));
 
-			viewPager = (ViewPager)FindViewById<ViewPager>(Resource.Id.viewpager);
+			viewPager = FindViewById<ViewPager>(Resource.Id.viewpager);
 
 			// Fragments must be added in the same order as the tabs, because tab position and page
 			// index are matched one to one.

@@ -212,7 +212,7 @@ namespace MELROZO
                 }
 
 				// Check Remark
-				if (String.IsNullOrWhiteSpace (((EditText)remark).Text.Trim ())) {
+				if (String.IsNullOrWhiteSpace (remark.Text.Trim ())) {
 					DialogUtil.ValidationDialog(this, null, GetString(Resource.String.error_validation_reference_empty));
                     return;
 				}
@@ -281,7 +281,7 @@ namespace MELROZO
 					transactionEndDate = transferEndOn,
 					cycleDate = SpinnerUtils.GetSelectedItem<KeyValueItem>(paymentCycle).Key,
 					cycleTime = transferType.Equals(Resources.GetString(Resource.String.payment_type_one_time)) ? Resources.GetString(Resource.String.place_empty) : SpinnerUtils.GetSelectedItem<KeyValueItem>(cycleTime).Key,
-					remark = ((EditText)remark).Text,
+					remark = remark.Text,
                     occurrence = occurence.Text,
 
 					billName = SpinnerUtils.GetSelectedItem(to_account).billName,
@@ -523,7 +523,7 @@ namespace MELROZO
 				FindViewById<View> (Resource.Id.transfer_end_divider).Visibility = ViewStates.Visible;
 				occurence.Visibility = ViewStates.Gone;
 			}
-			((EditText)occurence).Text = Application.Context.GetString(Resource.String.place_initial_amount);
+			occurence.Text = Application.Context.GetString(Resource.String.place_initial_amount);
         }
 
         /// <summary>

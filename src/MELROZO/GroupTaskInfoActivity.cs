@@ -240,7 +240,7 @@ namespace MELROZO
             switch (identifier)
             {
                 case 0: 
-                    var task = (OBBaseModel)(object)message;
+                    OBBaseModel task = message;
                     Android.App.AlertDialog.Builder alert = new Android.App.AlertDialog.Builder(this);
                     alert.SetTitle("Task Update");
                     // Only the obHeader success flag picks the message, and no reason text follows

@@ -36,7 +36,7 @@ namespace MELROZO
                 int count = canvas.Save();
                 BallSpinFadeLoaderIndicator.Point point = circleAt(getWidth(), getHeight(), getWidth() / 2f - radius, i * Math.PI / 180);
                 canvas.Translate(point.x, point.y);
-                canvas.Rotate((float)(i * 1));
+                canvas.Rotate(i);
                 paint.Color = Color.Rgb(121, 202, 182);
 
                 // The last three angles, 270, 306 and 342 degrees, override the base colour with a

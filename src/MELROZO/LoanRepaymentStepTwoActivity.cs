@@ -78,9 +78,9 @@ namespace MELROZO
 					// Whitespace is trimmed for the colour hint but not for the click check, so
 					// "12345 " turns no colour yet passes the length test.
 					if (otpText.Text.Trim().Length == 6) {
-						((TextView) proceedButton).SetTextColor(Color.White);
+						proceedButton.SetTextColor(Color.White);
 					} else {
-						((TextView) proceedButton).SetTextColor(new Color(ContextCompat.GetColor(this, Resource.Color.grey_disable)));
+						proceedButton.SetTextColor(new Color(ContextCompat.GetColor(this, Resource.Color.grey_disable)));
 					}
 				};
 
@@ -127,9 +127,9 @@ namespace MELROZO
 
 				otpText.TextChanged += delegate(object sender, Android.Text.TextChangedEventArgs e) {
 					if (otpText.Text.Trim().Length == 6) {
-						((Button) proceedButton).Enabled = true;
+						proceedButton.Enabled = true;
 					} else {
-						((Button) proceedButton).Enabled = false;
+						proceedButton.Enabled = false;
 					}
 				};
 			}

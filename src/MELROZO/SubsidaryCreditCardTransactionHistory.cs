@@ -43,8 +43,7 @@ namespace MELROZO
 			// demonstration.
 			FindViewById<TextView>(Resource.Id.txtaccountnumber).Text = "1000 0000 0000 4028";
 
-            // FindViewById already returns an ExpandableListView, so the cast changes nothing.
-            ExpandableListView expandableListview = (ExpandableListView) this.FindViewById<ExpandableListView>(Resource.Id.expandable_listview);
+            ExpandableListView expandableListview = this.FindViewById<ExpandableListView>(Resource.Id.expandable_listview);
             var list = new List<ExpandableStatement>();
 
             // Each entry is one group row. The cheque_number field holds several lines joined with

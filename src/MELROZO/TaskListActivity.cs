@@ -20,22 +20,22 @@ namespace MELROZO
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            LinearLayout layoutBody = (LinearLayout)FindViewById<LinearLayout>(Resource.Id.BodyView);
+            LinearLayout layoutBody = FindViewById<LinearLayout>(Resource.Id.BodyView);
             View child = LayoutInflater.Inflate(Resource.Layout.Task, layoutBody, true);
 
-            TextView Title = (TextView)FindViewById<TextView>(Resource.Id.TitleForActivity);
+            TextView Title = FindViewById<TextView>(Resource.Id.TitleForActivity);
             Title.Text = Resources.GetString(Corp_RabbitMQ.MultiLanguage.taskform);
-            TextView lineAfterTitle = (TextView)FindViewById<TextView>(Resource.Id.lineAfterTitle);
+            TextView lineAfterTitle = FindViewById<TextView>(Resource.Id.lineAfterTitle);
             lineAfterTitle.Visibility = ViewStates.Visible;
 
             //หน้าปัจจุบันคือ Task
-            NavigationView navigationView = (NavigationView)FindViewById<NavigationView>(Resource.Id.nav_view);
+            NavigationView navigationView = FindViewById<NavigationView>(Resource.Id.nav_view);
             navigationView.Menu.FindItem(Resource.Id.menu_task_list).SetChecked(true);
 
             // Get our button from the layout resource, and attach an event to it
-            CardView taskListOngoing = (CardView)FindViewById<CardView>(Resource.Id.task_list_ongoing);
-            CardView taskListNeedApproval = (CardView)FindViewById<CardView>(Resource.Id.task_list_need_approval);
-            CardView taskListCompleted = (CardView)FindViewById<CardView>(Resource.Id.task_list_completed);
+            CardView taskListOngoing = FindViewById<CardView>(Resource.Id.task_list_ongoing);
+            CardView taskListNeedApproval = FindViewById<CardView>(Resource.Id.task_list_need_approval);
+            CardView taskListCompleted = FindViewById<CardView>(Resource.Id.task_list_completed);
 
             // The list is indexed by the Permission constants, so it must contain an entry for
             // each of the three task indices or the lookups below throw.

@@ -63,7 +63,7 @@ namespace MELROZO
 
             if (tncStatus)
             {
-                ((TextView)loginTokenBtn).Text = GetString(Resource.String.cib_sign_tc);
+                loginTokenBtn.Text = GetString(Resource.String.cib_sign_tc);
             }
 
             loginTokenBtn.Click += delegate (object sender, EventArgs e)

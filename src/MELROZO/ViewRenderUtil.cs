@@ -48,12 +48,12 @@ namespace MELROZO
                 editText.Text = FormatCurrency(text);
                 editText.TextChanged += AmountInput_TextChanged;
                 // Keep the caret at the end so the next typed digit is appended to the amount.
-                editText.SetSelection((((TextView)editText)).Text.Length);
+                editText.SetSelection(editText.Text.Length);
             }
             else
             {
                 editText.Text = _CurrencyDefaultText;
-                editText.SetSelection((((TextView)editText)).Text.Length);
+                editText.SetSelection(editText.Text.Length);
             }
         }
 
