@@ -716,22 +716,22 @@ namespace MELROZO
 
         private void occurence_higher_than_zero()
         {
-            bool requestResult = occurence.RequestFocus();
+            occurence.RequestFocus();
         }
 
         private void remarkRequestFocus()
         {
-            bool requestResult = remark.RequestFocus();
+            remark.RequestFocus();
         }
 
         private void valueRequestFocus()
         {
-            bool requestResult = TotalValue.RequestFocus();
+            TotalValue.RequestFocus();
         }
 
         private void occurence_invalid()
         {
-            bool requestResult = occurence.RequestFocus();
+            occurence.RequestFocus();
         }
     }
 }

@@ -90,7 +90,6 @@ namespace MELROZO
 			toolbar.SetNavigationIcon(Resource.Drawable.ic_menu_back_h);
 
 			NavigationView navigationView1 = FindViewById<NavigationView>(Resource.Id.nvView);
-			String userid = CorporateInfo.accessToken;
 			if (navigationView1 != null)
 			{
 				LinearLayout linearLayout1 = FindViewById<LinearLayout>(Resource.Id.navHeaderContainer);
@@ -443,7 +442,6 @@ namespace MELROZO
 				}
 			}
 
-			T ttt = default(T);
 			// The session timer is paused while the request is in flight and restarted by the
 			// success or validation path, so a slow call does not expire the session midway.
 			if (identifier != ConstantValues.REQUEST_USER_LOGOUT && identifier != ConstantValues.REQUEST_UPDATE_GRUOP_LIST)
@@ -454,7 +452,7 @@ namespace MELROZO
 				});
 			}
 
-			Task Callout = Task.Run(() =>
+			Task.Run(() =>
 			{
 				Android.OS.Process.SetThreadPriority(ThreadPriority.UrgentDisplay);
 
@@ -477,7 +475,6 @@ namespace MELROZO
 
 					var f = RpcHelper.SendAndReceive<T>(mqRequest);
 
-					ttt = f;
 					if (ValidateResponse<T>(f, identifier))
 					{
 						// RequestSuccess runs on the worker thread, so overrides must marshal UI

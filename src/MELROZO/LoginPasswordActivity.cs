@@ -103,7 +103,7 @@ namespace MELROZO
 
         void Password_FocusChanged()
         {
-            bool isFocused = etCorpPassword.RequestFocus();
+            etCorpPassword.RequestFocus();
         }
 
         #region Webservice Response

@@ -32,7 +32,7 @@ namespace MELROZO
         private static Java.Lang.Runnable scroll = new Java.Lang.Runnable(() =>
         {
             viewPager.SetCurrentItem(viewPager.CurrentItem + 1, true);
-            bool ignore = handler.PostDelayed(scroll, 6000);
+            handler.PostDelayed(scroll, 6000);
         });
 
         protected override void OnCreate(Bundle savedInstanceState)
@@ -127,7 +127,7 @@ namespace MELROZO
 
             // The loop starts on resume and is removed on pause. Pairing the two keeps a paused
             // activity from advancing pages and stops resume from stacking a second loop.
-            bool ignore = handler.PostDelayed(scroll, 6000);
+            handler.PostDelayed(scroll, 6000);
         }
 
         protected override void OnPause()

@@ -62,12 +62,10 @@ namespace MELROZO
 			string holdMailCode = "H";
 			rb_forward.Click += (o, s) =>
 			{
-				var rb = (RadioButton)o;
 				holdMailCode = "F";
 			};
 			rb_hold.Click += (o, s) =>
 			{
-				var rb = (RadioButton)o;
 				holdMailCode = "H";
 			};
 

@@ -38,8 +38,6 @@ namespace MELROZO
            
 
             PackageInfo pInfo = PackageManager.GetPackageInfo(PackageName, PackageInfoFlags.MetaData);
-            String version = pInfo.VersionName;
-            int verCode = pInfo.VersionCode;
 
             System.Diagnostics.Debug.WriteLine("Version Name = "+pInfo.VersionName+", Version Code = "+pInfo.VersionCode);
 

@@ -25,8 +25,6 @@ namespace MELROZO
     
         protected override void OnCreate(Bundle savedInstanceState)
         {
-            TaskMonitorTaskHistory historyFragment = new TaskMonitorTaskHistory();
-
             base.OnCreate(savedInstanceState);
             LinearLayout rl_content = FindViewById<LinearLayout>(Resource.Id.rl_content);
 

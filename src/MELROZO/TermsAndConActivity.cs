@@ -45,9 +45,6 @@ namespace MELROZO
 
 			FindViewById<LinearLayout> (Resource.Id.drawerLeftContent).Visibility = ViewStates.Gone;
 			
-			var tnsLayoutCondtion = Intent.GetBooleanExtra ("TncLayoutCondition", false);
-			var comeFrom = Intent.GetStringExtra ("from");
-			var accessToken = CorporateInfo.accessToken;
 
 			// The "loginResponse" extra must be present and hold JSON; without it the parse or the
 			// checks below fail.

@@ -145,7 +145,7 @@ namespace MELROZO
         {
             base.OnResume();
 
-            var et_token_number = FindViewById<EditText>(Resource.Id.et_token_number).Text = "";
+            FindViewById<EditText>(Resource.Id.et_token_number).Text = "";
         }
 
         public override void RequestSuccess<T>(T message, ServiceHeader headerInfo, int identifier)
