@@ -19,7 +19,7 @@ namespace Corp_RabbitMQ
         qname = "abcdefghijklmno"
       };
       
-      OBLogin_Resp obcp_resp = RequestService2.Call<OBLogin_Resp>(sn);
+      OBLogin_Resp obcp_resp = RequestService.Call<OBLogin_Resp>(sn);
 
 
       ServiceHeader login = new ServiceHeader()
@@ -32,12 +32,12 @@ namespace Corp_RabbitMQ
 
       // Login must succeed before the lookups, because they read the user name and id from its
       // user detail.
-      OBLogin_Resp loginResp = RequestService2.Call<OBLogin_Resp>(login);
+      OBLogin_Resp loginResp = RequestService.Call<OBLogin_Resp>(login);
 
 
       // Every step reads fields from an earlier reply, so a null from a timeout makes the next
       // step throw.
-      OBLogin_Resp accList_resp = RequestService2.Call<OBLogin_Resp>(new ServiceHeader()
+      OBLogin_Resp accList_resp = RequestService.Call<OBLogin_Resp>(new ServiceHeader()
       {
         serviceDest = "ACCLIST",
         corpToken = "",
@@ -46,7 +46,7 @@ namespace Corp_RabbitMQ
         qname = "abcdefghijklmno"
       });
 
-      OBLogin_Resp corpInfo_resp = RequestService2.Call<OBLogin_Resp>(new ServiceHeader()
+      OBLogin_Resp corpInfo_resp = RequestService.Call<OBLogin_Resp>(new ServiceHeader()
       {
         serviceDest = "CORP_INFO",
         companyCode = "samplecorp",
@@ -57,7 +57,7 @@ namespace Corp_RabbitMQ
 
       // Transaction history needs the company info from the previous reply, so CORP_INFO has to
       // run first.
-      OBLogin_Resp transHist_resp = RequestService2.Call<OBLogin_Resp>(new ServiceHeader()
+      OBLogin_Resp transHist_resp = RequestService.Call<OBLogin_Resp>(new ServiceHeader()
       {
         serviceDest = "TRANS_HIST",
         qname = "abcdefghijklmno",

@@ -133,7 +133,7 @@ namespace MELROZO
 
                 ViewRenderUtil.SetLinenearLabelText(this, GenerateEPGConfirmData(tmpHeader, this.ObBillPayment), BaseLinearView);
 
-                initButtonListener(tmpHeader, null, this.ObBillPayment); // 1.1.5 to set click listerer
+                initButtonListener(tmpHeader, null, this.ObBillPayment); // to set click listener
 
                 return;
             }
@@ -173,7 +173,7 @@ namespace MELROZO
 
             // The listener is attached only after the labels are built, so the reference arrays
             // that RequestSuccess forwards already hold the shown rows.
-            initButtonListener(tmpHeader, ObTransferConfirm); // 1.1.5 to set click listerer
+            initButtonListener(tmpHeader, ObTransferConfirm); // to set click listener
         }
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace MELROZO
                     // received at start, so the next step validates exactly what was shown.
                     if (ObAutoPaymentConfirm == null)
                     {
-                        //1.1.5 Build frequency property 
+                        // Build frequency property
                         var reqHeader = new ServiceHeader
                         {
                             serviceDest = this.getServiceDest(),
@@ -282,7 +282,6 @@ namespace MELROZO
 
         /// <summary>
         /// Build frequency property
-        /// Added by 1.1.5
         /// </summary>
         public static List<LabelText> GenerateConfirmData(ServiceHeader requestData, obPaymentDetailData confirm,
                                                                         string[] reftitle, string[] refvalue, OBAutoPaymentCell_Resp oriData = null)
@@ -476,7 +475,6 @@ namespace MELROZO
 
                 string serviceHeaderString = JsonConvert.SerializeObject(headerInfo);
 
-                //Modified by 1.1.5
                 OBFavBillPaymentValidate_Resp obj = message as OBFavBillPaymentValidate_Resp;
                 // If the validate response leaves out the detail or charges, the ones from this
                 // screen are carried forward, so the next step can still show them.

@@ -8,9 +8,9 @@ using Newtonsoft.Json.Linq;
 
 namespace Corp_RabbitMQ
 {
-	public class RequestService2
+	public class RequestService
 	{
-		public RequestService2 ()
+		public RequestService ()
 		{
 			
 		}
