@@ -15,7 +15,7 @@ namespace MELROZO
     [Activity(Label = "", Theme = "@style/MyMaterialTheme")]
     public class ChequeStatusInquiryTwo : BaseActivity
     {
-        const bool AttachIdToParent = false, SetCheckMenu = true;
+        const bool FromStatusEnquiryThree = false, SetCheckMenu = true;
         /// <summary>
         /// Reads the chequebook list and request parameters from the intent. Tapping a book sends a
         /// status inquiry for a single cheque or for a range, and the reply opens
@@ -65,7 +65,7 @@ namespace MELROZO
                 }
             }
 
-            var adapter = new ChequeStatusInquiryAdapter(this, chequeList, AttachIdToParent);
+            var adapter = new ChequeStatusInquiryAdapter(this, chequeList, FromStatusEnquiryThree);
             var view = FindViewById<ListView>(Resource.Id.CheStatusInq);
             view.Adapter = adapter;
 

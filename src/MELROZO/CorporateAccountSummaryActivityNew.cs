@@ -387,7 +387,7 @@ namespace MELROZO
             {
                 // The row is read back from the adapter rather than from the list.
                 AccountCreditCardDto items = (AccountCreditCardDto)creditre.GetItemAtPosition(e.Position);
-                CreditCardTransactionHistory.RadioID = e.Position;
+                CreditCardTransactionHistory.SelectedCardIndex = e.Position;
                 Corp_RabbitMQ.ServiceHeader serviceInfo = new Corp_RabbitMQ.ServiceHeader();
                 serviceInfo.serviceDest = Constant.CORP_SERVERMES;
                 serviceInfo.qname = Constant.CORP_QUEUENAME;

@@ -25,7 +25,7 @@ namespace MELROZO
 		/// runs.
 		/// </summary>
 		public static ViewPager viewPager;
-		public static int RadioID;
+		public static int SelectedCardIndex;
 
 		protected override void OnCreate(Bundle savedInstanceState)
 		{
@@ -38,9 +38,9 @@ namespace MELROZO
 			View MenuLayout = this.LayoutInflater.Inflate(Resource.Layout.ViewPagerTabLayout, body_MenuLayout, true);
                 FindViewById<NavigationView>(Resource.Id.nav_view1).Menu.FindItem(Resource.Id.nav_accounts).SetChecked(true);
 			FindViewById<TextView>(Resource.Id.header_transh).Text = CommonDL.LanguageFile("cards");
-			// RadioID picks which card in Services.cardDetails is shown; an index outside the list
+			// SelectedCardIndex picks which card in Services.cardDetails is shown; an index outside the list
 			// throws here.
-			FindViewById<TextView>(Resource.Id.header_transs).Text = Corp_RabbitMQ.MaskFormatter.MaskFormatCard(Services.cardDetails[RadioID].cardNumber);
+			FindViewById<TextView>(Resource.Id.header_transs).Text = Corp_RabbitMQ.MaskFormatter.MaskFormatCard(Services.cardDetails[SelectedCardIndex].cardNumber);
 			TabLayout tabLayout = FindViewById<TabLayout>(Resource.Id.sliding_tabs);
 
 			tabLayout.AddTab(tabLayout.NewTab().SetText(CommonDL.LanguageFile("Card_Unbilled_Purchase")));

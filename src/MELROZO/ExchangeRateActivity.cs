@@ -150,20 +150,19 @@ namespace MELROZO
 		}
 
 		/// <summary>
-		/// Copies each scroll of the list it listens on onto RView1, which here means the other
-		/// list.
+		/// Copies each scroll of the list it listens on onto targetView, the other list.
 		/// </summary>
 		class ScrollSyncListener : RecyclerView.OnScrollListener
 		{
-			private RecyclerView RView1;
+			private RecyclerView targetView;
 			private int viewtoMove;
 
 
-			private bool RView1Scrolled = false;
+			private bool hasScrolled = false;
 
-			public ScrollSyncListener(RecyclerView RView1, int viewtoMove)
+			public ScrollSyncListener(RecyclerView targetView, int viewtoMove)
 			{
-				this.RView1 = RView1;
+				this.targetView = targetView;
 				this.viewtoMove = viewtoMove;
 			}
 
@@ -174,25 +173,25 @@ namespace MELROZO
 				base.OnScrolled(recyclerView, dx, dy);
 
 				// The first OnScrolled call is not copied; copying starts from the second call.
-				if (RView1Scrolled == true)
+				if (hasScrolled == true)
 				{
 
 					// Listeners come off before ScrollBy so the copied scroll does not fire back
 					// and loop between the two lists.
-					RView1.ClearOnScrollListeners();
+					targetView.ClearOnScrollListeners();
 
-					RView1.ScrollBy(dx, dy);
+					targetView.ScrollBy(dx, dy);
 					// Puts back the listener that belongs on the moved list: the one that moves
 					// RView1 when 1, the one that moves RView2 when 2.
 					if (viewtoMove == 1)
 					{
-						RView1.AddOnScrollListener(onScrollListenerView1);
+						targetView.AddOnScrollListener(onScrollListenerView1);
 					}
 					else{
-						RView1.AddOnScrollListener(onScrollListenerView2);
+						targetView.AddOnScrollListener(onScrollListenerView2);
 					}
 				}
-				RView1Scrolled = true;
+				hasScrolled = true;
 
 			}
 

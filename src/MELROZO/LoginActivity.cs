@@ -73,8 +73,8 @@ namespace MELROZO
         {
             // Back goes to MainActivity and finishes this screen instead of returning to whatever
             // opened the login.
-            var logoutActivity = new Intent(this, typeof(MainActivity));
-            StartActivity(logoutActivity);
+            var mainIntent = new Intent(this, typeof(MainActivity));
+            StartActivity(mainIntent);
             Finish();
         }
 
