@@ -123,13 +123,13 @@ namespace MELROZO
 
             if (id.Equals(0))
             {
-                // The start picker is bounded to between 31 days and 1 day before now.
-                calendar.DatePicker.MaxDate = Java.Lang.JavaSystem.CurrentTimeMillis() - 86400000L;
-                calendar.DatePicker.MinDate = Java.Lang.JavaSystem.CurrentTimeMillis() - 31L * 86400000L;
+                // The start picker is bounded by the values SetMaxDate gives for -1 and -31 days.
+                calendar.DatePicker.MaxDate = SetMaxDate(-1);
+                calendar.DatePicker.MinDate = SetMaxDate(-31);
             }
             if (id.Equals(1))
             {
-                calendar.DatePicker.MaxDate = Java.Lang.JavaSystem.CurrentTimeMillis();
+                calendar.DatePicker.MaxDate = SetMaxDate(0);
                 calendar.DatePicker.UpdateDate(DateTime.Now.Year, DateTime.Now.Month - 1, DateTime.Now.Day);
             }
 
@@ -138,14 +138,14 @@ namespace MELROZO
         }
 
         /// <summary>
-        /// Returns the whole days elapsed since 16 Dec 1994, shifted by days, in milliseconds. For
-        /// example, if 10000 days have elapsed and days is -1, the result is 9999 * 86400000 =
-        /// 863913600000.
+        /// Returns the whole days elapsed since the Unix epoch, shifted by days, in milliseconds:
+        /// the time the date picker takes for that day. For example, if 20000 days have elapsed
+        /// and days is -1, the result is 19999 * 86400000 = 1727913600000.
         /// </summary>
         public static long SetMaxDate(int days)
         {
             DateTime now = DateTime.Now;
-            DateTime anotherDay = new DateTime(1994, 12, 16);
+            DateTime anotherDay = new DateTime(1970, 1, 1);
             TimeSpan ts = now - anotherDay;
             return (long)TimeSpan.FromDays(ts.Days + days).TotalMilliseconds;
         }
