@@ -322,9 +322,6 @@ namespace Corp_RabbitMQ
                 {
                     return String.Format("{0}s", difference.Seconds);
                 }
-            }
-            if (difference.TotalHours < 1)
-            {
                 return String.Format("{0}m {1}s", difference.Minutes, difference.Seconds);
             }
             return String.Format("{0}h {1}m {2}s", (int)difference.TotalHours, difference.Minutes, difference.Seconds);
