@@ -556,9 +556,9 @@ namespace MELROZO
 			{
 				if (responseData.fault != null)
 				{
-					// A true result means the fault was handled: the dialog shows its message and
-					// the reply goes no further (RequestSuccess does not run).
-					if (GetFaultResponse(responseData, currentIdentifier))
+					// A true result means the fault was handled and its own dialog shown; any other
+					// fault shows its message here. The reply goes no further (RequestSuccess does not run).
+					if (!GetFaultResponse(responseData, currentIdentifier))
 					{
 						DialogUtil.ActionDialog(this, null, responseData.fault.message);
 						return false;
@@ -595,10 +595,10 @@ namespace MELROZO
 			if (ConstantValues.ERR_MSG_INVALID_AUTH_USER.Equals(responseData.fault.code))
 			{
 				String title = this.Resources.GetString(Resource.String.alert_msg_title_default);
-				// For an invalid authenticated user this returns false, so the caller skips its
+				// For an invalid authenticated user this returns true, so the caller skips its
 				// generic fault dialog and only this logout dialog shows.
 				DialogUtil.ActionDialog(this, Resources.GetString(Resource.String.DialogMsgTitle), title, null, RunLogoutOnly, null, null, false);
-				return false;
+				return true;
 			}
 			else if (ConstantValues.ERR_AUTH_OTP_MAX_USE.Equals(responseData.fault.code)
 				|| ConstantValues.ERR_AUTH_LOGIN_MAX_USE.Equals(responseData.fault.code))

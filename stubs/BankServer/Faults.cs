@@ -1,6 +1,6 @@
 // The bank's back end's working replacement (stand-in for a server that can't be had): the fault
 // codes it answers with. They are the app's own codes (MELROZO.ConstantValues), each picked for what
-// BaseActivity.GetFaultResponse does with it; a code the app doesn't know shows the user nothing.
+// BaseActivity.GetFaultResponse does with it; a code the app doesn't know shows only its message.
 using MELROZO;
 
 namespace BankServer

@@ -37,8 +37,7 @@ namespace MELROZO.Tests
 
         static int Rows(string list) => User.Find<Android.Widget.ListView>(list).Adapter.Count;
 
-        /// <summary>Dismisses the message (a refusal from the bank shows it twice: BaseActivity's fault
-        /// dialog and its generic one).</summary>
+        /// <summary>Dismisses the message of the dialogs on screen.</summary>
         static void Dismiss(string message)
         {
             Assert.Equal(message, WaitForDialog());

@@ -29,8 +29,7 @@ namespace MELROZO.Tests
 
         void TypeAndTap(string field, string text, string button) { User.Type(field, text); User.Tap(button); }
 
-        /// <summary>Presses the button of the dialogs on screen (a refusal shows its message twice:
-        /// GetFaultResponse's dialog and ValidateResponse's).</summary>
+        /// <summary>Presses the button of the dialogs on screen.</summary>
         void Press(string button = "OK")
         {
             while (Phone.Dialogs.Count > 0)
@@ -117,6 +116,7 @@ namespace MELROZO.Tests
             Press();
             TypeLogin("CEYLONTEAEXP", "NIMALJAYASURIYA", "Wrong2024");
             Assert.Equal("The company code, user name or password is wrong.", WaitForDialog());
+            Assert.Single(Phone.Dialogs);
             Press();
             Assert.IsType<LoginActivity>(Phone.Top);
 
