@@ -89,9 +89,9 @@ namespace MELROZO
             {
                 try
                 {
-                    // Every character except digits and '.' is removed before parsing; for example
-                    // "1,234.50 USD" becomes "1234.50", which is gray.
-                    if (Double.Parse(System.Text.RegularExpressions.Regex.Replace(item.groupbalance, @"[^0-9\.]+", "")) < 0)
+                    // Every character except digits, '.' and '-' is removed before parsing; for
+                    // example "1,234.50 USD" becomes "1234.50", which is gray, and "-50.00" is red.
+                    if (Double.Parse(System.Text.RegularExpressions.Regex.Replace(item.groupbalance, @"[^0-9\.\-]+", "")) < 0)
                         lblAmount.SetTextColor(Android.Graphics.Color.Red);
                     else
                         lblAmount.SetTextColor(Android.Graphics.Color.Gray);

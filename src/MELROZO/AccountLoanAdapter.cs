@@ -75,9 +75,9 @@ namespace MELROZO
             {
                 try
                 {
-                    // Only digits and '.' are kept before parsing; for example "USD 5,000.00"
-                    // becomes "5000.00", which is gray.
-                    if (Double.Parse(System.Text.RegularExpressions.Regex.Replace(item.outstandingbalance, @"[^0-9\.]+", "")) < 0)
+                    // Only digits, '.' and '-' are kept before parsing; for example "USD 5,000.00"
+                    // becomes "5000.00", which is gray, and "-50.00" is red.
+                    if (Double.Parse(System.Text.RegularExpressions.Regex.Replace(item.outstandingbalance, @"[^0-9\.\-]+", "")) < 0)
                         totalDeposit.SetTextColor(Android.Graphics.Color.Red);
                     else
                         totalDeposit.SetTextColor(Android.Graphics.Color.Gray);

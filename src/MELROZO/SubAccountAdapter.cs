@@ -65,10 +65,9 @@ namespace MELROZO
             {
                 try
                 {
-                    // Every character other than digits and dots is stripped before parsing, so
-                    // "USD 1,250.00" is read as 1250.00 and a minus sign is dropped, which makes
-                    // "-50" read as 50 and show gray. Any value under 10 turns red.
-                    if (double.Parse(Regex.Replace(item.availablebalance, "[^0-9.]", "")) < 10)
+                    // Every character other than digits, dots and minus signs is stripped before
+                    // parsing, so "USD 1,250.00" is read as 1250.00. Any value under 10 turns red.
+                    if (double.Parse(Regex.Replace(item.availablebalance, "[^0-9.-]", "")) < 10)
                     {
                         tvAmount.SetTextColor(Color.Red);
                     }

@@ -65,10 +65,10 @@ namespace MELROZO
             {
                 try
                 {
-                    // Non-numeric characters are removed before parsing, so currency codes and
-                    // thousands separators are ignored and a leading minus is lost. Values under
-                    // 10 show red.
-                    if (double.Parse(Regex.Replace(item.groupbalance, "[^0-9.]", "")) < 10)
+                    // Non-numeric characters other than a minus sign are removed before parsing,
+                    // so currency codes and thousands separators are ignored. Values under 10 show
+                    // red.
+                    if (double.Parse(Regex.Replace(item.groupbalance, "[^0-9.-]", "")) < 10)
                     {
                         tvAmount.SetTextColor(Color.Red);
                     }

@@ -24,10 +24,14 @@ namespace MELROZO.Tests
         [Fact]
         public void OverviewListsTheCompanysAccountsByTypeWithTheirBalances()
         {
+            Acc("300400500601").Balance = -3500000m;
             OpenOverview();
             Assert.Equal("Detail | History | LKR......100 200 30 04 01 | Ceylon Tea Exporters Savings | LKR  2,400,000.00", Row("list_sav", 0));
             Assert.Equal("Detail | History | USD......200 300 40 05 02 | Ceylon Tea Exporters USD Current | USD  120,500.00", Row("list_curr", 1));
+            // The amount is shown without its sign: a negative balance is the one in red.
             Assert.Equal("Detail | LKR - 300 400 50 06 01 | Ceylon Tea Exporters Deposits | LKR  3,500,000.00", Row("list_fix", 0));
+            var fix = User.Find<Android.Widget.ListView>("list_fix");
+            Assert.Equal(Android.Graphics.Color.Red.ToArgb(), fix.Adapter.GetView(0, null, fix).FindViewById<Android.Widget.TextView>(Resource.Id.lblAmount).CurrentTextColor);
             Assert.Equal("Detail | History | 400 500 60 07 01 | Ceylon Tea Exporters Term Loan | LKR  3,200,000.00", Row("list_loan", 0));
             Assert.Equal(new[] { 2, 2, 1, 1, 1 }, new[] { "list_sav", "list_curr", "list_fix", "list_loan", "list_credit" }.Select(l => User.Find<Android.Widget.ListView>(l).Count));
             User.Tap("lb_sav");

@@ -63,7 +63,8 @@ namespace Android.Widget
         public void SetText(int resId) => Text = Context.GetString(resId);
         public void SetText(Java.Lang.ICharSequence value, BufferType type) => Text = value?.ToString();
         public void Append(string value) => Text += value;
-        public void SetTextColor(Android.Graphics.Color color) { }
+        public int CurrentTextColor { get; private set; }
+        public void SetTextColor(Android.Graphics.Color color) => CurrentTextColor = color.ToArgb();
         public void SetTextColor(Android.Content.Res.ColorStateList colors) { }
         public void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
         public void SetTypeface(Android.Graphics.Typeface tf, Android.Graphics.TypefaceStyle style) => Typeface = tf;
