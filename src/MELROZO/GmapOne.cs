@@ -394,7 +394,7 @@ namespace MELROZO
                             }
                             else
                             {
-                                spinner3.Enabled = true;
+                                spinner2.Enabled = true;
                             }
 
                             var adapter2 = new ArrayAdapter<String>(this, Resource.Layout.simple_spinner_item_gone, dataList2);

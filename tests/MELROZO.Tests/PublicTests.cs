@@ -102,6 +102,10 @@ namespace MELROZO.Tests
             Phone.Idle(200);
             Assert.Equal(new[] { none }, Items("spinner3"));
             Assert.False(User.Find("showBtn").Enabled);
+
+            User.Pick("spinner1", 0);
+            Assert.True(Phone.WaitFor(() => !Items("spinner2").SequenceEqual(new[] { none })), "no states");
+            Assert.True(User.Find("spinner2").Enabled);
         }
 
         [Fact]
