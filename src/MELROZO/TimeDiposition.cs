@@ -129,13 +129,16 @@ namespace MELROZO
                 {
                     interestRate = dict["Indicative Nett Profit Rate"];//interestRate
                 }
+                if (dict.ContainsKey("Principal Amount Currency"))
+                {
+                    currency = dict["Principal Amount Currency"];//currency
+                }
                 if (dict.ContainsKey("depositedDate"))
                 {
                     depositedDate = dict["depositedDate"];//depositedDate
                 }
                 // The remarks value is stored in depositFlag and shown in the depositFlag view;
-                // depositremarks and depositeAmount are never set, and currency is shown but never
-                // filled.
+                // depositremarks and depositeAmount are never set.
                 if (dict.ContainsKey("Withdraw Reason"))
                 {
                     depositFlag = dict["Withdraw Reason"];//depositFlag

@@ -284,7 +284,7 @@ namespace MELROZO.Tests
             CheckTabs("70010", (1, "LKR 375.00"), (2, V("70010", "collectorName")));
             CheckTabs("70011", (1, V("70011", "billPymntTranxType")));
             CheckTabs("70012", (1, "LKR 100 200 30 04 01"));
-            CheckTabs("70013", (1, V("70013", "instructionUponMaturity")), (2, V("70013", "withdrawReason")));
+            CheckTabs("70013", (1, V("70013", "instructionUponMaturity")), (2, V("70013", "withdrawReason")), (2, "N/A | " + V("70013", "matureDate")));
             CheckTabs("70014", (1, Row("70014", "obUploadFileDetailList", 1, "bankName") + " | " + Row("70014", "obUploadFileDetailList", 1, "swiftCode")),
                 (2, Row("70014", "obUploadFileDetailList", 0, "beneficiaryName")));
         }
