@@ -557,7 +557,8 @@ namespace MELROZO
 				if (responseData.fault != null)
 				{
 					// A true result means the fault was handled and its own dialog shown; any other
-					// fault shows its message here. The reply goes no further (RequestSuccess does not run).
+					// fault shows its message here. The reply goes no further (RequestSuccess does
+					// not run).
 					if (!GetFaultResponse(responseData, currentIdentifier))
 					{
 						DialogUtil.ActionDialog(this, null, responseData.fault.message);
