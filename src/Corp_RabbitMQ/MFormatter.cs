@@ -181,10 +181,10 @@ namespace Corp_RabbitMQ
                     // amount is read from characters 14 to 27. A string of 15 to 27 characters
                     // makes Substring throw, and the catch then returns "Invalid".
                     value = ((value.Length > 14) ? value.Substring(14, 14) : value);
-                    // Every character except digits and dots is stripped, so a minus sign or
-                    // separators are dropped before parsing. A string with two dots fails to parse
-                    // and returns "Invalid".
-                    double d = double.Parse(Regex.Replace(value, "[^0-9.]", ""));
+                    // Every character except digits, dots and a minus sign is stripped, so
+                    // separators are dropped before parsing and a negative amount stays negative. A
+                    // string with two dots fails to parse and returns "Invalid".
+                    double d = double.Parse(Regex.Replace(value, "[^0-9.\\-]", ""));
                     // The amount arrives in minor units, so "12345" becomes 123.45 and is shown as
                     // "123.45".
                     d /= 100.0;

@@ -269,9 +269,13 @@ namespace MELROZO
           return;
         }
 
-        // This throws on text that is not a whole number, since int.Parse has no fallback here. An
+        // Text that is not a whole number of at least 1 leaves the expiry date unchanged. An
         // entry of "1" gives zero cycles, so the expiry equals the next execution date.
-        int cycles = int.Parse(e.Text.ToString()) - 1;
+        int cycles = GetOccurrenceCount(showDialog: false) - 1;
+        if (cycles < 0)
+        {
+          return;
+        }
         ExpiryDate.UpdateTransferDate(DateUtil.ParseServerDate(
           CalculateExpiryDate(cycles, new DateTime(), updateActive: false, showDialog: false, returning: true),
           AppConstants.SERVER_LOCALE));
@@ -474,8 +478,13 @@ namespace MELROZO
         // A stored occurrence count other than empty or "0" selects index 0. Otherwise index 1 is
         // selected, which must match the order in InitFrequencyOpt.
         recurringOpt.SetSelection(((!String.IsNullOrEmpty(resp.obAutoBillPaymentDetail.occurrence)) && (!resp.obAutoBillPaymentDetail.occurrence.Equals("0")))? 0 : 1);
-        // payCycleValue is 1-based and the cycle spinner is 0-based. For example, a value of "3"
-        // selects index 2 in the day list, which is the list cycleTime holds at this point.
+        // The unit's handler skips selections made in code, so a month plan gets the month list
+        // here. payCycleValue is 1-based and the cycle spinner is 0-based. For example, a value
+        // of "3" selects index 2 in the list of the plan's unit.
+        if (!resp.obAutoBillPaymentDetail.payCycleCode.Equals(AppConstants.OB_FREQUENCY_TYPE_DAY))
+        {
+          cycleTime = SpinnerUtils.InitSpinner<KeyValueItem>(this, Resource.Id.cycle_type, SystemStaticDataUtil.InitPaymentFrequencyMonths());
+        }
         cycleTime.SetSelection(System.Int32.Parse(resp.obAutoBillPaymentDetail.payCycleValue) - 1);
       }
     }

@@ -154,7 +154,7 @@ namespace MELROZO
                 // The subsidiary spinner decides whether an account filter is sent at all.
                 // Position 0 there means every debit account.
                 if (subsidySpinner.SelectedItemPosition != 0)
-                    obAutoPaymentSearchData.fromAccountNo = getUnformattedAccount(fromSpinner);
+                    obAutoPaymentSearchData.fromAccountNo = getUnformattedAccount(fromSpinner, subsidySpinner);
                 else
                     obAutoPaymentSearchData.fromAccountNo = string.Empty;
 
@@ -254,13 +254,15 @@ namespace MELROZO
             }
         }
 
-        protected string getUnformattedAccount(Spinner from_account)
+        protected string getUnformattedAccount(Spinner from_account, Spinner from_subsidiary)
         {
             for (int g = 0; g < obAutoPayment_Resp.debitingAccountList.Count; g++)
             {
                 for (int i = 0; i < obAutoPayment_Resp.debitingAccountList[g].bankAccountDetails.Count; i++)
                 {
-                    if (i == from_account.SelectedItemPosition)
+                    // The subsidiary spinner's position 0 is the "-" entry that
+                    // initFromAccSearchSelection puts first, so group g sits at position g + 1.
+                    if (g + 1 == from_subsidiary.SelectedItemPosition && i == from_account.SelectedItemPosition)
                     {
                         return obAutoPayment_Resp.debitingAccountList[g].bankAccountDetails[i].accountNumber;
                     }
@@ -375,25 +377,23 @@ namespace MELROZO
 
         protected void updateAdapter(LinearLayout v)
         {
-            // The item, detail, history and scroll listeners are attached only when the first
-            // response has rows. With an empty first result, only the information layout is shown.
-            if (obAutoPayment_Resp.obAutoBillPaymentList.Count != 0)
-            {
+            // The item, detail, history and scroll listeners are attached even when the first
+            // response has no rows, so a later search fills the same adapter. With an empty first
+            // result, the information layout is shown as well.
+            AccountSavingsAdapter.ButtonClickListener buttonListener = new AccountSavingsAdapter.ButtonClickListener();
 
-                AccountSavingsAdapter.ButtonClickListener buttonListener = new AccountSavingsAdapter.ButtonClickListener();
+            buttonListener.onDetailClick += OnDetailClick;
+            buttonListener.onHistoryClick += OnHistoryClick;
 
-                buttonListener.onDetailClick += OnDetailClick;
-                buttonListener.onHistoryClick += OnHistoryClick;
+            this.mListAdapter = new FutureRecurBillPayAdapter(obAutoPayment_Resp.obAutoBillPaymentList, obAutoPayment_Resp);
+            mListAdapter.setButtonClickListener(buttonListener);
 
-                this.mListAdapter = new FutureRecurBillPayAdapter(obAutoPayment_Resp.obAutoBillPaymentList, obAutoPayment_Resp);
-                mListAdapter.setButtonClickListener(buttonListener);
+            this.auto_bill_pay_list.Adapter = this.mListAdapter;
+            auto_bill_pay_list.ItemClick += OnAccountItemClick;
 
-                this.auto_bill_pay_list.Adapter = this.mListAdapter;
-                auto_bill_pay_list.ItemClick += OnAccountItemClick;
+            auto_bill_pay_list.Scroll += OnListViewScroll;
 
-                auto_bill_pay_list.Scroll += OnListViewScroll;
-            }
-            else if (obAutoPayment_Resp.obAutoBillPaymentList.Count == 0)
+            if (obAutoPayment_Resp.obAutoBillPaymentList.Count == 0)
             {
                 HeaderText.Text = "";
                 FindViewById<LinearLayout>(Resource.Id.LayoutInformation).Visibility = ViewStates.Visible;

@@ -163,8 +163,8 @@ namespace MELROZO
             string currDate = string.Concat(paymentDateStr);
 
             // A payment falling due today cannot be removed, so the remove button is hidden
-            // whatever the noedit extra said.
-            if (currDate.Equals(autopaymentResp.obAutoBillPaymentDetail.paymentDate))
+            // whatever the noedit extra said. A reply without the detail has no date to match.
+            if (currDate.Equals(autopaymentResp.obAutoBillPaymentDetail?.paymentDate))
             {
                 btn_remove.Visibility = ViewStates.Gone;
             }

@@ -208,7 +208,9 @@ namespace MELROZO
                     // concrete response type.
                     OBBillPaymentEPG_Resp response = (OBBillPaymentEPG_Resp)(object)message;
                     paymentListGetByDate = response;
-                    populatepymntList(paymentListGetByDate, false);
+                    // The rows go into the list the adapter reads, so they are added on the UI
+                    // thread, ahead of the adapter update queued below.
+                    RunOnUiThread(() => populatepymntList(response, false));
                     // After a filter submit the adapter is handed pymntList again, which holds the
                     // newly collected rows.
                     RunOnUiThread(this.UpdateMethodReplace<T>);
@@ -216,13 +218,15 @@ namespace MELROZO
                     break;
                 case Resource.String.EPG_BPS3:
                     OBBillPaymentEPG_Resp response1 = (OBBillPaymentEPG_Resp)(object)message;
-                    populatepymntList(response1, false);
+                    RunOnUiThread(() => populatepymntList(response1, false));
                     // For a scroll page, rows were appended to pymntList, the same list the
                     // adapter already holds, so a change notification is enough.
                     RunOnUiThread(this.RefreshList<T>);
 
                     RunOnUiThread(this.HideLoader<T>);
-                    readyToLoad = true;
+                    // Set on the UI thread after the rows and the next startIndex, so a scroll
+                    // never pages from the old ones.
+                    RunOnUiThread(() => readyToLoad = true);
                     break;
                 case Resource.String.EPG_BPS2_DTl:
                     Intent myIntent = new Intent(this, typeof(BillPresentmentDetailsActivity));

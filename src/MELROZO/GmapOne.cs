@@ -287,8 +287,6 @@ namespace MELROZO
                 titleSpinner3.Text = ATM;
              }
 
-             prevType = currentType;
-
             var key1 = new ServiceHeader()
             {
                 serviceDest = "EmailService",
@@ -298,10 +296,12 @@ namespace MELROZO
             };
 
             // If a list request is still pending, a change of type sends no new request. The state
-            // and location lists then keep the data of the earlier type.
+            // and location lists then keep the data of the earlier type, and prevType keeps that
+            // type, so picking the new type again sends its request.
             if (!reqSrvTrigger)
             {
                 reqSrvTrigger = true;
+                prevType = currentType;
                 MNetworkRequest<OBBranchATMDetail_Resp>(key1, 1, false);
             }
                        
@@ -322,6 +322,8 @@ namespace MELROZO
         /// </summary>
         protected override void RequestOnFailure(Exception e)
         {
+            // The failed request is no longer pending, so the next type change sends again.
+            reqSrvTrigger = false;
             if (e.InnerException is HttpListenerException || e.InnerException is WebException)
             {
                 Action okAct = OnBackPressed;
@@ -499,8 +501,8 @@ namespace MELROZO
 
             }
             // Cleared for every identifier, after the success handling above, so the next type
-            // change or screen start can send a list request again. If a request fails instead,
-            // this line is never reached and the flag stays set.
+            // change or screen start can send a list request again. A failed request clears it in
+            // RequestOnFailure.
             reqSrvTrigger = false;
 
         }

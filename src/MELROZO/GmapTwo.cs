@@ -76,8 +76,8 @@ namespace MELROZO
             listName = this.Intent.GetStringExtra(Constants.key_listName);
             String jsonResponse = this.Intent.GetStringExtra(Constants.key_mapData);
 
-            // If the extra is missing or the JSON has no obLocationDetails list, the loop below
-            // throws and the catch at the end swallows it, leaving the list and map empty.
+            // If the JSON has no obLocationDetails list, the loop below throws and the catch at the
+            // end shows the location message, leaving the list and map empty.
             objResponse = JsonConvert.DeserializeObject<OBBranchATMDetail_Resp>(jsonResponse);
             // These initial coordinates are used only when no entry matches the name; every
             // rejected entry uses the second fallback pair instead.
@@ -225,7 +225,7 @@ namespace MELROZO
             }
             catch (System.Exception e)
             {
-
+                DialogUtil.ValidationDialog(this, null, mDialogMessage);
             }
         }
         /// <summary>

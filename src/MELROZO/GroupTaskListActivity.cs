@@ -351,14 +351,15 @@ namespace MELROZO
                 this.datastartindex = 0;
 
                 // With no category chosen, the sub-category is ignored. Otherwise it is taken from
-                // the spinner's current position, which must fall inside arrSubCategoryCode.
+                // the spinner's current position, or is empty while the category has no
+                // sub-categories or they have not arrived yet.
                 if (this.category.Equals(""))
                 {
                     this.subCategory = "";
                 }
                 else
                 {
-                    subCategory = this.arrSubCategoryCode[this.SubCategoryspinner.SelectedItemPosition];
+                    subCategory = this.arrSubCategoryCode.ElementAtOrDefault(this.SubCategoryspinner.SelectedItemPosition) ?? "";
                 }
                 filterPanel.Visibility = ViewStates.Gone;
                 toggleArrow.SetImageResource(Resource.Drawable.arrow_down_gray);

@@ -184,6 +184,40 @@ namespace MELROZO.Tests
         }
 
         [Fact]
+        public void ASearchFillsAListThatOpenedEmpty()
+        {
+            var plans = Bank.Data.Bills.AutoPayments.ToList();
+            Bank.Data.Bills.AutoPayments.Clear();
+            OpenAutoPayments();
+            Assert.True(User.Find("LayoutInformation").IsShown);
+
+            Bank.Data.Bills.AutoPayments.AddRange(plans); // set up meanwhile by another of the company's users
+            User.Tap("criteriaTab");
+            User.Tap("btn_search");
+            Assert.True(Phone.WaitFor(() => Rows("futureListView") == 12), User.Screen());
+            Assert.Empty(Phone.Crashes);
+        }
+
+        [Fact]
+        public void EditingAMonthlyPlansOccurrencesMovesItsExpiry()
+        {
+            OpenAutoPayments();
+            User.Pick("futureListView", 7); // AP1001, every month
+            WaitForScreen<AutoBillPaymentStepTwo>();
+            User.Tap("btn_edit");
+            WaitForScreen<AutoBillPaymentEditStepTwo>();
+            Assert.Equal(12, User.Find<Android.Widget.Spinner>("cycle_type").Count);
+
+            User.Type("occurence", "3"); // from the next run, 25/1/2027
+            Assert.Equal("25/3/2027", Text("txt_DateOfExpiry"));
+            User.Type("occurence", "0");
+            Assert.Equal("25/3/2027", Text("txt_DateOfExpiry"));
+            User.Type("occurence", "99999999999");
+            Assert.Equal("25/3/2027", Text("txt_DateOfExpiry"));
+            Assert.Empty(Phone.Crashes);
+        }
+
+        [Fact]
         public void EditStoresTheNewAmount()
         {
             OpenAutoPayments();

@@ -85,6 +85,29 @@ namespace MELROZO.Tests
             Assert.Equal(double.Parse(atm.Longitude, CultureInfo.InvariantCulture), map.Markers[0].Position.Longitude);
             Assert.Equal(17, map.CameraPosition.Zoom);
             Assert.Empty(Phone.Dialogs);
+
+            // A reply that holds no locations: the screen says so instead of staying blank.
+            User.Start("GmapTwo", new System.Collections.Generic.Dictionary<string, string> { ["mSearchResponse"] = "{}", ["locationSelected"] = atm.Name });
+            Assert.Equal("Selected location could not be displayed on the map", WaitForDialog());
+        }
+
+        [Fact]
+        public void AFailedListRequestLetsTheTypeBePickedAgain()
+        {
+            Server.Dispose();
+            CastHelpers.CertificatePaths.ReplyTimeout = 1500;
+            LaunchToMain();
+            User.Tap("findUsBtn");
+            WaitForScreen<GmapOne>();
+            User.Pick("spinner1", 1); // while the first list request is pending: nothing is sent
+            Assert.Equal(Phone.GetString(Resource.String.alert_msg_title_default), WaitForDialog(8000));
+            User.Dialog("OK");
+
+            using var server = BankServer.Server.Start(System.IO.Path.Combine(System.AppContext.BaseDirectory, "bank.json"));
+            User.Pick("spinner1", 1);
+            var atms = server.Bank.Data.Locations.Where(l => l.Type == "ATM" && l.Country == "Sri Lanka").ToList();
+            var first = atms.Where(l => l.State == atms.Select(a => a.State).Min()).Select(l => l.Name);
+            Assert.True(Phone.WaitFor(() => Items("spinner3").SequenceEqual(first)), string.Join(",", Items("spinner3")));
         }
 
         [Fact]

@@ -313,6 +313,15 @@ namespace MELROZO.Tests
             User.Tap("searchBtn");
             Assert.True(Phone.WaitFor(() => User.Find("filter_textview").IsShown));
             Assert.Empty(Rows("lvNotifications"));
+
+            // Search before a category's sub-categories arrive: the search goes without one.
+            Server.Dispose();
+            CastHelpers.CertificatePaths.ReplyTimeout = 1500;
+            User.Tap("filterLL");
+            User.Pick("categoryspinner", 1);
+            User.Tap("searchBtn");
+            WaitForDialog(8000);
+            Assert.Empty(Phone.Crashes);
         }
     }
 }
