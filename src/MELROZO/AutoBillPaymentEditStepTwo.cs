@@ -196,7 +196,7 @@ namespace MELROZO
           return;
         }
 
-        int value = GetOccurrenceCount();
+        int value = GetOccurrenceCount(showDialog: occurence.Visibility == ViewStates.Visible);
         if (value < 1)
         {
           return;
@@ -229,8 +229,9 @@ namespace MELROZO
       NextExecution.dateChangeListener.onDateChanged += (sender, e) =>
         {
           // This reads the occurrence field before the expiry is recalculated. Any value below 1
-          // leaves the expiry date unchanged.
-          int value = GetOccurrenceCount(showDialog: true);
+          // leaves the expiry date unchanged; its message shows only while the field is shown
+          // (an interbank plan hides it and keeps "0" in it).
+          int value = GetOccurrenceCount(showDialog: occurence.Visibility == ViewStates.Visible);
           if (value < 1)
           {
             return;

@@ -333,14 +333,20 @@ namespace MELROZO
             {
                 BtnNext.Enabled = true;
 
-                // Each reference pair is shown only when its name is present. Otherwise the view
-                // is left as it was.
+                // Each reference pair is shown only when its name is present. Otherwise it is
+                // hidden and not passed on, so an earlier bill's reference does not stay.
                 if (selectedBill.referName1 != null)
                 {
                     ref1TitleLabel.Visibility = ViewStates.Visible;
                     ref1ValueLabel.Visibility = ViewStates.Visible;
                     ref1TitleLabel.Text = ref1title = selectedBill.referName1;
                     ref1ValueLabel.Text = ref1 = selectedBill.referValue1;
+                }
+                else
+                {
+                    ref1TitleLabel.Visibility = ViewStates.Gone;
+                    ref1ValueLabel.Visibility = ViewStates.Gone;
+                    ref1title = ref1 = null;
                 }
 
                 if (selectedBill.referName2 != null)
@@ -350,6 +356,12 @@ namespace MELROZO
                     ref2TitleLabel.Text = ref2title = selectedBill.referName2;
                     ref2ValueLabel.Text = ref2 = selectedBill.referValue2;
                 }
+                else
+                {
+                    ref2TitleLabel.Visibility = ViewStates.Gone;
+                    ref2ValueLabel.Visibility = ViewStates.Gone;
+                    ref2title = ref2 = null;
+                }
 
                 if (selectedBill.referName3 != null)
                 {
@@ -357,6 +369,12 @@ namespace MELROZO
                     ref3ValueLabel.Visibility = ViewStates.Visible;
                     ref3TitleLabel.Text = ref3title = selectedBill.referName3;
                     ref3ValueLabel.Text = ref3 = selectedBill.referValue3;
+                }
+                else
+                {
+                    ref3TitleLabel.Visibility = ViewStates.Gone;
+                    ref3ValueLabel.Visibility = ViewStates.Gone;
+                    ref3title = ref3 = null;
                 }
 
                 if (selectedBill.referName4 != null)
@@ -366,6 +384,12 @@ namespace MELROZO
                     ref4TitleLabel.Text = ref4title = selectedBill.referName4;
                     ref4ValueLabel.Text = ref4 = selectedBill.referValue4;
                 }
+                else
+                {
+                    ref4TitleLabel.Visibility = ViewStates.Gone;
+                    ref4ValueLabel.Visibility = ViewStates.Gone;
+                    ref4title = ref4 = null;
+                }
 
                 if (selectedBill.referName5 != null)
                 {
@@ -373,6 +397,12 @@ namespace MELROZO
                     ref5ValueLabel.Visibility = ViewStates.Visible;
                     ref5TitleLabel.Text = ref5title = selectedBill.referName5;
                     ref5ValueLabel.Text = ref5 = selectedBill.referValue5;
+                }
+                else
+                {
+                    ref5TitleLabel.Visibility = ViewStates.Gone;
+                    ref5ValueLabel.Visibility = ViewStates.Gone;
+                    ref5title = ref5 = null;
                 }
             }
             else

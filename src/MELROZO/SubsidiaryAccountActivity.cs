@@ -646,7 +646,7 @@ namespace MELROZO
 			view.Measure(View.MeasureSpec.MakeMeasureSpec(ViewGroup.LayoutParams.MatchParent , 
 				MeasureSpecMode.Unspecified),
 				View.MeasureSpec.MakeMeasureSpec(ViewGroup.LayoutParams.WrapContent,
-					MeasureSpecMode.Exactly));
+					MeasureSpecMode.Unspecified));
 
 			ValueAnimator animator = createHeightAnimator(15, view.MeasuredHeight, view);
 			animator.Start();

@@ -52,6 +52,10 @@ namespace MELROZO.Tests
         public void PaysAFavouriteBillFromTheChosenAccount()
         {
             OpenTelephoneBill();
+            User.Pick("to_account", 0); // two references
+            Assert.Equal("Head office", Text("ref2_value"));
+            User.Pick("to_account", 2); // one
+            Assert.False(User.Find("ref2_value").IsShown);
             decimal before = Account.Available;
             User.Tap("mBackOrRefresh");
             Assert.EndsWith(before.ToString("#,##0.00"), WaitForDialog());
@@ -61,6 +65,7 @@ namespace MELROZO.Tests
             User.Type("mRemark", "December lines");
             User.Tap("btnNext");
             WaitForScreen<FavouriteBillPaymentStepTwoActivity>();
+            Assert.DoesNotContain("Premises", User.Screen());
             User.Tap("SubmitButton");
             WaitForScreen<BillPresentmentAcknowledgement>();
 
@@ -214,6 +219,23 @@ namespace MELROZO.Tests
             Assert.Equal("25/3/2027", Text("txt_DateOfExpiry"));
             User.Type("occurence", "99999999999");
             Assert.Equal("25/3/2027", Text("txt_DateOfExpiry"));
+            Assert.Empty(Phone.Crashes);
+        }
+
+        [Fact]
+        public void AnInterbankPlansNewDateAsksNothingOfItsHiddenOccurrences()
+        {
+            Bank.Data.Bills.AutoPayments.Single(p => p.Id == "AP1001").Mode = "IBG";
+            OpenAutoPayments();
+            User.Pick("futureListView", 7);
+            WaitForScreen<AutoBillPaymentStepTwo>();
+            User.Tap("btn_edit");
+            WaitForScreen<AutoBillPaymentEditStepTwo>();
+            Assert.False(User.Find("occurence").IsShown, User.Screen());
+            User.Tap("btn_NextExecution");
+            User.Answer("2027-02-10");
+            Phone.Idle(300);
+            Assert.Empty(Phone.Dialogs);
             Assert.Empty(Phone.Crashes);
         }
 
